@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace CaldaZo.API
+{
+
+	public static class Passes
+	{
+
+		/// <summary>
+		/// Fills passes with one entry per area of each entrance or exit event, newest first; on
+		/// any error the list may be empty.
+		/// </summary>
+		public static APIStatus GetPasses(string userId, DateTime start, DateTime end, out List<PassData> passes)
+		{
+			passes = new List<PassData>();
+
+			BrivimexIntegration brivimex = new BrivimexIntegration(Server.BrivimexAddress);
+
+			var result = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
+			// Later failures close the session before returning; this one has none to close.
+			if (result != ResulObject.Ok)
+			{
+				return APIStatus.BrivimexOpenSessionError;
+			}
+
+			// Events are fetched only for these three areas.
+			var zonesNumbers = new List<string> { "57ca38e4-ed6f-4d12-adcb-2faa16f950d7", "2c5ee108-28e3-4dcc-8c95-7f3222d8e67f", "42dab9c6-5d30-4030-8ccd-2cad6fcbc5f2" };
+
+			// Both entrance and exit numbers are requested together; each event is split back into
+			// in or out below.
+			var eventsNumbers = new List<string>();
+			eventsNumbers.AddRange(Server.EntranceEventsNumbers);
+			eventsNumbers.AddRange(Server.ExitEventsNumbers);
+
+			result = brivimex.GetPerson(userId, out var person);
+			if (result != ResulObject.Ok)
+			{
+				brivimex.CloseSession();
+				return APIStatus.BrivimexUserNotFound;
+			}
+			result = brivimex.GetEventsHistory(eventsNumbers, devicesId: new List<string> { userId }, level0Id: null, level1Id: null, areasId: zonesNumbers, eventsFromTime: start, eventsToTime: end, out var events, allEvents: true);
+			if (result != ResulObject.Ok)
+			{
+				brivimex.CloseSession();
+				return APIStatus.BrivimexError;
+			}
+			else if (events == null)
+			{
+				brivimex.CloseSession();
+				Log.Info($"No event for user {userId}");
+				return APIStatus.OK;
+			}
+			result = brivimex.GetTerritoriesFullList(out var territories);
+			if (result != ResulObject.Ok)
+			{
+				brivimex.CloseSession();
+				return APIStatus.BrivimexError;
+			}
+
+			// Sort by the parsed event time, newest first; an unparsable time string throws here.
+			events = events.OrderByDescending(x => DateTime.Parse((string)x.Values[(int)EventIndex.EventTime])).ToArray();
+			foreach (var item in events)
+			{
+				var eventNumber = (string)item.Values[(int)EventIndex.EventNumber];
+				var isEntranceEvent = Server.EntranceEventsNumbers.Contains(eventNumber);
+				var isExitEvent = Server.ExitEventsNumbers.Contains(eventNumber);
+				// Events matching neither list are skipped without adding a pass.
+				if (isEntranceEvent || isExitEvent)
+				{
+					var ids = (DorveLia.ArrayOfGuid)item.Values[(int)EventIndex.AreasId];
+					// One event with several areas yields one pass per area, all with the same
+					// time.
+					foreach (var id in ids)
+					{
+						// FirstOrDefault gives null when no territory has this id, so the name
+						// reads below depend on a match.
+						var t = territories.FirstOrDefault(x => x.id == id);
+						var timeStr = (string)item.Values[(int)EventIndex.EventTime];
+						var time = DateTime.Parse(timeStr);
+
+						// Name and description fall back to empty strings only when both are null.
+						passes.Add(new PassData()
+						{
+							Type = isEntranceEvent ? PassType.In : PassType.Out,
+							DateTime = time,
+							TerritoryName = t.name != null || t.description != null ? t.name : "",
+							TerritoryDecription = t.name != null || t.description != null ? t.description : ""
+						});
+					}
+				}
+			}
+			brivimex.CloseSession();
+			return APIStatus.OK;
+		}
+	}
+}

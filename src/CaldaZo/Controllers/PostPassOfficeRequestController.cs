@@ -1,0 +1,116 @@
+using Microsoft.AspNetCore.Mvc;
+using CaldaZo.API;
+using System;
+
+// For more information on enabling Web API for empty projects, visit https://go.microsoft.com/fwlink/?LinkID=397860
+
+namespace CaldaZo.Controllers
+{
+  [Route("api/[controller]")]
+  [ApiController]
+  public class PostPassOfficeRequestController : ControllerBase
+  {
+    private bool CreateRequest(Database database, long userId, string orgId, DateTime date, DateTime dateFrom, DateTime dateTo,
+      string purpose, string description, string visitorId = null, string lastName = null, string firstName = null,
+      string middleName = null, string tabNum = null)
+    {
+      bool result = false;
+      BrivimexIntegration brivimex = new BrivimexIntegration(Server.BrivimexAddress);
+      int err = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
+      if (0 == err)
+      {
+        if(string.IsNullOrEmpty(visitorId))
+        {
+          err = brivimex.CreateVisitor(orgId, lastName, firstName, middleName, tabNum, out visitorId);
+        }
+        else
+        {
+          err = brivimex.EditVisitor(visitorId, orgId, lastName, firstName, middleName, tabNum);
+        }
+        if (0 == err)
+        {
+          int visitorsCount = 0;
+          err = brivimex.CreateVisitorRequest(orgId, date, dateFrom, dateTo, visitorId, description, purpose, visitorsCount, out string reqId);
+          if(err == 0)
+          {
+            if (database.AddPassRequest(userId, reqId, visitorsCount) > 0)
+            {
+              Log.Info("Pass request with ID " + reqId + " created");
+              result = true;
+            }
+            else
+            {
+              Log.Error("Brivimex.AddPassRequest failed!");
+            }
+          }
+          else
+          {
+            Log.Error("Brivimex.CreateVisitorRequest failed!");
+          }
+        }
+        else
+        {
+          Log.Error("Brivimex.CreateVisitor/EditVisitor failed!");
+        }
+        brivimex.CloseSession();
+      }
+      else
+      {
+        Log.Error("Brivimex.OpenSession failed!");
+      }
+      return result;
+    }
+
+    // POST api/<PostPassOfficeRequestController>
+    [HttpPost]
+    public PostPassOfficeRequestResult Post(string authId, [FromBody] PassOfficeRequestData request)
+    {
+      APIStatus status = APIStatus.OK;
+
+      if (string.IsNullOrWhiteSpace(authId))
+      {
+        Log.Error("AuthId is not specified");
+        status = APIStatus.AuthIdNotSpecified;
+      }
+
+      if (APIStatus.OK == status)
+      {
+        try
+        {
+          using (Database database = Server.OpenDatabase())
+          {
+            var userId = database.GetUserId(authId);
+            if (userId > 0)
+            {
+              if (!CreateRequest(database, userId, request.DivisionId, DateTime.Now, request.Since, request.Till, request.VisitReason, "",
+                                  request.BrivimexId, request.LastName, request.FirstName, request.MiddleName, ""))
+              {
+                status = APIStatus.Failed;
+              }
+            }
+            else if (0 == userId)
+            {
+              status = APIStatus.Unauthorized;
+            }
+            else
+              status = APIStatus.Failed;
+          }
+        }
+        catch (Exception ex)
+        {
+          status = APIStatus.Exception;
+          Log.Error(ex.Message + "\n" + ex.StackTrace);
+        }
+      }
+      if (HttpContext.RequestAborted.IsCancellationRequested)
+      {
+        Log.Error("Request cancelled by client!");
+      }
+      return new PostPassOfficeRequestResult()
+      {
+        Status = status,
+        StatusMessage = status.ToString(),
+      };
+    }
+  }
+}

@@ -5,8 +5,6 @@ namespace DorveLia {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class IntegrationServiceSoapClient : System.ServiceModel.ClientBase<IntegrationServiceSoap>, IntegrationServiceSoap {
         /// <remarks/>
         public System.Threading.Tasks.Task<SetIdentifierPrivilegesResponse> SetIdentifierPrivilegesAsync(string sessionID, string cardCode, long privilegesMask) {

@@ -1,6 +1,4 @@
 namespace DorveLia {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
     public partial class IntegrationServiceSoapClient : System.ServiceModel.ClientBase<IntegrationServiceSoap>, IntegrationServiceSoap {
         
         public System.Threading.Tasks.Task<GetTerritoryResponse> GetTerritoryAsync(string sessionID, string territoryID) {

@@ -3,8 +3,6 @@
 namespace DorveLia {
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class IntegrationServiceSoapClient : System.ServiceModel.ClientBase<DorveLia.IntegrationServiceSoap>, DorveLia.IntegrationServiceSoap {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -533,5 +533,29 @@ namespace DorveLia {
         DorveLia.DeleteAdvancedQRQGroupResponse DorveLia.IntegrationServiceSoap.DeleteAdvancedQRQGroup(DorveLia.DeleteAdvancedQRQGroupRequest request) {
             return base.Channel.DeleteAdvancedQRQGroup(request);
         }
+            
+        private static System.ServiceModel.Channels.Binding GetBindingForEndpoint(EndpointConfiguration endpointConfiguration) {
+            if ((endpointConfiguration == EndpointConfiguration.IntegrationServiceSoap)) {
+                System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding();
+                result.MaxBufferSize = int.MaxValue;
+                result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
+                result.MaxReceivedMessageSize = int.MaxValue;
+                result.AllowCookies = true;
+                return result;
+            }
+            throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
+        }
+        
+        private static System.ServiceModel.EndpointAddress GetEndpointAddress(EndpointConfiguration endpointConfiguration) {
+            if ((endpointConfiguration == EndpointConfiguration.IntegrationServiceSoap)) {
+                return new System.ServiceModel.EndpointAddress("http://localhost/IntegrationService.asmx");
+            }
+            throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
+        }
+        
+        public enum EndpointConfiguration {
+            
+            IntegrationServiceSoap,
+        }
     }
 }

@@ -25,6 +25,8 @@ namespace CaldaZo
 				database = db;
 				Thread thread = new Thread(new ThreadStart(ProcessEvents));
 				thread.Start();
+				Thread latecomersThread = new Thread(new ThreadStart(ProcessLatecomersNotifications));
+				latecomersThread.Start();
 			}
 			catch (Exception ex)
 			{

@@ -94,6 +94,40 @@ namespace CaldaZo
 			public DateTime End { get; set; }
 		}
 
+		/// <summary>
+		/// Позиции полей в EventObject.Values для списка полей событий 57ca38e4 (номер события),
+		/// 2c5ee108 (время), 7c6d82a0 (персона), 42dab9c6 (территории).
+		/// </summary>
+		public enum ValuesFields
+		{
+			EVENT_NUMBER = 0,
+			EVENT_DATE = 1,
+			PERSON = 2,
+			TERRITORY = 3
+		}
+
+		/// <summary>
+		/// Типы фиксированных отсутствий (TYPE_ID исправлений графика).
+		/// </summary>
+		public enum ScheduleType
+		{
+			IllnessRate = 1,
+			BeingOnBusinessTrip = 2,
+			Vacation = 3,
+			StatutoryLeave = 4,
+			ChildCareLeave = 5,
+			ContinuousIllness = 6,
+			SelfDismiss = 7
+		}
+
+		/// <summary>
+		/// Типы интервалов рабочего графика (WorktimeInterval.TYPE).
+		/// </summary>
+		public enum WorktimeType
+		{
+			StartDay = 1
+		}
+
 		public class ScheduleFix
 		{
 			public int Type { get; set; }
@@ -916,7 +950,7 @@ namespace CaldaZo
 			}
 		}
 
-		public int GetTerritoriesFullList(out List<(string, string, string)> terrsList)
+		public int GetTerritoriesFullList(out List<(string id, string name, string description)> terrsList)
 		{
 			terrsList = new List<(string, string, string)>();
 

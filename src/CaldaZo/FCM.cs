@@ -68,7 +68,7 @@ namespace CaldaZo
                 string json = $"{{ \"to\": \"{deviceToken}\", \"priority\": \"high\", \"data\": {{ {sendData} }} }}";
 
                 var sendBytes = Encoding.UTF8.GetBytes(json);
-                var httpWebRequest = (HttpWebRequest)WebRequest.Create("https://fcm.googleapis.com/fcm/send");
+                var httpWebRequest = (HttpWebRequest)WebRequest.Create(Server.FCMUrl);
                 httpWebRequest.Method = "POST";
                 httpWebRequest.ContentType = "application/json";
                 httpWebRequest.Headers.Add("Authorization", $"key={authKey}");

@@ -304,6 +304,68 @@ namespace CaldaZo
         }
 
         /// <summary>
+        /// Список опоздавших на дату среди видимых пользователю организаций, с ФИО, организацией и
+        /// фото: лица для проверки - из процедуры acs_GetPresencePersons по видимостям и периметрам.
+        /// </summary>
+        public static void GetLatecomesList(BrivimexIntegration brivimex, Database database, BrivimexIntegration.OrgHierarchy orgHierarchy, DorveLia.OrgUnit[] allOrganizations, DorveLia.Person[] allPersons, DorveLia.Territory[] allTerritories, long userId, DateTime date, out List<BrivimexIntegration.User> latePersons)
+        {
+            latePersons = new List<BrivimexIntegration.User>();
+
+            if (!database.GetUser(userId, out Database.User user) || !database.GetUserVisibilities(userId, out List<Database.Visibility> visibilities))
+            {
+                return;
+            }
+
+            OrgPerimeters orgPerimeters = new OrgPerimeters(brivimex, database);
+            List<string> territoryIds = new List<string>();
+            foreach (Database.Visibility visibility in visibilities)
+            {
+                List<string> perimeters = orgPerimeters.GetPerimeters(visibility.BrivimexOrgId);
+                if (perimeters != null)
+                {
+                    territoryIds.AddRange(perimeters);
+                }
+            }
+            territoryIds = territoryIds.Distinct().ToList();
+
+            AnyDataQuery query = new AnyDataQuery { ProcedureName = "acs_GetPresencePersons", Parameters = new List<AnyDataParam>() };
+            query.Parameters.Add(new AnyDataParam("date", date));
+            query.Parameters.Add(new AnyDataParam("orgs_xml", visibilities.Select(x => x.BrivimexOrgId).ToList()));
+            query.Parameters.Add(new AnyDataParam("territories_xml", territoryIds));
+            if (brivimex.GetAnyData(query, out List<AnyDataRow> rows) != 0)
+            {
+                return;
+            }
+
+            Dictionary<string, CheckedPersonData> checkedPersons = new Dictionary<string, CheckedPersonData>();
+            foreach (AnyDataRow row in rows)
+            {
+                string personID = row.SafeGetValueString("PERS_ID");
+                if (!Server.LatecomersShowSelf && personID == user.BrivimexId)
+                {
+                    continue;
+                }
+                checkedPersons[personID] = new CheckedPersonData { OrgID = row.SafeGetValueString("ORG_ID"), SchID = row.SafeGetValueString("SCH_ID") };
+            }
+
+            GetLatecomesList(brivimex, database, orgPerimeters, territoryIds, checkedPersons, userId, date, out latePersons);
+
+            foreach (BrivimexIntegration.User late in latePersons)
+            {
+                if (brivimex.GetPersonWithOrg(late.Id, allOrganizations, allPersons, out BrivimexIntegration.User person) == 0)
+                {
+                    late.LastName = person.LastName;
+                    late.FirstName = person.FirstName;
+                    late.MiddleName = person.MiddleName;
+                    late.TabNumber = person.TabNumber;
+                    late.OrgId = person.OrgId;
+                    late.OrgName = person.OrgName;
+                }
+            }
+            brivimex.SetUsersPhoto(latePersons);
+        }
+
+        /// <summary>
         /// Groups the schedule fixes by person ID. Persons with no rows have no key in the result.
         /// A nonzero result from GetAnyData is passed back and leaves the dictionary empty.
         /// </summary>

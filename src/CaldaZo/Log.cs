@@ -144,6 +144,29 @@ namespace CaldaZo
         }
 
         /// <summary>
+        /// Куда выводится сообщение.
+        /// </summary>
+        public enum Show { All, File }
+
+        /// <summary>
+        /// Регистрация сообщения как отладочного; с Show.File сообщение пишется только в лог-файл.
+        /// </summary>
+        /// <param name="message">Сообщение.</param>
+        public static void Debug(string message, Show show, int stackLevel = 2)
+        {
+            if (show != Show.File)
+            {
+                Debug(message, stackLevel + 1);
+                return;
+            }
+
+            if (logDebug)
+            {
+                WriteToFile("DEBUG:  ", GetCallerName(stackLevel) + ": " + message);
+            }
+        }
+
+        /// <summary>
         /// Регистрация сообщения как предупреждения.
         /// </summary>
         /// <param name="message">Сообщение.</param>

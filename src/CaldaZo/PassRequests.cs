@@ -17,7 +17,7 @@ namespace CaldaZo
         {
             if (database.GetUserPassRequestInfoByBrivimexId(request.Id, out var requestData))
             {
-                if (requestData.status != request.Status)
+                if (requestData.Status != request.Status)
                 {
                     string text = "";
                     // A status outside 1 to 4 leaves the title empty but still stores the status
@@ -38,7 +38,7 @@ namespace CaldaZo
                     // next call with the same status.
                     database.SetPassRequestStatus(request.Id, request.Status);
 
-                    if (database.GetUserDevices(requestData.userId, out var devices))
+                    if (database.GetUserDevices(requestData.UserId, out var devices))
                     {
                         foreach (var device in devices)
                             SendNotification(device.FcmId, text, details, request.Id, request.Status);

@@ -62,7 +62,7 @@ namespace CaldaZo
             var territoryIds = new List<string>();
             foreach (var server in visibilities)
             {
-                database.GetPerimeterOrganizatonTerritories(server.BrivimexOrgId, out var orgPerimeterTerritories);
+                database.GetPerimeterOrganizatonTerritories(server.BrivimexOrgId, out List<string> orgPerimeterTerritories);
                 // An organization with no perimeter of its own takes the perimeter of the first
                 // ancestor that has one, falling back to the root territory, so the list is never
                 // empty.
@@ -130,7 +130,7 @@ namespace CaldaZo
                             {
                                 // The perimeter lookup follows the same ancestor and root fallback
                                 // as GetCheckedObjectsForUser.
-                                database.GetPerimeterOrganizatonTerritories(visibility.BrivimexOrgId, out var orgPerimeterTerritories);
+                                database.GetPerimeterOrganizatonTerritories(visibility.BrivimexOrgId, out List<string> orgPerimeterTerritories);
                                 if (!orgPerimeterTerritories.Any())
                                 {
                                     brivimex.GetParentOrganizationsIdList(allOrganizations, visibility.BrivimexOrgId, out var parentOrganizations);

@@ -20,7 +20,7 @@ namespace CaldaZo.API
 
 			var result = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
 			// Later failures close the session before returning; this one has none to close.
-			if (result != ResulObject.Ok)
+			if (result != BrivimexResult.OK)
 			{
 				return APIStatus.BrivimexOpenSessionError;
 			}
@@ -35,13 +35,13 @@ namespace CaldaZo.API
 			eventsNumbers.AddRange(Server.ExitEventsNumbers);
 
 			result = brivimex.GetPerson(userId, out var person);
-			if (result != ResulObject.Ok)
+			if (result != BrivimexResult.OK)
 			{
 				brivimex.CloseSession();
 				return APIStatus.BrivimexUserNotFound;
 			}
-			result = brivimex.GetEventsHistory(eventsNumbers, devicesId: new List<string> { userId }, level0Id: null, level1Id: null, areasId: zonesNumbers, eventsFromTime: start, eventsToTime: end, out var events, allEvents: true);
-			if (result != ResulObject.Ok)
+			result = brivimex.GetEventsHistory(eventsNumbers, users: new List<string> { userId }, organizations: null, territories: null, fields: zonesNumbers, startDate: start, endDate: end, out var events, utcTime: true);
+			if (result != BrivimexResult.OK)
 			{
 				brivimex.CloseSession();
 				return APIStatus.BrivimexError;
@@ -53,7 +53,7 @@ namespace CaldaZo.API
 				return APIStatus.OK;
 			}
 			result = brivimex.GetTerritoriesFullList(out var territories);
-			if (result != ResulObject.Ok)
+			if (result != BrivimexResult.OK)
 			{
 				brivimex.CloseSession();
 				return APIStatus.BrivimexError;

@@ -150,7 +150,7 @@ namespace CaldaZo.Controllers
                                                 PresenceLocation = ""
                                             };
 
-                                            if (subsMap.ContainsKey(id) && subsMap[id] != Database.Subscription.Off)
+                                            if (subsMap.ContainsKey(id) && subsMap[id] != Database.Subscription.None)
                                             {
                                                 contactData.PresenceState = 2;
                                             }

@@ -45,8 +45,8 @@ namespace CaldaZo.Controllers
             if (userId > 0)
             {
               var permissions = database.GetUserPermissions(userId);
-              var _permission = permissions.FirstOrDefault(x => x.type == Database.Permission.PassRequests && x.enabled == 1);
-              if (_permission.type != Database.Permission.None || _permission.value != null || _permission.enabled != 0)
+              var _permission = permissions.FirstOrDefault(x => x.Code == Database.Permission.PassRequests && x.Value == 1);
+              if (_permission.Code != Database.Permission.Admin || _permission.Name != null || _permission.Value != 0)
               {
                 services.Add(new Service()
                 {
@@ -58,8 +58,8 @@ namespace CaldaZo.Controllers
                   IconDisabled = CommonFunctions.FileToBase64(Path.Combine(_hostEnvironment.WebRootPath, Server.PassRequestsIconDisabled)),
                 });
               }
-              _permission = permissions.FirstOrDefault(x => x.type == Database.Permission.Latecomers && x.enabled == 1);
-              if (_permission.type != Database.Permission.None || _permission.value != null || _permission.enabled != 0)
+              _permission = permissions.FirstOrDefault(x => x.Code == Database.Permission.Latecomers && x.Value == 1);
+              if (_permission.Code != Database.Permission.Admin || _permission.Name != null || _permission.Value != 0)
               {
                 services.Add(new Service()
                 {
@@ -71,8 +71,8 @@ namespace CaldaZo.Controllers
                   IconDisabled = CommonFunctions.FileToBase64(Path.Combine(_hostEnvironment.WebRootPath, Server.LatecomersIconDisabled)),
                 });
               }
-              _permission = permissions.FirstOrDefault(x => x.type == Database.Permission.Presence && x.enabled == 1);
-              if (_permission.type != Database.Permission.None || _permission.value != null || _permission.enabled != 0)
+              _permission = permissions.FirstOrDefault(x => x.Code == Database.Permission.Presence && x.Value == 1);
+              if (_permission.Code != Database.Permission.Admin || _permission.Name != null || _permission.Value != 0)
               {
                 services.Add(new Service()
                 {
@@ -84,8 +84,8 @@ namespace CaldaZo.Controllers
                   IconDisabled = CommonFunctions.FileToBase64(Path.Combine(_hostEnvironment.WebRootPath, Server.PresenceIconDisabled)),
                 });
               }
-              _permission = permissions.FirstOrDefault(x => x.type == Database.Permission.Admin && x.enabled == 1);
-              if (_permission.type != Database.Permission.None || _permission.value != null || _permission.enabled != 0)
+              _permission = permissions.FirstOrDefault(x => x.Code == Database.Permission.Admin && x.Value == 1);
+              if (_permission.Code != Database.Permission.Admin || _permission.Name != null || _permission.Value != 0)
               {
                 services.Add(new Service()
                 {

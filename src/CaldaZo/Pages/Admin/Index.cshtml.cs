@@ -9,7 +9,7 @@ using Microsoft.AspNetCore.Authentication.Cookies;
 using System;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using static Database;
+using static CaldaZo.Database;
 
 namespace CaldaZo.Pages.Admin
 {
@@ -38,6 +38,9 @@ namespace CaldaZo.Pages.Admin
         private List<PassRequestInfo> requests = new List<PassRequestInfo>();
         public string PassRequestsJson { get; set; } = "";
         public string LicenseJson { get; set; } = "";
+
+        // Типы территорий, показываемые в дереве периметра
+        private enum Territory { Primary = 0, Starred = 1 }
 
         private BrivimexIntegration.OrgHierarchy organizations = new BrivimexIntegration.OrgHierarchy();
         private BrivimexIntegration.TerritoryHierarchy territories = new BrivimexIntegration.TerritoryHierarchy();
@@ -75,9 +78,9 @@ namespace CaldaZo.Pages.Admin
             return code switch
             {
                 (int)Permission.Admin => "admin",
-                (int)Permission.Office => "bureau",
-                (int)Permission.Late => "late",
-                (int)Permission.Present => "present",
+                (int)Permission.PassRequests => "bureau",
+                (int)Permission.Latecomers => "late",
+                (int)Permission.Presence => "present",
                 _ => "unknown",
             };
         }
@@ -90,9 +93,9 @@ namespace CaldaZo.Pages.Admin
             return name switch
             {
                 "admin" => (int)Permission.Admin,
-                "bureau" => (int)Permission.Office,
-                "late" => (int)Permission.Late,
-                "present" => (int)Permission.Present,
+                "bureau" => (int)Permission.PassRequests,
+                "late" => (int)Permission.Latecomers,
+                "present" => (int)Permission.Presence,
                 _ => -1,
             };
         }
@@ -276,7 +279,7 @@ namespace CaldaZo.Pages.Admin
                                             if (permissionCode != -1)
                                             {
                                                 // Check license for permission office.
-                                                if (permissionCode == (int)Permission.Office && !Server.LicenseInfo.PassOfficeRequestsAvailable)
+                                                if (permissionCode == (int)Permission.PassRequests && !Server.LicenseInfo.PassOfficeRequestsAvailable)
                                                 {
                                                     success = false;
                                                     errorMessage = "Доступ к бюро пропусков не установлен. Отсутствует лицензия модуля на сервере BrivimexNET.";
@@ -422,7 +425,7 @@ namespace CaldaZo.Pages.Admin
                                         if (permissionCode != -1)
                                         {
                                             // Check license for permission office.
-                                            if (permissionCode == (int)Permission.Office && !Server.LicenseInfo.PassOfficeRequestsAvailable)
+                                            if (permissionCode == (int)Permission.PassRequests && !Server.LicenseInfo.PassOfficeRequestsAvailable)
                                             {
                                                 success = false;
                                                 errorMessage = $"{{ \"message\": \"Доступ к бюро пропусков не установлен. Отсутствует лицензия модуля на сервере BrivimexNET.\", \"data\": {currentPermissions} }}";
@@ -461,7 +464,7 @@ namespace CaldaZo.Pages.Admin
                                     // Error limit users count exceeded.
                                     success = false;
                                     errorMessage = $"{{ \"message\": \"Превышено количество пользователей сервисов!\", \"data\": {currentPermissions} }}";
-                                    Log.Warning($"Used services users limit reached!", (uint)EventSource.FromServer);
+                                    Log.Warning($"Used services users limit reached!");
                                     // Rolling back restores the role's previous permissions; the
                                     // error carries currentPermissions so the page can restore its
                                     // checkboxes.
@@ -513,7 +516,7 @@ namespace CaldaZo.Pages.Admin
                                                     $"\"message\": \"Превышено количество пользователей сервисов!\", " +
                                                     $"\"data\": {userData.RoleId}" +
                                                 $" }}";
-                                        Log.Warning($"Used services users limit reached!", (uint)EventSource.FromServer);
+                                        Log.Warning($"Used services users limit reached!");
                                     }
                                 }
                                 else
@@ -729,7 +732,7 @@ namespace CaldaZo.Pages.Admin
                                             {
                                                 if (brivimex.GenerateQRCode(primaryId, out string imageData) == 0)
                                                 {
-                                                    Log.Debug($"PrimaryId (QRCode) generated for person {brivimexUser.LastName} {brivimexUser.FirstName} {brivimexUser.MiddleName}", (uint)EventSource.FromServer);
+                                                    Log.Debug($"PrimaryId (QRCode) generated for person {brivimexUser.LastName} {brivimexUser.FirstName} {brivimexUser.MiddleName}");
 
                                                     if (database.GetUserDevices(user[i], out List<Device> devices))
                                                     {
@@ -760,7 +763,7 @@ namespace CaldaZo.Pages.Admin
                                         }
                                         else
                                         {
-                                            Log.Error($"User {uniqKey}:{uniqValue} not found in Brivimex!", (uint)EventSource.FromServer);
+                                            Log.Error($"User {uniqKey}:{uniqValue} not found in Brivimex!");
                                         }
                                     }
                                 }
@@ -1208,7 +1211,7 @@ namespace CaldaZo.Pages.Admin
         {
             if (string.IsNullOrEmpty(login) || string.IsNullOrEmpty(password))
             {
-                Log.Warning("Empty login or password!", (uint)EventSource.FromServer);
+                Log.Warning("Empty login or password!");
                 return (false, "Логин или пароль не указаны!", "", "");
             }
             var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
@@ -1230,7 +1233,7 @@ namespace CaldaZo.Pages.Admin
                 }
                 else if (result == -1)
                 {
-                    Log.Warning($"CheckRole failed ({login})", (uint)EventSource.FromServer);
+                    Log.Warning($"CheckRole failed ({login})");
                     return (false, "Оператор не имеет прав на администирование Brivimex Сотрудник.", "", "");
                 }
 
@@ -1238,7 +1241,7 @@ namespace CaldaZo.Pages.Admin
             }
             else
             {
-                Log.Warning($"Incorrect login or password ({login})", (uint)EventSource.FromServer);
+                Log.Warning($"Incorrect login or password ({login})");
                 string error = brivimex.lastErrorMsg.Length > 0 ? brivimex.lastErrorMsg : "Неверный логин или пароль!";
                 return (false, error, "", "");
             }

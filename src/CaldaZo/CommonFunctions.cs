@@ -19,7 +19,7 @@ namespace CaldaZo
         /// Лицензия проверяется на сервере Brivimex не чаще одного раза за этот интервал; между
         /// проверками действует последний результат в Server.LicenseInfo.
         /// </summary>
-        private static readonly TimeSpan LicenseCheckInterval = TimeSpan.FromMinutes(5);
+        private static readonly TimeSpan LicenseCheckInterval = TimeSpan.FromHours(1);
         private static DateTime lastLicenseCheck = DateTime.MinValue;
         private static readonly object licenseSync = new object();
 

@@ -1,0 +1,100 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
+using System.Threading;
+using Microsoft.AspNetCore;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.TestHost;
+using Microsoft.Extensions.Logging;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace CaldaZo.Tests
+{
+    /// <summary>
+    /// The program as Program.Main joins it (settings, log, Startup with its background loop), on a
+    /// test server, with a new database; the stand-ins of stubs/StandIns must be running.
+    /// </summary>
+    public sealed class App : IDisposable
+    {
+        public static readonly HttpClient StandIns = new HttpClient { BaseAddress = new Uri("http://127.0.0.1:5081") };
+        public readonly TestServer Host;
+        public readonly HttpClient Client;
+
+        public App()
+        {
+            string dir = CommonFunctions.GetApplicationDirectory();
+            File.Delete(Path.Combine(dir, Server.DatabaseFileName));
+            Server.ReadSettings(dir);
+            Server.LogDebug = true;
+            Log.Init(LoggerFactory.Create(c => c.AddConsole()).CreateLogger("BrivimexACS"), dir, Server.LogName, Server.LogMaxSize, true, true, true, true);
+            Host = new TestServer(WebHost.CreateDefaultBuilder().UseStartup<Startup>().UseContentRoot(dir));
+            Client = Host.CreateClient();
+        }
+
+        /// <summary>
+        /// Tests begin behind the licence check: the licence server (a stand-in) always refuses.
+        /// </summary>
+        public static void Licensed()
+        {
+            Server.LicenseInfo = new LicenseInfo { IsValid = true, Type = LicenseInfo.LicenseType.Lifetime, Status = LicenseInfo.LicenseStatus.Success };
+        }
+
+        public JObject Get(string url, string basicUser = null, string basicPassword = null)
+        {
+            var request = new HttpRequestMessage(HttpMethod.Get, url);
+            if (basicUser != null)
+                request.Headers.Authorization = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes(basicUser + ":" + basicPassword)));
+            return JObject.Parse(Client.SendAsync(request).Result.Content.ReadAsStringAsync().Result);
+        }
+
+        public static JArray Records(string kind)
+        {
+            return JArray.Parse(StandIns.GetStringAsync("/records/" + kind).Result);
+        }
+
+        /// <summary>
+        /// Waits for a record of the stand-ins that matches, newer than the count given.
+        /// </summary>
+        public static JToken WaitRecord(string kind, int after, Func<JToken, bool> match)
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                JToken found = Records(kind).Skip(after).FirstOrDefault(match);
+                if (found != null)
+                    return found;
+                Thread.Sleep(100);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Registers a phone by SMS as the app does and returns the authId.
+        /// </summary>
+        public string Register(string phone, string fcmId)
+        {
+            Licensed();
+            int sms = Records("sms").Count;
+            Assert.Equal(0, (int)Get($"/api/RegistrationStart?phone={Uri.EscapeDataString(phone)}&fcmId={fcmId}")["status"]);
+            string text = (string)WaitRecord("sms", sms, r => (string)r["phone"] == phone)["text"];
+            string code = text.Split(' ').Last();
+            JObject finish = Get($"/api/RegistrationFinish?fcmId={fcmId}&deviceInfo=test&confirmCode={code}");
+            Assert.Equal(0, (int)finish["status"]);
+            return (string)finish["authId"];
+        }
+
+        public void Dispose()
+        {
+            Client.Dispose();
+            Host.Dispose();
+        }
+    }
+
+    [CollectionDefinition("App")]
+    public class AppCollection : ICollectionFixture<App>
+    {
+    }
+}

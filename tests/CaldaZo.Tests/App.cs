@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
@@ -23,6 +24,7 @@ namespace CaldaZo.Tests
         public static readonly HttpClient StandIns = new HttpClient { BaseAddress = new Uri("http://127.0.0.1:5081") };
         public readonly TestServer Host;
         public readonly HttpClient Client;
+        private readonly Dictionary<string, string> authIds = new Dictionary<string, string>();
 
         public App()
         {
@@ -84,6 +86,38 @@ namespace CaldaZo.Tests
             JObject finish = Get($"/api/RegistrationFinish?fcmId={fcmId}&deviceInfo=test&confirmCode={code}");
             Assert.Equal(0, (int)finish["status"]);
             return (string)finish["authId"];
+        }
+
+        /// <summary>
+        /// Users registered once for all tests: Ivanov (Администрация) and Petrov (ИТ-отдел).
+        /// </summary>
+        public string Ivanov
+        {
+            get { return AuthOf("+79990000001", "fcm-ivanov"); }
+        }
+
+        public string Petrov
+        {
+            get { return AuthOf("+79990000002", "fcm-petrov"); }
+        }
+
+        private string AuthOf(string phone, string fcmId)
+        {
+            if (!authIds.ContainsKey(fcmId))
+                authIds[fcmId] = Register(phone, fcmId);
+            return authIds[fcmId];
+        }
+
+        public static long UserOf(string authId)
+        {
+            using (Database db = Server.OpenDatabase())
+                return db.GetUserId(authId);
+        }
+
+        public static void AddEvent(string person, string territory, int type, string time = null)
+        {
+            string json = $"{{\"person\":\"{person}\",\"territory\":\"{territory}\",\"type\":{type}" + (time != null ? $",\"time\":\"{time}\"" : "") + "}";
+            Assert.True(StandIns.PostAsync("/control/event", new StringContent(json, Encoding.UTF8, "application/json")).Result.IsSuccessStatusCode);
         }
 
         public void Dispose()

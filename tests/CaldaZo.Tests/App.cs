@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
@@ -30,6 +31,7 @@ namespace CaldaZo.Tests
         {
             string dir = CommonFunctions.GetApplicationDirectory();
             File.Delete(Path.Combine(dir, Server.DatabaseFileName));
+            Server.BuildVersion = CommonFunctions.GetBuildNumber();
             Server.ReadSettings(dir);
             Server.LogDebug = true;
             Log.Init(LoggerFactory.Create(c => c.AddConsole()).CreateLogger("BrivimexACS"), dir, Server.LogName, Server.LogMaxSize, true, true, true, true);
@@ -51,6 +53,20 @@ namespace CaldaZo.Tests
             if (basicUser != null)
                 request.Headers.Authorization = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes(basicUser + ":" + basicPassword)));
             return JObject.Parse(Client.SendAsync(request).Result.Content.ReadAsStringAsync().Result);
+        }
+
+        public string Page(string url)
+        {
+            HttpResponseMessage response = Client.GetAsync(url).Result;
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            return WebUtility.HtmlDecode(response.Content.ReadAsStringAsync().Result);
+        }
+
+        public (int status, string text) PostForm(string url, params (string key, string value)[] fields)
+        {
+            var content = new FormUrlEncodedContent(fields.Select(x => new KeyValuePair<string, string>(x.key, x.value)));
+            HttpResponseMessage response = Client.PostAsync(url, content).Result;
+            return ((int)response.StatusCode, response.Content.ReadAsStringAsync().Result);
         }
 
         public static JArray Records(string kind)

@@ -610,9 +610,7 @@ namespace CaldaZo.Pages.Admin
                             if (orgName != null || orgBrivimexId != null || !brivimexOrgsLoaded)
                             {
                                 var visibilityId = database.AddOrgToUserVisibility(user[0], orgId, true);
-                                // The separator depends on the index, not on what was written, so
-                                // skipping the last id leaves a trailing comma in the array.
-                                jsonString += "{" + $"\"id\": {visibilityId}, \"brivimexId\": {JsonConvert.ToString(org.brivimexId ?? "")}, \"name\": {JsonConvert.ToString(org.name ?? "")}" + "}" + (i != userOrgs.Length - 1 ? "," : "");
+                                jsonString += (jsonString != "[" ? "," : "") + "{" + $"\"id\": {visibilityId}, \"brivimexId\": {JsonConvert.ToString(org.brivimexId ?? "")}, \"name\": {JsonConvert.ToString(org.name ?? "")}" + "}";
                             }
                         }
                         jsonString += "]";

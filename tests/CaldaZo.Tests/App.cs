@@ -42,9 +42,10 @@ namespace CaldaZo.Tests
         /// <summary>
         /// Tests begin behind the licence check: the licence server (a stand-in) always refuses.
         /// </summary>
-        public static void Licensed()
+        public static int Licensed()
         {
             Server.LicenseInfo = new LicenseInfo { IsValid = true, Type = LicenseInfo.LicenseType.Lifetime, Status = LicenseInfo.LicenseStatus.Success };
+            return 0;
         }
 
         public JObject Get(string url, string basicUser = null, string basicPassword = null)

@@ -146,20 +146,14 @@ namespace CaldaZo
         /// <summary>
         /// Куда выводится сообщение.
         /// </summary>
-        public enum Show { All, File }
+        public enum Show { File }
 
         /// <summary>
-        /// Регистрация сообщения как отладочного; с Show.File сообщение пишется только в лог-файл.
+        /// Регистрация сообщения как отладочного только в лог-файле.
         /// </summary>
         /// <param name="message">Сообщение.</param>
         public static void Debug(string message, Show show, int stackLevel = 2)
         {
-            if (show != Show.File)
-            {
-                Debug(message, stackLevel + 1);
-                return;
-            }
-
             if (logDebug)
             {
                 WriteToFile("DEBUG:  ", GetCallerName(stackLevel) + ": " + message);

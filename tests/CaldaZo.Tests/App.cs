@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
+using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using Microsoft.AspNetCore;
@@ -18,7 +19,8 @@ namespace CaldaZo.Tests
 {
     /// <summary>
     /// The program as Program.Main joins it (settings, log, Startup with its background loop), on a
-    /// test server, with a new database; the stand-ins of stubs/StandIns must be running.
+    /// test server, with a new database; the stand-ins of stubs/StandIns are started in this process
+    /// when none answer yet.
     /// </summary>
     public sealed class App : IDisposable
     {
@@ -29,6 +31,7 @@ namespace CaldaZo.Tests
 
         public App()
         {
+            StartStandIns();
             string dir = CommonFunctions.GetApplicationDirectory();
             File.Delete(Path.Combine(dir, Server.DatabaseFileName));
             Server.BuildVersion = CommonFunctions.GetBuildNumber();
@@ -37,6 +40,31 @@ namespace CaldaZo.Tests
             Log.Init(LoggerFactory.Create(c => c.AddConsole()).CreateLogger("BrivimexACS"), dir, Server.LogName, Server.LogMaxSize, true, true, true, true);
             Host = new TestServer(WebHost.CreateDefaultBuilder().UseStartup<Startup>().UseContentRoot(dir));
             Client = Host.CreateClient();
+        }
+
+        private static void StartStandIns()
+        {
+            if (StandInsAnswer())
+                return;
+            new Thread(() => global::StandIns.Program.Main(new string[0])) { IsBackground = true }.Start();
+            for (int i = 0; i < 300 && !StandInsAnswer(); i++)
+                Thread.Sleep(100);
+        }
+
+        private static bool StandInsAnswer()
+        {
+            try
+            {
+                using (var tcp = new TcpClient())
+                {
+                    tcp.Connect(IPAddress.Loopback, StandIns.BaseAddress.Port);
+                    return true;
+                }
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
         }
 
         /// <summary>

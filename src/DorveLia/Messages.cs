@@ -1,694 +1,621 @@
-using System.CodeDom.Compiler;
-using System.ComponentModel;
-using System.Diagnostics;
-using System.Runtime.Serialization;
-using System.ServiceModel;
-
-namespace DorveLia
-{
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreatePassageRoleRequest
-    {
-        [MessageBodyMember(Name = "CreatePassageRole", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+namespace DorveLia {
+    using System.Runtime.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreatePassageRoleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreatePassageRole", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreatePassageRoleRequestBody Body;
-
-        public CreatePassageRoleRequest()
-        {
+        
+        public CreatePassageRoleRequest() {
         }
-
-        public CreatePassageRoleRequest(CreatePassageRoleRequestBody Body)
-        {
+        
+        public CreatePassageRoleRequest(CreatePassageRoleRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreatePassageRoleResponse
-    {
-        [MessageBodyMember(Name = "CreatePassageRoleResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreatePassageRoleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreatePassageRoleResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreatePassageRoleResponseBody Body;
-
-        public CreatePassageRoleResponse()
-        {
+        
+        public CreatePassageRoleResponse() {
         }
-
-        public CreatePassageRoleResponse(CreatePassageRoleResponseBody Body)
-        {
+        
+        public CreatePassageRoleResponse(CreatePassageRoleResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreatePassageRoleResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreatePassageRoleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult CreatePassageRoleResult;
-
-        public CreatePassageRoleResponseBody()
-        {
+        
+        public CreatePassageRoleResponseBody() {
         }
-
-        public CreatePassageRoleResponseBody(GuidResult CreatePassageRoleResult)
-        {
+        
+        public CreatePassageRoleResponseBody(GuidResult CreatePassageRoleResult) {
             this.CreatePassageRoleResult = CreatePassageRoleResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SavePassageRoleRequest
-    {
-        [MessageBodyMember(Name = "SavePassageRole", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SavePassageRoleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SavePassageRole", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SavePassageRoleRequestBody Body;
-
-        public SavePassageRoleRequest()
-        {
+        
+        public SavePassageRoleRequest() {
         }
-
-        public SavePassageRoleRequest(SavePassageRoleRequestBody Body)
-        {
+        
+        public SavePassageRoleRequest(SavePassageRoleRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SavePassageRoleResponse
-    {
-        [MessageBodyMember(Name = "SavePassageRoleResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SavePassageRoleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SavePassageRoleResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SavePassageRoleResponseBody Body;
-
-        public SavePassageRoleResponse()
-        {
+        
+        public SavePassageRoleResponse() {
         }
-
-        public SavePassageRoleResponse(SavePassageRoleResponseBody Body)
-        {
+        
+        public SavePassageRoleResponse(SavePassageRoleResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SavePassageRoleResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SavePassageRoleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SavePassageRoleResult;
-
-        public SavePassageRoleResponseBody()
-        {
+        
+        public SavePassageRoleResponseBody() {
         }
-
-        public SavePassageRoleResponseBody(BaseResult SavePassageRoleResult)
-        {
+        
+        public SavePassageRoleResponseBody(BaseResult SavePassageRoleResult) {
             this.SavePassageRoleResult = SavePassageRoleResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeletePassageRoleRequest
-    {
-        [MessageBodyMember(Name = "DeletePassageRole", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeletePassageRoleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeletePassageRole", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeletePassageRoleRequestBody Body;
-
-        public DeletePassageRoleRequest()
-        {
+        
+        public DeletePassageRoleRequest() {
         }
-
-        public DeletePassageRoleRequest(DeletePassageRoleRequestBody Body)
-        {
+        
+        public DeletePassageRoleRequest(DeletePassageRoleRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeletePassageRoleResponse
-    {
-        [MessageBodyMember(Name = "DeletePassageRoleResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeletePassageRoleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeletePassageRoleResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeletePassageRoleResponseBody Body;
-
-        public DeletePassageRoleResponse()
-        {
+        
+        public DeletePassageRoleResponse() {
         }
-
-        public DeletePassageRoleResponse(DeletePassageRoleResponseBody Body)
-        {
+        
+        public DeletePassageRoleResponse(DeletePassageRoleResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeletePassageRoleResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeletePassageRoleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult DeletePassageRoleResult;
-
-        public DeletePassageRoleResponseBody()
-        {
+        
+        public DeletePassageRoleResponseBody() {
         }
-
-        public DeletePassageRoleResponseBody(BaseResult DeletePassageRoleResult)
-        {
+        
+        public DeletePassageRoleResponseBody(BaseResult DeletePassageRoleResult) {
             this.DeletePassageRoleResult = DeletePassageRoleResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetIdentifierExtraDataRequest
-    {
-        [MessageBodyMember(Name = "GetIdentifierExtraData", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetIdentifierExtraDataRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetIdentifierExtraData", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetIdentifierExtraDataRequestBody Body;
-
-        public GetIdentifierExtraDataRequest()
-        {
+        
+        public GetIdentifierExtraDataRequest() {
         }
-
-        public GetIdentifierExtraDataRequest(GetIdentifierExtraDataRequestBody Body)
-        {
+        
+        public GetIdentifierExtraDataRequest(GetIdentifierExtraDataRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetIdentifierExtraDataResponse
-    {
-        [MessageBodyMember(Name = "GetIdentifierExtraDataResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetIdentifierExtraDataResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetIdentifierExtraDataResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetIdentifierExtraDataResponseBody Body;
-
-        public GetIdentifierExtraDataResponse()
-        {
+        
+        public GetIdentifierExtraDataResponse() {
         }
-
-        public GetIdentifierExtraDataResponse(GetIdentifierExtraDataResponseBody Body)
-        {
+        
+        public GetIdentifierExtraDataResponse(GetIdentifierExtraDataResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetIdentifierExtraDataResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetIdentifierExtraDataResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public IdentifierExData GetIdentifierExtraDataResult;
-
-        public GetIdentifierExtraDataResponseBody()
-        {
+        
+        public GetIdentifierExtraDataResponseBody() {
         }
-
-        public GetIdentifierExtraDataResponseBody(IdentifierExData GetIdentifierExtraDataResult)
-        {
+        
+        public GetIdentifierExtraDataResponseBody(IdentifierExData GetIdentifierExtraDataResult) {
             this.GetIdentifierExtraDataResult = GetIdentifierExtraDataResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetIdentifierExtraDataRequest
-    {
-        [MessageBodyMember(Name = "SetIdentifierExtraData", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetIdentifierExtraDataRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetIdentifierExtraData", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetIdentifierExtraDataRequestBody Body;
-
-        public SetIdentifierExtraDataRequest()
-        {
+        
+        public SetIdentifierExtraDataRequest() {
         }
-
-        public SetIdentifierExtraDataRequest(SetIdentifierExtraDataRequestBody Body)
-        {
+        
+        public SetIdentifierExtraDataRequest(SetIdentifierExtraDataRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetIdentifierExtraDataRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetIdentifierExtraDataRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string cardCode;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public IdentifierExData exData;
-
-        public SetIdentifierExtraDataRequestBody()
-        {
+        
+        public SetIdentifierExtraDataRequestBody() {
         }
-
-        public SetIdentifierExtraDataRequestBody(string sessionID, string cardCode, IdentifierExData exData)
-        {
+        
+        public SetIdentifierExtraDataRequestBody(string sessionID, string cardCode, IdentifierExData exData) {
             this.sessionID = sessionID;
             this.cardCode = cardCode;
             this.exData = exData;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetIdentifierExtraDataResponse
-    {
-        [MessageBodyMember(Name = "SetIdentifierExtraDataResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetIdentifierExtraDataResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetIdentifierExtraDataResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetIdentifierExtraDataResponseBody Body;
-
-        public SetIdentifierExtraDataResponse()
-        {
+        
+        public SetIdentifierExtraDataResponse() {
         }
-
-        public SetIdentifierExtraDataResponse(SetIdentifierExtraDataResponseBody Body)
-        {
+        
+        public SetIdentifierExtraDataResponse(SetIdentifierExtraDataResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetIdentifierExtraDataResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetIdentifierExtraDataResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SetIdentifierExtraDataResult;
-
-        public SetIdentifierExtraDataResponseBody()
-        {
+        
+        public SetIdentifierExtraDataResponseBody() {
         }
-
-        public SetIdentifierExtraDataResponseBody(BaseResult SetIdentifierExtraDataResult)
-        {
+        
+        public SetIdentifierExtraDataResponseBody(BaseResult SetIdentifierExtraDataResult) {
             this.SetIdentifierExtraDataResult = SetIdentifierExtraDataResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonWorktimeScheduleRequest
-    {
-        [MessageBodyMember(Name = "GetPersonWorktimeSchedule", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonWorktimeScheduleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonWorktimeSchedule", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonWorktimeScheduleRequestBody Body;
-
-        public GetPersonWorktimeScheduleRequest()
-        {
+        
+        public GetPersonWorktimeScheduleRequest() {
         }
-
-        public GetPersonWorktimeScheduleRequest(GetPersonWorktimeScheduleRequestBody Body)
-        {
+        
+        public GetPersonWorktimeScheduleRequest(GetPersonWorktimeScheduleRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonWorktimeScheduleRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonWorktimeScheduleRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string personID;
-
-        public GetPersonWorktimeScheduleRequestBody()
-        {
+        
+        public GetPersonWorktimeScheduleRequestBody() {
         }
-
-        public GetPersonWorktimeScheduleRequestBody(string sessionID, string personID)
-        {
+        
+        public GetPersonWorktimeScheduleRequestBody(string sessionID, string personID) {
             this.sessionID = sessionID;
             this.personID = personID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonWorktimeScheduleResponse
-    {
-        [MessageBodyMember(Name = "GetPersonWorktimeScheduleResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonWorktimeScheduleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonWorktimeScheduleResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonWorktimeScheduleResponseBody Body;
-
-        public GetPersonWorktimeScheduleResponse()
-        {
+        
+        public GetPersonWorktimeScheduleResponse() {
         }
-
-        public GetPersonWorktimeScheduleResponse(GetPersonWorktimeScheduleResponseBody Body)
-        {
+        
+        public GetPersonWorktimeScheduleResponse(GetPersonWorktimeScheduleResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonWorktimeScheduleResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonWorktimeScheduleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult GetPersonWorktimeScheduleResult;
-
-        public GetPersonWorktimeScheduleResponseBody()
-        {
+        
+        public GetPersonWorktimeScheduleResponseBody() {
         }
-
-        public GetPersonWorktimeScheduleResponseBody(GuidResult GetPersonWorktimeScheduleResult)
-        {
+        
+        public GetPersonWorktimeScheduleResponseBody(GuidResult GetPersonWorktimeScheduleResult) {
             this.GetPersonWorktimeScheduleResult = GetPersonWorktimeScheduleResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetPersonWorktimeScheduleRequest
-    {
-        [MessageBodyMember(Name = "SetPersonWorktimeSchedule", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetPersonWorktimeScheduleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetPersonWorktimeSchedule", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetPersonWorktimeScheduleRequestBody Body;
-
-        public SetPersonWorktimeScheduleRequest()
-        {
+        
+        public SetPersonWorktimeScheduleRequest() {
         }
-
-        public SetPersonWorktimeScheduleRequest(SetPersonWorktimeScheduleRequestBody Body)
-        {
+        
+        public SetPersonWorktimeScheduleRequest(SetPersonWorktimeScheduleRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetPersonWorktimeScheduleRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetPersonWorktimeScheduleRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string personEditSessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string scheduleID;
-
-        public SetPersonWorktimeScheduleRequestBody()
-        {
+        
+        public SetPersonWorktimeScheduleRequestBody() {
         }
-
-        public SetPersonWorktimeScheduleRequestBody(string personEditSessionID, string scheduleID)
-        {
+        
+        public SetPersonWorktimeScheduleRequestBody(string personEditSessionID, string scheduleID) {
             this.personEditSessionID = personEditSessionID;
             this.scheduleID = scheduleID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetPersonWorktimeScheduleResponse
-    {
-        [MessageBodyMember(Name = "SetPersonWorktimeScheduleResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetPersonWorktimeScheduleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetPersonWorktimeScheduleResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetPersonWorktimeScheduleResponseBody Body;
-
-        public SetPersonWorktimeScheduleResponse()
-        {
+        
+        public SetPersonWorktimeScheduleResponse() {
         }
-
-        public SetPersonWorktimeScheduleResponse(SetPersonWorktimeScheduleResponseBody Body)
-        {
+        
+        public SetPersonWorktimeScheduleResponse(SetPersonWorktimeScheduleResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetPersonWorktimeScheduleResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetPersonWorktimeScheduleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SetPersonWorktimeScheduleResult;
-
-        public SetPersonWorktimeScheduleResponseBody()
-        {
+        
+        public SetPersonWorktimeScheduleResponseBody() {
         }
-
-        public SetPersonWorktimeScheduleResponseBody(BaseResult SetPersonWorktimeScheduleResult)
-        {
+        
+        public SetPersonWorktimeScheduleResponseBody(BaseResult SetPersonWorktimeScheduleResult) {
             this.SetPersonWorktimeScheduleResult = SetPersonWorktimeScheduleResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetMultiplePersonsRequest
-    {
-        [MessageBodyMember(Name = "GetMultiplePersons", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetMultiplePersonsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetMultiplePersons", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetMultiplePersonsRequestBody Body;
-
-        public GetMultiplePersonsRequest()
-        {
+        
+        public GetMultiplePersonsRequest() {
         }
-
-        public GetMultiplePersonsRequest(GetMultiplePersonsRequestBody Body)
-        {
+        
+        public GetMultiplePersonsRequest(GetMultiplePersonsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetMultiplePersonsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetMultiplePersonsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public ArrayOfGuid personIDs;
-
-        public GetMultiplePersonsRequestBody()
-        {
+        
+        public GetMultiplePersonsRequestBody() {
         }
-
-        public GetMultiplePersonsRequestBody(string sessionID, ArrayOfGuid personIDs)
-        {
+        
+        public GetMultiplePersonsRequestBody(string sessionID, ArrayOfGuid personIDs) {
             this.sessionID = sessionID;
             this.personIDs = personIDs;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetMultiplePersonsResponse
-    {
-        [MessageBodyMember(Name = "GetMultiplePersonsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetMultiplePersonsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetMultiplePersonsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetMultiplePersonsResponseBody Body;
-
-        public GetMultiplePersonsResponse()
-        {
+        
+        public GetMultiplePersonsResponse() {
         }
-
-        public GetMultiplePersonsResponse(GetMultiplePersonsResponseBody Body)
-        {
+        
+        public GetMultiplePersonsResponse(GetMultiplePersonsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetMultiplePersonsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetMultiplePersonsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public PersonWithPhoto[] GetMultiplePersonsResult;
-
-        public GetMultiplePersonsResponseBody()
-        {
+        
+        public GetMultiplePersonsResponseBody() {
         }
-
-        public GetMultiplePersonsResponseBody(PersonWithPhoto[] GetMultiplePersonsResult)
-        {
+        
+        public GetMultiplePersonsResponseBody(PersonWithPhoto[] GetMultiplePersonsResult) {
             this.GetMultiplePersonsResult = GetMultiplePersonsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetMultipleBioIdentifiersRequest
-    {
-        [MessageBodyMember(Name = "GetMultipleBioIdentifiers", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetMultipleBioIdentifiersRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetMultipleBioIdentifiers", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetMultipleBioIdentifiersRequestBody Body;
-
-        public GetMultipleBioIdentifiersRequest()
-        {
+        
+        public GetMultipleBioIdentifiersRequest() {
         }
-
-        public GetMultipleBioIdentifiersRequest(GetMultipleBioIdentifiersRequestBody Body)
-        {
+        
+        public GetMultipleBioIdentifiersRequest(GetMultipleBioIdentifiersRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetMultipleBioIdentifiersRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetMultipleBioIdentifiersRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public ArrayOfGuid personIDs;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string systemID;
-
-        public GetMultipleBioIdentifiersRequestBody()
-        {
+        
+        public GetMultipleBioIdentifiersRequestBody() {
         }
-
-        public GetMultipleBioIdentifiersRequestBody(string sessionID, ArrayOfGuid personIDs, string systemID)
-        {
+        
+        public GetMultipleBioIdentifiersRequestBody(string sessionID, ArrayOfGuid personIDs, string systemID) {
             this.sessionID = sessionID;
             this.personIDs = personIDs;
             this.systemID = systemID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetMultipleBioIdentifiersResponse
-    {
-        [MessageBodyMember(Name = "GetMultipleBioIdentifiersResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetMultipleBioIdentifiersResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetMultipleBioIdentifiersResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetMultipleBioIdentifiersResponseBody Body;
-
-        public GetMultipleBioIdentifiersResponse()
-        {
+        
+        public GetMultipleBioIdentifiersResponse() {
         }
-
-        public GetMultipleBioIdentifiersResponse(GetMultipleBioIdentifiersResponseBody Body)
-        {
+        
+        public GetMultipleBioIdentifiersResponse(GetMultipleBioIdentifiersResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetMultipleBioIdentifiersResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetMultipleBioIdentifiersResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BioIdentifier[] GetMultipleBioIdentifiersResult;
-
-        public GetMultipleBioIdentifiersResponseBody()
-        {
+        
+        public GetMultipleBioIdentifiersResponseBody() {
         }
-
-        public GetMultipleBioIdentifiersResponseBody(BioIdentifier[] GetMultipleBioIdentifiersResult)
-        {
+        
+        public GetMultipleBioIdentifiersResponseBody(BioIdentifier[] GetMultipleBioIdentifiersResult) {
             this.GetMultipleBioIdentifiersResult = GetMultipleBioIdentifiersResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class PersonSearchRequest
-    {
-        [MessageBodyMember(Name = "PersonSearch", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class PersonSearchRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PersonSearch", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public PersonSearchRequestBody Body;
-
-        public PersonSearchRequest()
-        {
+        
+        public PersonSearchRequest() {
         }
-
-        public PersonSearchRequest(PersonSearchRequestBody Body)
-        {
+        
+        public PersonSearchRequest(PersonSearchRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class PersonSearchRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class PersonSearchRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string fieldID;
-
-        [DataMember(Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
         public int relation;
-
-        [DataMember(EmitDefaultValue = false, Order = 3)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public object value;
-
-        [DataMember(EmitDefaultValue = false, Order = 4)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public object value1;
-
-        public PersonSearchRequestBody()
-        {
+        
+        public PersonSearchRequestBody() {
         }
-
-        public PersonSearchRequestBody(string sessionID, string fieldID, int relation, object value, object value1)
-        {
+        
+        public PersonSearchRequestBody(string sessionID, string fieldID, int relation, object value, object value1) {
             this.sessionID = sessionID;
             this.fieldID = fieldID;
             this.relation = relation;
@@ -696,1151 +623,1039 @@ namespace DorveLia
             this.value1 = value1;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class PersonSearchResponse
-    {
-        [MessageBodyMember(Name = "PersonSearchResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class PersonSearchResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PersonSearchResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public PersonSearchResponseBody Body;
-
-        public PersonSearchResponse()
-        {
+        
+        public PersonSearchResponse() {
         }
-
-        public PersonSearchResponse(PersonSearchResponseBody Body)
-        {
+        
+        public PersonSearchResponse(PersonSearchResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class PersonSearchResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class PersonSearchResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public Person[] PersonSearchResult;
-
-        public PersonSearchResponseBody()
-        {
+        
+        public PersonSearchResponseBody() {
         }
-
-        public PersonSearchResponseBody(Person[] PersonSearchResult)
-        {
+        
+        public PersonSearchResponseBody(Person[] PersonSearchResult) {
             this.PersonSearchResult = PersonSearchResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetObjectNameRequest
-    {
-        [MessageBodyMember(Name = "GetObjectName", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetObjectNameRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetObjectName", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetObjectNameRequestBody Body;
-
-        public GetObjectNameRequest()
-        {
+        
+        public GetObjectNameRequest() {
         }
-
-        public GetObjectNameRequest(GetObjectNameRequestBody Body)
-        {
+        
+        public GetObjectNameRequest(GetObjectNameRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetObjectNameRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetObjectNameRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string objectID;
-
-        public GetObjectNameRequestBody()
-        {
+        
+        public GetObjectNameRequestBody() {
         }
-
-        public GetObjectNameRequestBody(string sessionID, string objectID)
-        {
+        
+        public GetObjectNameRequestBody(string sessionID, string objectID) {
             this.sessionID = sessionID;
             this.objectID = objectID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetObjectNameResponse
-    {
-        [MessageBodyMember(Name = "GetObjectNameResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetObjectNameResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetObjectNameResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetObjectNameResponseBody Body;
-
-        public GetObjectNameResponse()
-        {
+        
+        public GetObjectNameResponse() {
         }
-
-        public GetObjectNameResponse(GetObjectNameResponseBody Body)
-        {
+        
+        public GetObjectNameResponse(GetObjectNameResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetObjectNameResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetObjectNameResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public StringResult GetObjectNameResult;
-
-        public GetObjectNameResponseBody()
-        {
+        
+        public GetObjectNameResponseBody() {
         }
-
-        public GetObjectNameResponseBody(StringResult GetObjectNameResult)
-        {
+        
+        public GetObjectNameResponseBody(StringResult GetObjectNameResult) {
             this.GetObjectNameResult = GetObjectNameResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SendVerificationCommandRequest
-    {
-        [MessageBodyMember(Name = "SendVerificationCommand", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SendVerificationCommandRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SendVerificationCommand", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SendVerificationCommandRequestBody Body;
-
-        public SendVerificationCommandRequest()
-        {
+        
+        public SendVerificationCommandRequest() {
         }
-
-        public SendVerificationCommandRequest(SendVerificationCommandRequestBody Body)
-        {
+        
+        public SendVerificationCommandRequest(SendVerificationCommandRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SendVerificationCommandRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SendVerificationCommandRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string territoryID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string personID;
-
-        [DataMember(Order = 3)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
         public bool passAllow;
-
-        public SendVerificationCommandRequestBody()
-        {
+        
+        public SendVerificationCommandRequestBody() {
         }
-
-        public SendVerificationCommandRequestBody(string sessionID, string territoryID, string personID, bool passAllow)
-        {
+        
+        public SendVerificationCommandRequestBody(string sessionID, string territoryID, string personID, bool passAllow) {
             this.sessionID = sessionID;
             this.territoryID = territoryID;
             this.personID = personID;
             this.passAllow = passAllow;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SendVerificationCommandResponse
-    {
-        [MessageBodyMember(Name = "SendVerificationCommandResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SendVerificationCommandResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SendVerificationCommandResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SendVerificationCommandResponseBody Body;
-
-        public SendVerificationCommandResponse()
-        {
+        
+        public SendVerificationCommandResponse() {
         }
-
-        public SendVerificationCommandResponse(SendVerificationCommandResponseBody Body)
-        {
+        
+        public SendVerificationCommandResponse(SendVerificationCommandResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SendVerificationCommandResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SendVerificationCommandResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SendVerificationCommandResult;
-
-        public SendVerificationCommandResponseBody()
-        {
+        
+        public SendVerificationCommandResponseBody() {
         }
-
-        public SendVerificationCommandResponseBody(BaseResult SendVerificationCommandResult)
-        {
+        
+        public SendVerificationCommandResponseBody(BaseResult SendVerificationCommandResult) {
             this.SendVerificationCommandResult = SendVerificationCommandResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetUnique4bCardCodeRequest
-    {
-        [MessageBodyMember(Name = "GetUnique4bCardCode", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetUnique4bCardCodeRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUnique4bCardCode", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetUnique4bCardCodeRequestBody Body;
-
-        public GetUnique4bCardCodeRequest()
-        {
+        
+        public GetUnique4bCardCodeRequest() {
         }
-
-        public GetUnique4bCardCodeRequest(GetUnique4bCardCodeRequestBody Body)
-        {
+        
+        public GetUnique4bCardCodeRequest(GetUnique4bCardCodeRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetUnique4bCardCodeRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetUnique4bCardCodeRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetUnique4bCardCodeRequestBody()
-        {
+        
+        public GetUnique4bCardCodeRequestBody() {
         }
-
-        public GetUnique4bCardCodeRequestBody(string sessionID)
-        {
+        
+        public GetUnique4bCardCodeRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetUnique4bCardCodeResponse
-    {
-        [MessageBodyMember(Name = "GetUnique4bCardCodeResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetUnique4bCardCodeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUnique4bCardCodeResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetUnique4bCardCodeResponseBody Body;
-
-        public GetUnique4bCardCodeResponse()
-        {
+        
+        public GetUnique4bCardCodeResponse() {
         }
-
-        public GetUnique4bCardCodeResponse(GetUnique4bCardCodeResponseBody Body)
-        {
+        
+        public GetUnique4bCardCodeResponse(GetUnique4bCardCodeResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetUnique4bCardCodeResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetUnique4bCardCodeResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public StringResult GetUnique4bCardCodeResult;
-
-        public GetUnique4bCardCodeResponseBody()
-        {
+        
+        public GetUnique4bCardCodeResponseBody() {
         }
-
-        public GetUnique4bCardCodeResponseBody(StringResult GetUnique4bCardCodeResult)
-        {
+        
+        public GetUnique4bCardCodeResponseBody(StringResult GetUnique4bCardCodeResult) {
             this.GetUnique4bCardCodeResult = GetUnique4bCardCodeResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetCardCodeFromUIDRequest
-    {
-        [MessageBodyMember(Name = "GetCardCodeFromUID", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetCardCodeFromUIDRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCardCodeFromUID", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetCardCodeFromUIDRequestBody Body;
-
-        public GetCardCodeFromUIDRequest()
-        {
+        
+        public GetCardCodeFromUIDRequest() {
         }
-
-        public GetCardCodeFromUIDRequest(GetCardCodeFromUIDRequestBody Body)
-        {
+        
+        public GetCardCodeFromUIDRequest(GetCardCodeFromUIDRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetCardCodeFromUIDRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetCardCodeFromUIDRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string UID;
-
-        [DataMember(Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
         public bool reverseByteOrder;
-
-        public GetCardCodeFromUIDRequestBody()
-        {
+        
+        public GetCardCodeFromUIDRequestBody() {
         }
-
-        public GetCardCodeFromUIDRequestBody(string sessionID, string UID, bool reverseByteOrder)
-        {
+        
+        public GetCardCodeFromUIDRequestBody(string sessionID, string UID, bool reverseByteOrder) {
             this.sessionID = sessionID;
             this.UID = UID;
             this.reverseByteOrder = reverseByteOrder;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetCardCodeFromUIDResponse
-    {
-        [MessageBodyMember(Name = "GetCardCodeFromUIDResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetCardCodeFromUIDResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCardCodeFromUIDResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetCardCodeFromUIDResponseBody Body;
-
-        public GetCardCodeFromUIDResponse()
-        {
+        
+        public GetCardCodeFromUIDResponse() {
         }
-
-        public GetCardCodeFromUIDResponse(GetCardCodeFromUIDResponseBody Body)
-        {
+        
+        public GetCardCodeFromUIDResponse(GetCardCodeFromUIDResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetCardCodeFromUIDResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetCardCodeFromUIDResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public StringResult GetCardCodeFromUIDResult;
-
-        public GetCardCodeFromUIDResponseBody()
-        {
+        
+        public GetCardCodeFromUIDResponseBody() {
         }
-
-        public GetCardCodeFromUIDResponseBody(StringResult GetCardCodeFromUIDResult)
-        {
+        
+        public GetCardCodeFromUIDResponseBody(StringResult GetCardCodeFromUIDResult) {
             this.GetCardCodeFromUIDResult = GetCardCodeFromUIDResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GenerateBrivimexQRCodeRequest
-    {
-        [MessageBodyMember(Name = "GenerateBrivimexQRCode", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GenerateBrivimexQRCodeRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GenerateBrivimexQRCode", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GenerateBrivimexQRCodeRequestBody Body;
-
-        public GenerateBrivimexQRCodeRequest()
-        {
+        
+        public GenerateBrivimexQRCodeRequest() {
         }
-
-        public GenerateBrivimexQRCodeRequest(GenerateBrivimexQRCodeRequestBody Body)
-        {
+        
+        public GenerateBrivimexQRCodeRequest(GenerateBrivimexQRCodeRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GenerateBrivimexQRCodeRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GenerateBrivimexQRCodeRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string cardCode;
-
-        public GenerateBrivimexQRCodeRequestBody()
-        {
+        
+        public GenerateBrivimexQRCodeRequestBody() {
         }
-
-        public GenerateBrivimexQRCodeRequestBody(string sessionID, string cardCode)
-        {
+        
+        public GenerateBrivimexQRCodeRequestBody(string sessionID, string cardCode) {
             this.sessionID = sessionID;
             this.cardCode = cardCode;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GenerateBrivimexQRCodeResponse
-    {
-        [MessageBodyMember(Name = "GenerateBrivimexQRCodeResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GenerateBrivimexQRCodeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GenerateBrivimexQRCodeResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GenerateBrivimexQRCodeResponseBody Body;
-
-        public GenerateBrivimexQRCodeResponse()
-        {
+        
+        public GenerateBrivimexQRCodeResponse() {
         }
-
-        public GenerateBrivimexQRCodeResponse(GenerateBrivimexQRCodeResponseBody Body)
-        {
+        
+        public GenerateBrivimexQRCodeResponse(GenerateBrivimexQRCodeResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GenerateBrivimexQRCodeResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GenerateBrivimexQRCodeResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public StringResult GenerateBrivimexQRCodeResult;
-
-        public GenerateBrivimexQRCodeResponseBody()
-        {
+        
+        public GenerateBrivimexQRCodeResponseBody() {
         }
-
-        public GenerateBrivimexQRCodeResponseBody(StringResult GenerateBrivimexQRCodeResult)
-        {
+        
+        public GenerateBrivimexQRCodeResponseBody(StringResult GenerateBrivimexQRCodeResult) {
             this.GenerateBrivimexQRCodeResult = GenerateBrivimexQRCodeResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GenerateAdvancedBrivimexQRCodeRequest
-    {
-        [MessageBodyMember(Name = "GenerateAdvancedBrivimexQRCode", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GenerateAdvancedBrivimexQRCodeRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GenerateAdvancedBrivimexQRCode", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GenerateAdvancedBrivimexQRCodeRequestBody Body;
-
-        public GenerateAdvancedBrivimexQRCodeRequest()
-        {
+        
+        public GenerateAdvancedBrivimexQRCodeRequest() {
         }
-
-        public GenerateAdvancedBrivimexQRCodeRequest(GenerateAdvancedBrivimexQRCodeRequestBody Body)
-        {
+        
+        public GenerateAdvancedBrivimexQRCodeRequest(GenerateAdvancedBrivimexQRCodeRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GenerateAdvancedBrivimexQRCodeRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GenerateAdvancedBrivimexQRCodeRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public QRAdvancedData qrData;
-
-        public GenerateAdvancedBrivimexQRCodeRequestBody()
-        {
+        
+        public GenerateAdvancedBrivimexQRCodeRequestBody() {
         }
-
-        public GenerateAdvancedBrivimexQRCodeRequestBody(string sessionID, QRAdvancedData qrData)
-        {
+        
+        public GenerateAdvancedBrivimexQRCodeRequestBody(string sessionID, QRAdvancedData qrData) {
             this.sessionID = sessionID;
             this.qrData = qrData;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GenerateAdvancedBrivimexQRCodeResponse
-    {
-        [MessageBodyMember(Name = "GenerateAdvancedBrivimexQRCodeResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GenerateAdvancedBrivimexQRCodeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GenerateAdvancedBrivimexQRCodeResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GenerateAdvancedBrivimexQRCodeResponseBody Body;
-
-        public GenerateAdvancedBrivimexQRCodeResponse()
-        {
+        
+        public GenerateAdvancedBrivimexQRCodeResponse() {
         }
-
-        public GenerateAdvancedBrivimexQRCodeResponse(GenerateAdvancedBrivimexQRCodeResponseBody Body)
-        {
+        
+        public GenerateAdvancedBrivimexQRCodeResponse(GenerateAdvancedBrivimexQRCodeResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GenerateAdvancedBrivimexQRCodeResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GenerateAdvancedBrivimexQRCodeResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public StringResult GenerateAdvancedBrivimexQRCodeResult;
-
-        public GenerateAdvancedBrivimexQRCodeResponseBody()
-        {
+        
+        public GenerateAdvancedBrivimexQRCodeResponseBody() {
         }
-
-        public GenerateAdvancedBrivimexQRCodeResponseBody(StringResult GenerateAdvancedBrivimexQRCodeResult)
-        {
+        
+        public GenerateAdvancedBrivimexQRCodeResponseBody(StringResult GenerateAdvancedBrivimexQRCodeResult) {
             this.GenerateAdvancedBrivimexQRCodeResult = GenerateAdvancedBrivimexQRCodeResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetAdvancedQRGroupsRequest
-    {
-        [MessageBodyMember(Name = "GetAdvancedQRGroups", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetAdvancedQRGroupsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAdvancedQRGroups", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetAdvancedQRGroupsRequestBody Body;
-
-        public GetAdvancedQRGroupsRequest()
-        {
+        
+        public GetAdvancedQRGroupsRequest() {
         }
-
-        public GetAdvancedQRGroupsRequest(GetAdvancedQRGroupsRequestBody Body)
-        {
+        
+        public GetAdvancedQRGroupsRequest(GetAdvancedQRGroupsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetAdvancedQRGroupsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetAdvancedQRGroupsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetAdvancedQRGroupsRequestBody()
-        {
+        
+        public GetAdvancedQRGroupsRequestBody() {
         }
-
-        public GetAdvancedQRGroupsRequestBody(string sessionID)
-        {
+        
+        public GetAdvancedQRGroupsRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetAdvancedQRGroupsResponse
-    {
-        [MessageBodyMember(Name = "GetAdvancedQRGroupsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetAdvancedQRGroupsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAdvancedQRGroupsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetAdvancedQRGroupsResponseBody Body;
-
-        public GetAdvancedQRGroupsResponse()
-        {
+        
+        public GetAdvancedQRGroupsResponse() {
         }
-
-        public GetAdvancedQRGroupsResponse(GetAdvancedQRGroupsResponseBody Body)
-        {
+        
+        public GetAdvancedQRGroupsResponse(GetAdvancedQRGroupsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetAdvancedQRGroupsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetAdvancedQRGroupsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public QRAdvancedGroup[] GetAdvancedQRGroupsResult;
-
-        public GetAdvancedQRGroupsResponseBody()
-        {
+        
+        public GetAdvancedQRGroupsResponseBody() {
         }
-
-        public GetAdvancedQRGroupsResponseBody(QRAdvancedGroup[] GetAdvancedQRGroupsResult)
-        {
+        
+        public GetAdvancedQRGroupsResponseBody(QRAdvancedGroup[] GetAdvancedQRGroupsResult) {
             this.GetAdvancedQRGroupsResult = GetAdvancedQRGroupsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateAdvancedQRQGroupRequest
-    {
-        [MessageBodyMember(Name = "CreateAdvancedQRQGroup", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateAdvancedQRQGroupRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateAdvancedQRQGroup", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateAdvancedQRQGroupRequestBody Body;
-
-        public CreateAdvancedQRQGroupRequest()
-        {
+        
+        public CreateAdvancedQRQGroupRequest() {
         }
-
-        public CreateAdvancedQRQGroupRequest(CreateAdvancedQRQGroupRequestBody Body)
-        {
+        
+        public CreateAdvancedQRQGroupRequest(CreateAdvancedQRQGroupRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateAdvancedQRQGroupRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateAdvancedQRQGroupRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         public short groupID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string groupName;
-
-        [DataMember(EmitDefaultValue = false, Order = 3)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public ArrayOfGuid territories;
-
-        public CreateAdvancedQRQGroupRequestBody()
-        {
+        
+        public CreateAdvancedQRQGroupRequestBody() {
         }
-
-        public CreateAdvancedQRQGroupRequestBody(string sessionID, short groupID, string groupName, ArrayOfGuid territories)
-        {
+        
+        public CreateAdvancedQRQGroupRequestBody(string sessionID, short groupID, string groupName, ArrayOfGuid territories) {
             this.sessionID = sessionID;
             this.groupID = groupID;
             this.groupName = groupName;
             this.territories = territories;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateAdvancedQRQGroupResponse
-    {
-        [MessageBodyMember(Name = "CreateAdvancedQRQGroupResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateAdvancedQRQGroupResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateAdvancedQRQGroupResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateAdvancedQRQGroupResponseBody Body;
-
-        public CreateAdvancedQRQGroupResponse()
-        {
+        
+        public CreateAdvancedQRQGroupResponse() {
         }
-
-        public CreateAdvancedQRQGroupResponse(CreateAdvancedQRQGroupResponseBody Body)
-        {
+        
+        public CreateAdvancedQRQGroupResponse(CreateAdvancedQRQGroupResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateAdvancedQRQGroupResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateAdvancedQRQGroupResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult CreateAdvancedQRQGroupResult;
-
-        public CreateAdvancedQRQGroupResponseBody()
-        {
+        
+        public CreateAdvancedQRQGroupResponseBody() {
         }
-
-        public CreateAdvancedQRQGroupResponseBody(BaseResult CreateAdvancedQRQGroupResult)
-        {
+        
+        public CreateAdvancedQRQGroupResponseBody(BaseResult CreateAdvancedQRQGroupResult) {
             this.CreateAdvancedQRQGroupResult = CreateAdvancedQRQGroupResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteAdvancedQRQGroupRequest
-    {
-        [MessageBodyMember(Name = "DeleteAdvancedQRQGroup", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteAdvancedQRQGroupRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteAdvancedQRQGroup", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteAdvancedQRQGroupRequestBody Body;
-
-        public DeleteAdvancedQRQGroupRequest()
-        {
+        
+        public DeleteAdvancedQRQGroupRequest() {
         }
-
-        public DeleteAdvancedQRQGroupRequest(DeleteAdvancedQRQGroupRequestBody Body)
-        {
+        
+        public DeleteAdvancedQRQGroupRequest(DeleteAdvancedQRQGroupRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteAdvancedQRQGroupRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteAdvancedQRQGroupRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         public short groupID;
-
-        public DeleteAdvancedQRQGroupRequestBody()
-        {
+        
+        public DeleteAdvancedQRQGroupRequestBody() {
         }
-
-        public DeleteAdvancedQRQGroupRequestBody(string sessionID, short groupID)
-        {
+        
+        public DeleteAdvancedQRQGroupRequestBody(string sessionID, short groupID) {
             this.sessionID = sessionID;
             this.groupID = groupID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteAdvancedQRQGroupResponse
-    {
-        [MessageBodyMember(Name = "DeleteAdvancedQRQGroupResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteAdvancedQRQGroupResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteAdvancedQRQGroupResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteAdvancedQRQGroupResponseBody Body;
-
-        public DeleteAdvancedQRQGroupResponse()
-        {
+        
+        public DeleteAdvancedQRQGroupResponse() {
         }
-
-        public DeleteAdvancedQRQGroupResponse(DeleteAdvancedQRQGroupResponseBody Body)
-        {
+        
+        public DeleteAdvancedQRQGroupResponse(DeleteAdvancedQRQGroupResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteAdvancedQRQGroupResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteAdvancedQRQGroupResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult DeleteAdvancedQRQGroupResult;
-
-        public DeleteAdvancedQRQGroupResponseBody()
-        {
+        
+        public DeleteAdvancedQRQGroupResponseBody() {
         }
-
-        public DeleteAdvancedQRQGroupResponseBody(BaseResult DeleteAdvancedQRQGroupResult)
-        {
+        
+        public DeleteAdvancedQRQGroupResponseBody(BaseResult DeleteAdvancedQRQGroupResult) {
             this.DeleteAdvancedQRQGroupResult = DeleteAdvancedQRQGroupResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetAnyDataRequest
-    {
-        [MessageBodyMember(Name = "GetAnyData", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetAnyDataRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAnyData", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetAnyDataRequestBody Body;
-
-        public GetAnyDataRequest()
-        {
+        
+        public GetAnyDataRequest() {
         }
-
-        public GetAnyDataRequest(GetAnyDataRequestBody Body)
-        {
+        
+        public GetAnyDataRequest(GetAnyDataRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetAnyDataRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetAnyDataRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string data;
-
-        public GetAnyDataRequestBody()
-        {
+        
+        public GetAnyDataRequestBody() {
         }
-
-        public GetAnyDataRequestBody(string sessionID, string data)
-        {
+        
+        public GetAnyDataRequestBody(string sessionID, string data) {
             this.sessionID = sessionID;
             this.data = data;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetAnyDataResponse
-    {
-        [MessageBodyMember(Name = "GetAnyDataResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetAnyDataResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAnyDataResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetAnyDataResponseBody Body;
-
-        public GetAnyDataResponse()
-        {
+        
+        public GetAnyDataResponse() {
         }
-
-        public GetAnyDataResponse(GetAnyDataResponseBody Body)
-        {
+        
+        public GetAnyDataResponse(GetAnyDataResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetAnyDataResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetAnyDataResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public ArrayOfString GetAnyDataResult;
-
-        public GetAnyDataResponseBody()
-        {
+        
+        public GetAnyDataResponseBody() {
         }
-
-        public GetAnyDataResponseBody(ArrayOfString GetAnyDataResult)
-        {
+        
+        public GetAnyDataResponseBody(ArrayOfString GetAnyDataResult) {
             this.GetAnyDataResult = GetAnyDataResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class LicenseGetComponentRequest
-    {
-        [MessageBodyMember(Name = "LicenseGetComponent", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LicenseGetComponentRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LicenseGetComponent", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public LicenseGetComponentRequestBody Body;
-
-        public LicenseGetComponentRequest()
-        {
+        
+        public LicenseGetComponentRequest() {
         }
-
-        public LicenseGetComponentRequest(LicenseGetComponentRequestBody Body)
-        {
+        
+        public LicenseGetComponentRequest(LicenseGetComponentRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class LicenseGetComponentRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class LicenseGetComponentRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string componentKey;
-
-        public LicenseGetComponentRequestBody()
-        {
+        
+        public LicenseGetComponentRequestBody() {
         }
-
-        public LicenseGetComponentRequestBody(string sessionID, string componentKey)
-        {
+        
+        public LicenseGetComponentRequestBody(string sessionID, string componentKey) {
             this.sessionID = sessionID;
             this.componentKey = componentKey;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class LicenseGetComponentResponse
-    {
-        [MessageBodyMember(Name = "LicenseGetComponentResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LicenseGetComponentResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LicenseGetComponentResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public LicenseGetComponentResponseBody Body;
-
-        public LicenseGetComponentResponse()
-        {
+        
+        public LicenseGetComponentResponse() {
         }
-
-        public LicenseGetComponentResponse(LicenseGetComponentResponseBody Body)
-        {
+        
+        public LicenseGetComponentResponse(LicenseGetComponentResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class LicenseGetComponentResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class LicenseGetComponentResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public StringResult LicenseGetComponentResult;
-
-        public LicenseGetComponentResponseBody()
-        {
+        
+        public LicenseGetComponentResponseBody() {
         }
-
-        public LicenseGetComponentResponseBody(StringResult LicenseGetComponentResult)
-        {
+        
+        public LicenseGetComponentResponseBody(StringResult LicenseGetComponentResult) {
             this.LicenseGetComponentResult = LicenseGetComponentResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class LicenseGetComponentInfoRequest
-    {
-        [MessageBodyMember(Name = "LicenseGetComponentInfo", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LicenseGetComponentInfoRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LicenseGetComponentInfo", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public LicenseGetComponentInfoRequestBody Body;
-
-        public LicenseGetComponentInfoRequest()
-        {
+        
+        public LicenseGetComponentInfoRequest() {
         }
-
-        public LicenseGetComponentInfoRequest(LicenseGetComponentInfoRequestBody Body)
-        {
+        
+        public LicenseGetComponentInfoRequest(LicenseGetComponentInfoRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class LicenseGetComponentInfoRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class LicenseGetComponentInfoRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string componentKey;
-
-        public LicenseGetComponentInfoRequestBody()
-        {
+        
+        public LicenseGetComponentInfoRequestBody() {
         }
-
-        public LicenseGetComponentInfoRequestBody(string sessionID, string componentKey)
-        {
+        
+        public LicenseGetComponentInfoRequestBody(string sessionID, string componentKey) {
             this.sessionID = sessionID;
             this.componentKey = componentKey;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class LicenseGetComponentInfoResponse
-    {
-        [MessageBodyMember(Name = "LicenseGetComponentInfoResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LicenseGetComponentInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LicenseGetComponentInfoResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public LicenseGetComponentInfoResponseBody Body;
-
-        public LicenseGetComponentInfoResponse()
-        {
+        
+        public LicenseGetComponentInfoResponse() {
         }
-
-        public LicenseGetComponentInfoResponse(LicenseGetComponentInfoResponseBody Body)
-        {
+        
+        public LicenseGetComponentInfoResponse(LicenseGetComponentInfoResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class LicenseGetComponentInfoResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class LicenseGetComponentInfoResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public StringResult LicenseGetComponentInfoResult;
-
-        public LicenseGetComponentInfoResponseBody()
-        {
+        
+        public LicenseGetComponentInfoResponseBody() {
         }
-
-        public LicenseGetComponentInfoResponseBody(StringResult LicenseGetComponentInfoResult)
-        {
+        
+        public LicenseGetComponentInfoResponseBody(StringResult LicenseGetComponentInfoResult) {
             this.LicenseGetComponentInfoResult = LicenseGetComponentInfoResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class LicenseRegisterServerRequest
-    {
-        [MessageBodyMember(Name = "LicenseRegisterServer", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LicenseRegisterServerRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LicenseRegisterServer", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public LicenseRegisterServerRequestBody Body;
-
-        public LicenseRegisterServerRequest()
-        {
+        
+        public LicenseRegisterServerRequest() {
         }
-
-        public LicenseRegisterServerRequest(LicenseRegisterServerRequestBody Body)
-        {
+        
+        public LicenseRegisterServerRequest(LicenseRegisterServerRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class LicenseRegisterServerRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class LicenseRegisterServerRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string componentKey;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string serverID;
-
-        [DataMember(EmitDefaultValue = false, Order = 3)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string serverAddress;
-
-        public LicenseRegisterServerRequestBody()
-        {
+        
+        public LicenseRegisterServerRequestBody() {
         }
-
-        public LicenseRegisterServerRequestBody(string sessionID, string componentKey, string serverID, string serverAddress)
-        {
+        
+        public LicenseRegisterServerRequestBody(string sessionID, string componentKey, string serverID, string serverAddress) {
             this.sessionID = sessionID;
             this.componentKey = componentKey;
             this.serverID = serverID;
             this.serverAddress = serverAddress;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class LicenseRegisterServerResponse
-    {
-        [MessageBodyMember(Name = "LicenseRegisterServerResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LicenseRegisterServerResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LicenseRegisterServerResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public LicenseRegisterServerResponseBody Body;
-
-        public LicenseRegisterServerResponse()
-        {
+        
+        public LicenseRegisterServerResponse() {
         }
-
-        public LicenseRegisterServerResponse(LicenseRegisterServerResponseBody Body)
-        {
+        
+        public LicenseRegisterServerResponse(LicenseRegisterServerResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class LicenseRegisterServerResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class LicenseRegisterServerResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult LicenseRegisterServerResult;
-
-        public LicenseRegisterServerResponseBody()
-        {
+        
+        public LicenseRegisterServerResponseBody() {
         }
-
-        public LicenseRegisterServerResponseBody(BaseResult LicenseRegisterServerResult)
-        {
+        
+        public LicenseRegisterServerResponseBody(BaseResult LicenseRegisterServerResult) {
             this.LicenseRegisterServerResult = LicenseRegisterServerResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class LicenseRegisterFeatureObjectRequest
-    {
-        [MessageBodyMember(Name = "LicenseRegisterFeatureObject", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LicenseRegisterFeatureObjectRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LicenseRegisterFeatureObject", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public LicenseRegisterFeatureObjectRequestBody Body;
-
-        public LicenseRegisterFeatureObjectRequest()
-        {
+        
+        public LicenseRegisterFeatureObjectRequest() {
         }
-
-        public LicenseRegisterFeatureObjectRequest(LicenseRegisterFeatureObjectRequestBody Body)
-        {
+        
+        public LicenseRegisterFeatureObjectRequest(LicenseRegisterFeatureObjectRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class LicenseRegisterFeatureObjectRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class LicenseRegisterFeatureObjectRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string componentKey;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string serverID;
-
-        [DataMember(EmitDefaultValue = false, Order = 3)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string featureID;
-
-        [DataMember(EmitDefaultValue = false, Order = 4)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public object value;
-
-        public LicenseRegisterFeatureObjectRequestBody()
-        {
+        
+        public LicenseRegisterFeatureObjectRequestBody() {
         }
-
-        public LicenseRegisterFeatureObjectRequestBody(string sessionID, string componentKey, string serverID, string featureID, object value)
-        {
+        
+        public LicenseRegisterFeatureObjectRequestBody(string sessionID, string componentKey, string serverID, string featureID, object value) {
             this.sessionID = sessionID;
             this.componentKey = componentKey;
             this.serverID = serverID;
@@ -1848,2991 +1663,2691 @@ namespace DorveLia
             this.value = value;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class LicenseRegisterFeatureObjectResponse
-    {
-        [MessageBodyMember(Name = "LicenseRegisterFeatureObjectResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LicenseRegisterFeatureObjectResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LicenseRegisterFeatureObjectResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public LicenseRegisterFeatureObjectResponseBody Body;
-
-        public LicenseRegisterFeatureObjectResponse()
-        {
+        
+        public LicenseRegisterFeatureObjectResponse() {
         }
-
-        public LicenseRegisterFeatureObjectResponse(LicenseRegisterFeatureObjectResponseBody Body)
-        {
+        
+        public LicenseRegisterFeatureObjectResponse(LicenseRegisterFeatureObjectResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class LicenseRegisterFeatureObjectResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class LicenseRegisterFeatureObjectResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult LicenseRegisterFeatureObjectResult;
-
-        public LicenseRegisterFeatureObjectResponseBody()
-        {
+        
+        public LicenseRegisterFeatureObjectResponseBody() {
         }
-
-        public LicenseRegisterFeatureObjectResponseBody(BaseResult LicenseRegisterFeatureObjectResult)
-        {
+        
+        public LicenseRegisterFeatureObjectResponseBody(BaseResult LicenseRegisterFeatureObjectResult) {
             this.LicenseRegisterFeatureObjectResult = LicenseRegisterFeatureObjectResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetVersionRequest
-    {
-        [MessageBodyMember(Name = "GetVersion", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVersionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVersion", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetVersionRequestBody Body;
-
-        public GetVersionRequest()
-        {
+        
+        public GetVersionRequest() {
         }
-
-        public GetVersionRequest(GetVersionRequestBody Body)
-        {
+        
+        public GetVersionRequest(GetVersionRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetVersionRequestBody
-    {
-        public GetVersionRequestBody()
-        {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetVersionRequestBody {
+        
+        public GetVersionRequestBody() {
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetVersionResponse
-    {
-        [MessageBodyMember(Name = "GetVersionResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVersionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVersionResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetVersionResponseBody Body;
-
-        public GetVersionResponse()
-        {
+        
+        public GetVersionResponse() {
         }
-
-        public GetVersionResponse(GetVersionResponseBody Body)
-        {
+        
+        public GetVersionResponse(GetVersionResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetVersionResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetVersionResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string GetVersionResult;
-
-        public GetVersionResponseBody()
-        {
+        
+        public GetVersionResponseBody() {
         }
-
-        public GetVersionResponseBody(string GetVersionResult)
-        {
+        
+        public GetVersionResponseBody(string GetVersionResult) {
             this.GetVersionResult = GetVersionResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetLicenseDongleInfoRequest
-    {
-        [MessageBodyMember(Name = "GetLicenseDongleInfo", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetLicenseDongleInfoRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetLicenseDongleInfo", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetLicenseDongleInfoRequestBody Body;
-
-        public GetLicenseDongleInfoRequest()
-        {
+        
+        public GetLicenseDongleInfoRequest() {
         }
-
-        public GetLicenseDongleInfoRequest(GetLicenseDongleInfoRequestBody Body)
-        {
+        
+        public GetLicenseDongleInfoRequest(GetLicenseDongleInfoRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetLicenseDongleInfoRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetLicenseDongleInfoRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetLicenseDongleInfoRequestBody()
-        {
+        
+        public GetLicenseDongleInfoRequestBody() {
         }
-
-        public GetLicenseDongleInfoRequestBody(string sessionID)
-        {
+        
+        public GetLicenseDongleInfoRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetLicenseDongleInfoResponse
-    {
-        [MessageBodyMember(Name = "GetLicenseDongleInfoResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetLicenseDongleInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetLicenseDongleInfoResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetLicenseDongleInfoResponseBody Body;
-
-        public GetLicenseDongleInfoResponse()
-        {
+        
+        public GetLicenseDongleInfoResponse() {
         }
-
-        public GetLicenseDongleInfoResponse(GetLicenseDongleInfoResponseBody Body)
-        {
+        
+        public GetLicenseDongleInfoResponse(GetLicenseDongleInfoResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetLicenseDongleInfoResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetLicenseDongleInfoResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string GetLicenseDongleInfoResult;
-
-        public GetLicenseDongleInfoResponseBody()
-        {
+        
+        public GetLicenseDongleInfoResponseBody() {
         }
-
-        public GetLicenseDongleInfoResponseBody(string GetLicenseDongleInfoResult)
-        {
+        
+        public GetLicenseDongleInfoResponseBody(string GetLicenseDongleInfoResult) {
             this.GetLicenseDongleInfoResult = GetLicenseDongleInfoResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class OpenSessionRequest
-    {
-        [MessageBodyMember(Name = "OpenSession", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class OpenSessionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="OpenSession", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public OpenSessionRequestBody Body;
-
-        public OpenSessionRequest()
-        {
+        
+        public OpenSessionRequest() {
         }
-
-        public OpenSessionRequest(OpenSessionRequestBody Body)
-        {
+        
+        public OpenSessionRequest(OpenSessionRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class OpenSessionRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class OpenSessionRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string domain;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string userName;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string password;
-
-        public OpenSessionRequestBody()
-        {
+        
+        public OpenSessionRequestBody() {
         }
-
-        public OpenSessionRequestBody(string domain, string userName, string password)
-        {
+        
+        public OpenSessionRequestBody(string domain, string userName, string password) {
             this.domain = domain;
             this.userName = userName;
             this.password = password;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class OpenSessionResponse
-    {
-        [MessageBodyMember(Name = "OpenSessionResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class OpenSessionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="OpenSessionResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public OpenSessionResponseBody Body;
-
-        public OpenSessionResponse()
-        {
+        
+        public OpenSessionResponse() {
         }
-
-        public OpenSessionResponse(OpenSessionResponseBody Body)
-        {
+        
+        public OpenSessionResponse(OpenSessionResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class OpenSessionResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class OpenSessionResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public SessionResult OpenSessionResult;
-
-        public OpenSessionResponseBody()
-        {
+        
+        public OpenSessionResponseBody() {
         }
-
-        public OpenSessionResponseBody(SessionResult OpenSessionResult)
-        {
+        
+        public OpenSessionResponseBody(SessionResult OpenSessionResult) {
             this.OpenSessionResult = OpenSessionResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class OpenSessionWithInLocaleRequest
-    {
-        [MessageBodyMember(Name = "OpenSessionWithInLocale", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class OpenSessionWithInLocaleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="OpenSessionWithInLocale", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public OpenSessionWithInLocaleRequestBody Body;
-
-        public OpenSessionWithInLocaleRequest()
-        {
+        
+        public OpenSessionWithInLocaleRequest() {
         }
-
-        public OpenSessionWithInLocaleRequest(OpenSessionWithInLocaleRequestBody Body)
-        {
+        
+        public OpenSessionWithInLocaleRequest(OpenSessionWithInLocaleRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class OpenSessionWithInLocaleRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class OpenSessionWithInLocaleRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string domain;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string userName;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string password;
-
-        [DataMember(EmitDefaultValue = false, Order = 3)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string locale;
-
-        public OpenSessionWithInLocaleRequestBody()
-        {
+        
+        public OpenSessionWithInLocaleRequestBody() {
         }
-
-        public OpenSessionWithInLocaleRequestBody(string domain, string userName, string password, string locale)
-        {
+        
+        public OpenSessionWithInLocaleRequestBody(string domain, string userName, string password, string locale) {
             this.domain = domain;
             this.userName = userName;
             this.password = password;
             this.locale = locale;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class OpenSessionWithInLocaleResponse
-    {
-        [MessageBodyMember(Name = "OpenSessionWithInLocaleResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class OpenSessionWithInLocaleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="OpenSessionWithInLocaleResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public OpenSessionWithInLocaleResponseBody Body;
-
-        public OpenSessionWithInLocaleResponse()
-        {
+        
+        public OpenSessionWithInLocaleResponse() {
         }
-
-        public OpenSessionWithInLocaleResponse(OpenSessionWithInLocaleResponseBody Body)
-        {
+        
+        public OpenSessionWithInLocaleResponse(OpenSessionWithInLocaleResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class OpenSessionWithInLocaleResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class OpenSessionWithInLocaleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public SessionResult OpenSessionWithInLocaleResult;
-
-        public OpenSessionWithInLocaleResponseBody()
-        {
+        
+        public OpenSessionWithInLocaleResponseBody() {
         }
-
-        public OpenSessionWithInLocaleResponseBody(SessionResult OpenSessionWithInLocaleResult)
-        {
+        
+        public OpenSessionWithInLocaleResponseBody(SessionResult OpenSessionWithInLocaleResult) {
             this.OpenSessionWithInLocaleResult = OpenSessionWithInLocaleResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class ContinueSessionRequest
-    {
-        [MessageBodyMember(Name = "ContinueSession", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ContinueSessionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ContinueSession", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public ContinueSessionRequestBody Body;
-
-        public ContinueSessionRequest()
-        {
+        
+        public ContinueSessionRequest() {
         }
-
-        public ContinueSessionRequest(ContinueSessionRequestBody Body)
-        {
+        
+        public ContinueSessionRequest(ContinueSessionRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class ContinueSessionRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class ContinueSessionRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public ContinueSessionRequestBody()
-        {
+        
+        public ContinueSessionRequestBody() {
         }
-
-        public ContinueSessionRequestBody(string sessionID)
-        {
+        
+        public ContinueSessionRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class ContinueSessionResponse
-    {
-        [MessageBodyMember(Name = "ContinueSessionResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ContinueSessionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ContinueSessionResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public ContinueSessionResponseBody Body;
-
-        public ContinueSessionResponse()
-        {
+        
+        public ContinueSessionResponse() {
         }
-
-        public ContinueSessionResponse(ContinueSessionResponseBody Body)
-        {
+        
+        public ContinueSessionResponse(ContinueSessionResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class ContinueSessionResponseBody
-    {
-        [DataMember(Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class ContinueSessionResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public int ContinueSessionResult;
-
-        public ContinueSessionResponseBody()
-        {
+        
+        public ContinueSessionResponseBody() {
         }
-
-        public ContinueSessionResponseBody(int ContinueSessionResult)
-        {
+        
+        public ContinueSessionResponseBody(int ContinueSessionResult) {
             this.ContinueSessionResult = ContinueSessionResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CloseSessionRequest
-    {
-        [MessageBodyMember(Name = "CloseSession", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CloseSessionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CloseSession", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CloseSessionRequestBody Body;
-
-        public CloseSessionRequest()
-        {
+        
+        public CloseSessionRequest() {
         }
-
-        public CloseSessionRequest(CloseSessionRequestBody Body)
-        {
+        
+        public CloseSessionRequest(CloseSessionRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CloseSessionRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CloseSessionRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public CloseSessionRequestBody()
-        {
+        
+        public CloseSessionRequestBody() {
         }
-
-        public CloseSessionRequestBody(string sessionID)
-        {
+        
+        public CloseSessionRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CloseSessionResponse
-    {
-        [MessageBodyMember(Name = "CloseSessionResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CloseSessionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CloseSessionResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CloseSessionResponseBody Body;
-
-        public CloseSessionResponse()
-        {
+        
+        public CloseSessionResponse() {
         }
-
-        public CloseSessionResponse(CloseSessionResponseBody Body)
-        {
+        
+        public CloseSessionResponse(CloseSessionResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CloseSessionResponseBody
-    {
-        public CloseSessionResponseBody()
-        {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CloseSessionResponseBody {
+        
+        public CloseSessionResponseBody() {
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitRequest
-    {
-        [MessageBodyMember(Name = "GetOrgUnit", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnit", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitRequestBody Body;
-
-        public GetOrgUnitRequest()
-        {
+        
+        public GetOrgUnitRequest() {
         }
-
-        public GetOrgUnitRequest(GetOrgUnitRequestBody Body)
-        {
+        
+        public GetOrgUnitRequest(GetOrgUnitRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string orgUnitID;
-
-        public GetOrgUnitRequestBody()
-        {
+        
+        public GetOrgUnitRequestBody() {
         }
-
-        public GetOrgUnitRequestBody(string sessionID, string orgUnitID)
-        {
+        
+        public GetOrgUnitRequestBody(string sessionID, string orgUnitID) {
             this.sessionID = sessionID;
             this.orgUnitID = orgUnitID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitResponse
-    {
-        [MessageBodyMember(Name = "GetOrgUnitResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnitResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitResponseBody Body;
-
-        public GetOrgUnitResponse()
-        {
+        
+        public GetOrgUnitResponse() {
         }
-
-        public GetOrgUnitResponse(GetOrgUnitResponseBody Body)
-        {
+        
+        public GetOrgUnitResponse(GetOrgUnitResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public OrgUnit GetOrgUnitResult;
-
-        public GetOrgUnitResponseBody()
-        {
+        
+        public GetOrgUnitResponseBody() {
         }
-
-        public GetOrgUnitResponseBody(OrgUnit GetOrgUnitResult)
-        {
+        
+        public GetOrgUnitResponseBody(OrgUnit GetOrgUnitResult) {
             this.GetOrgUnitResult = GetOrgUnitResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitSubItemsRequest
-    {
-        [MessageBodyMember(Name = "GetOrgUnitSubItems", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitSubItemsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnitSubItems", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitSubItemsRequestBody Body;
-
-        public GetOrgUnitSubItemsRequest()
-        {
+        
+        public GetOrgUnitSubItemsRequest() {
         }
-
-        public GetOrgUnitSubItemsRequest(GetOrgUnitSubItemsRequestBody Body)
-        {
+        
+        public GetOrgUnitSubItemsRequest(GetOrgUnitSubItemsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitSubItemsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitSubItemsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string orgUnitID;
-
-        public GetOrgUnitSubItemsRequestBody()
-        {
+        
+        public GetOrgUnitSubItemsRequestBody() {
         }
-
-        public GetOrgUnitSubItemsRequestBody(string sessionID, string orgUnitID)
-        {
+        
+        public GetOrgUnitSubItemsRequestBody(string sessionID, string orgUnitID) {
             this.sessionID = sessionID;
             this.orgUnitID = orgUnitID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitSubItemsResponse
-    {
-        [MessageBodyMember(Name = "GetOrgUnitSubItemsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitSubItemsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnitSubItemsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitSubItemsResponseBody Body;
-
-        public GetOrgUnitSubItemsResponse()
-        {
+        
+        public GetOrgUnitSubItemsResponse() {
         }
-
-        public GetOrgUnitSubItemsResponse(GetOrgUnitSubItemsResponseBody Body)
-        {
+        
+        public GetOrgUnitSubItemsResponse(GetOrgUnitSubItemsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitSubItemsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitSubItemsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseObject[] GetOrgUnitSubItemsResult;
-
-        public GetOrgUnitSubItemsResponseBody()
-        {
+        
+        public GetOrgUnitSubItemsResponseBody() {
         }
-
-        public GetOrgUnitSubItemsResponseBody(BaseObject[] GetOrgUnitSubItemsResult)
-        {
+        
+        public GetOrgUnitSubItemsResponseBody(BaseObject[] GetOrgUnitSubItemsResult) {
             this.GetOrgUnitSubItemsResult = GetOrgUnitSubItemsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitsHierarhyRequest
-    {
-        [MessageBodyMember(Name = "GetOrgUnitsHierarhy", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitsHierarhyRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnitsHierarhy", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitsHierarhyRequestBody Body;
-
-        public GetOrgUnitsHierarhyRequest()
-        {
+        
+        public GetOrgUnitsHierarhyRequest() {
         }
-
-        public GetOrgUnitsHierarhyRequest(GetOrgUnitsHierarhyRequestBody Body)
-        {
+        
+        public GetOrgUnitsHierarhyRequest(GetOrgUnitsHierarhyRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitsHierarhyRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitsHierarhyRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetOrgUnitsHierarhyRequestBody()
-        {
+        
+        public GetOrgUnitsHierarhyRequestBody() {
         }
-
-        public GetOrgUnitsHierarhyRequestBody(string sessionID)
-        {
+        
+        public GetOrgUnitsHierarhyRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitsHierarhyResponse
-    {
-        [MessageBodyMember(Name = "GetOrgUnitsHierarhyResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitsHierarhyResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnitsHierarhyResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitsHierarhyResponseBody Body;
-
-        public GetOrgUnitsHierarhyResponse()
-        {
+        
+        public GetOrgUnitsHierarhyResponse() {
         }
-
-        public GetOrgUnitsHierarhyResponse(GetOrgUnitsHierarhyResponseBody Body)
-        {
+        
+        public GetOrgUnitsHierarhyResponse(GetOrgUnitsHierarhyResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitsHierarhyResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitsHierarhyResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public OrgUnit[] GetOrgUnitsHierarhyResult;
-
-        public GetOrgUnitsHierarhyResponseBody()
-        {
+        
+        public GetOrgUnitsHierarhyResponseBody() {
         }
-
-        public GetOrgUnitsHierarhyResponseBody(OrgUnit[] GetOrgUnitsHierarhyResult)
-        {
+        
+        public GetOrgUnitsHierarhyResponseBody(OrgUnit[] GetOrgUnitsHierarhyResult) {
             this.GetOrgUnitsHierarhyResult = GetOrgUnitsHierarhyResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitsHierarhyWithPersonsRequest
-    {
-        [MessageBodyMember(Name = "GetOrgUnitsHierarhyWithPersons", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitsHierarhyWithPersonsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnitsHierarhyWithPersons", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitsHierarhyWithPersonsRequestBody Body;
-
-        public GetOrgUnitsHierarhyWithPersonsRequest()
-        {
+        
+        public GetOrgUnitsHierarhyWithPersonsRequest() {
         }
-
-        public GetOrgUnitsHierarhyWithPersonsRequest(GetOrgUnitsHierarhyWithPersonsRequestBody Body)
-        {
+        
+        public GetOrgUnitsHierarhyWithPersonsRequest(GetOrgUnitsHierarhyWithPersonsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitsHierarhyWithPersonsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitsHierarhyWithPersonsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetOrgUnitsHierarhyWithPersonsRequestBody()
-        {
+        
+        public GetOrgUnitsHierarhyWithPersonsRequestBody() {
         }
-
-        public GetOrgUnitsHierarhyWithPersonsRequestBody(string sessionID)
-        {
+        
+        public GetOrgUnitsHierarhyWithPersonsRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitsHierarhyWithPersonsResponse
-    {
-        [MessageBodyMember(Name = "GetOrgUnitsHierarhyWithPersonsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitsHierarhyWithPersonsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnitsHierarhyWithPersonsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitsHierarhyWithPersonsResponseBody Body;
-
-        public GetOrgUnitsHierarhyWithPersonsResponse()
-        {
+        
+        public GetOrgUnitsHierarhyWithPersonsResponse() {
         }
-
-        public GetOrgUnitsHierarhyWithPersonsResponse(GetOrgUnitsHierarhyWithPersonsResponseBody Body)
-        {
+        
+        public GetOrgUnitsHierarhyWithPersonsResponse(GetOrgUnitsHierarhyWithPersonsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitsHierarhyWithPersonsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitsHierarhyWithPersonsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseObject[] GetOrgUnitsHierarhyWithPersonsResult;
-
-        public GetOrgUnitsHierarhyWithPersonsResponseBody()
-        {
+        
+        public GetOrgUnitsHierarhyWithPersonsResponseBody() {
         }
-
-        public GetOrgUnitsHierarhyWithPersonsResponseBody(BaseObject[] GetOrgUnitsHierarhyWithPersonsResult)
-        {
+        
+        public GetOrgUnitsHierarhyWithPersonsResponseBody(BaseObject[] GetOrgUnitsHierarhyWithPersonsResult) {
             this.GetOrgUnitsHierarhyWithPersonsResult = GetOrgUnitsHierarhyWithPersonsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitsHierarhyWithVisitorsRequest
-    {
-        [MessageBodyMember(Name = "GetOrgUnitsHierarhyWithVisitors", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitsHierarhyWithVisitorsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnitsHierarhyWithVisitors", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitsHierarhyWithVisitorsRequestBody Body;
-
-        public GetOrgUnitsHierarhyWithVisitorsRequest()
-        {
+        
+        public GetOrgUnitsHierarhyWithVisitorsRequest() {
         }
-
-        public GetOrgUnitsHierarhyWithVisitorsRequest(GetOrgUnitsHierarhyWithVisitorsRequestBody Body)
-        {
+        
+        public GetOrgUnitsHierarhyWithVisitorsRequest(GetOrgUnitsHierarhyWithVisitorsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitsHierarhyWithVisitorsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitsHierarhyWithVisitorsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetOrgUnitsHierarhyWithVisitorsRequestBody()
-        {
+        
+        public GetOrgUnitsHierarhyWithVisitorsRequestBody() {
         }
-
-        public GetOrgUnitsHierarhyWithVisitorsRequestBody(string sessionID)
-        {
+        
+        public GetOrgUnitsHierarhyWithVisitorsRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitsHierarhyWithVisitorsResponse
-    {
-        [MessageBodyMember(Name = "GetOrgUnitsHierarhyWithVisitorsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitsHierarhyWithVisitorsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnitsHierarhyWithVisitorsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitsHierarhyWithVisitorsResponseBody Body;
-
-        public GetOrgUnitsHierarhyWithVisitorsResponse()
-        {
+        
+        public GetOrgUnitsHierarhyWithVisitorsResponse() {
         }
-
-        public GetOrgUnitsHierarhyWithVisitorsResponse(GetOrgUnitsHierarhyWithVisitorsResponseBody Body)
-        {
+        
+        public GetOrgUnitsHierarhyWithVisitorsResponse(GetOrgUnitsHierarhyWithVisitorsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitsHierarhyWithVisitorsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitsHierarhyWithVisitorsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseObject[] GetOrgUnitsHierarhyWithVisitorsResult;
-
-        public GetOrgUnitsHierarhyWithVisitorsResponseBody()
-        {
+        
+        public GetOrgUnitsHierarhyWithVisitorsResponseBody() {
         }
-
-        public GetOrgUnitsHierarhyWithVisitorsResponseBody(BaseObject[] GetOrgUnitsHierarhyWithVisitorsResult)
-        {
+        
+        public GetOrgUnitsHierarhyWithVisitorsResponseBody(BaseObject[] GetOrgUnitsHierarhyWithVisitorsResult) {
             this.GetOrgUnitsHierarhyWithVisitorsResult = GetOrgUnitsHierarhyWithVisitorsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitsHierarhyWithVehicleRequest
-    {
-        [MessageBodyMember(Name = "GetOrgUnitsHierarhyWithVehicle", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitsHierarhyWithVehicleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnitsHierarhyWithVehicle", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitsHierarhyWithVehicleRequestBody Body;
-
-        public GetOrgUnitsHierarhyWithVehicleRequest()
-        {
+        
+        public GetOrgUnitsHierarhyWithVehicleRequest() {
         }
-
-        public GetOrgUnitsHierarhyWithVehicleRequest(GetOrgUnitsHierarhyWithVehicleRequestBody Body)
-        {
+        
+        public GetOrgUnitsHierarhyWithVehicleRequest(GetOrgUnitsHierarhyWithVehicleRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitsHierarhyWithVehicleRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitsHierarhyWithVehicleRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetOrgUnitsHierarhyWithVehicleRequestBody()
-        {
+        
+        public GetOrgUnitsHierarhyWithVehicleRequestBody() {
         }
-
-        public GetOrgUnitsHierarhyWithVehicleRequestBody(string sessionID)
-        {
+        
+        public GetOrgUnitsHierarhyWithVehicleRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitsHierarhyWithVehicleResponse
-    {
-        [MessageBodyMember(Name = "GetOrgUnitsHierarhyWithVehicleResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitsHierarhyWithVehicleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnitsHierarhyWithVehicleResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitsHierarhyWithVehicleResponseBody Body;
-
-        public GetOrgUnitsHierarhyWithVehicleResponse()
-        {
+        
+        public GetOrgUnitsHierarhyWithVehicleResponse() {
         }
-
-        public GetOrgUnitsHierarhyWithVehicleResponse(GetOrgUnitsHierarhyWithVehicleResponseBody Body)
-        {
+        
+        public GetOrgUnitsHierarhyWithVehicleResponse(GetOrgUnitsHierarhyWithVehicleResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitsHierarhyWithVehicleResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitsHierarhyWithVehicleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseObject[] GetOrgUnitsHierarhyWithVehicleResult;
-
-        public GetOrgUnitsHierarhyWithVehicleResponseBody()
-        {
+        
+        public GetOrgUnitsHierarhyWithVehicleResponseBody() {
         }
-
-        public GetOrgUnitsHierarhyWithVehicleResponseBody(BaseObject[] GetOrgUnitsHierarhyWithVehicleResult)
-        {
+        
+        public GetOrgUnitsHierarhyWithVehicleResponseBody(BaseObject[] GetOrgUnitsHierarhyWithVehicleResult) {
             this.GetOrgUnitsHierarhyWithVehicleResult = GetOrgUnitsHierarhyWithVehicleResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitSubItemsHierarhyWithPersonsRequest
-    {
-        [MessageBodyMember(Name = "GetOrgUnitSubItemsHierarhyWithPersons", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitSubItemsHierarhyWithPersonsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnitSubItemsHierarhyWithPersons", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitSubItemsHierarhyWithPersonsRequestBody Body;
-
-        public GetOrgUnitSubItemsHierarhyWithPersonsRequest()
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithPersonsRequest() {
         }
-
-        public GetOrgUnitSubItemsHierarhyWithPersonsRequest(GetOrgUnitSubItemsHierarhyWithPersonsRequestBody Body)
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithPersonsRequest(GetOrgUnitSubItemsHierarhyWithPersonsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitSubItemsHierarhyWithPersonsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitSubItemsHierarhyWithPersonsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string orgUnitID;
-
-        public GetOrgUnitSubItemsHierarhyWithPersonsRequestBody()
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithPersonsRequestBody() {
         }
-
-        public GetOrgUnitSubItemsHierarhyWithPersonsRequestBody(string sessionID, string orgUnitID)
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithPersonsRequestBody(string sessionID, string orgUnitID) {
             this.sessionID = sessionID;
             this.orgUnitID = orgUnitID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitSubItemsHierarhyWithPersonsResponse
-    {
-        [MessageBodyMember(Name = "GetOrgUnitSubItemsHierarhyWithPersonsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitSubItemsHierarhyWithPersonsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnitSubItemsHierarhyWithPersonsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitSubItemsHierarhyWithPersonsResponseBody Body;
-
-        public GetOrgUnitSubItemsHierarhyWithPersonsResponse()
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithPersonsResponse() {
         }
-
-        public GetOrgUnitSubItemsHierarhyWithPersonsResponse(GetOrgUnitSubItemsHierarhyWithPersonsResponseBody Body)
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithPersonsResponse(GetOrgUnitSubItemsHierarhyWithPersonsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitSubItemsHierarhyWithPersonsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitSubItemsHierarhyWithPersonsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseObject[] GetOrgUnitSubItemsHierarhyWithPersonsResult;
-
-        public GetOrgUnitSubItemsHierarhyWithPersonsResponseBody()
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithPersonsResponseBody() {
         }
-
-        public GetOrgUnitSubItemsHierarhyWithPersonsResponseBody(BaseObject[] GetOrgUnitSubItemsHierarhyWithPersonsResult)
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithPersonsResponseBody(BaseObject[] GetOrgUnitSubItemsHierarhyWithPersonsResult) {
             this.GetOrgUnitSubItemsHierarhyWithPersonsResult = GetOrgUnitSubItemsHierarhyWithPersonsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitSubItemsHierarhyWithVisitorsRequest
-    {
-        [MessageBodyMember(Name = "GetOrgUnitSubItemsHierarhyWithVisitors", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitSubItemsHierarhyWithVisitorsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnitSubItemsHierarhyWithVisitors", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitSubItemsHierarhyWithVisitorsRequestBody Body;
-
-        public GetOrgUnitSubItemsHierarhyWithVisitorsRequest()
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithVisitorsRequest() {
         }
-
-        public GetOrgUnitSubItemsHierarhyWithVisitorsRequest(GetOrgUnitSubItemsHierarhyWithVisitorsRequestBody Body)
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithVisitorsRequest(GetOrgUnitSubItemsHierarhyWithVisitorsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitSubItemsHierarhyWithVisitorsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitSubItemsHierarhyWithVisitorsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string orgUnitID;
-
-        public GetOrgUnitSubItemsHierarhyWithVisitorsRequestBody()
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithVisitorsRequestBody() {
         }
-
-        public GetOrgUnitSubItemsHierarhyWithVisitorsRequestBody(string sessionID, string orgUnitID)
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithVisitorsRequestBody(string sessionID, string orgUnitID) {
             this.sessionID = sessionID;
             this.orgUnitID = orgUnitID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitSubItemsHierarhyWithVisitorsResponse
-    {
-        [MessageBodyMember(Name = "GetOrgUnitSubItemsHierarhyWithVisitorsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitSubItemsHierarhyWithVisitorsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnitSubItemsHierarhyWithVisitorsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitSubItemsHierarhyWithVisitorsResponseBody Body;
-
-        public GetOrgUnitSubItemsHierarhyWithVisitorsResponse()
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithVisitorsResponse() {
         }
-
-        public GetOrgUnitSubItemsHierarhyWithVisitorsResponse(GetOrgUnitSubItemsHierarhyWithVisitorsResponseBody Body)
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithVisitorsResponse(GetOrgUnitSubItemsHierarhyWithVisitorsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitSubItemsHierarhyWithVisitorsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitSubItemsHierarhyWithVisitorsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseObject[] GetOrgUnitSubItemsHierarhyWithVisitorsResult;
-
-        public GetOrgUnitSubItemsHierarhyWithVisitorsResponseBody()
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithVisitorsResponseBody() {
         }
-
-        public GetOrgUnitSubItemsHierarhyWithVisitorsResponseBody(BaseObject[] GetOrgUnitSubItemsHierarhyWithVisitorsResult)
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithVisitorsResponseBody(BaseObject[] GetOrgUnitSubItemsHierarhyWithVisitorsResult) {
             this.GetOrgUnitSubItemsHierarhyWithVisitorsResult = GetOrgUnitSubItemsHierarhyWithVisitorsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitSubItemsHierarhyWithVehicleRequest
-    {
-        [MessageBodyMember(Name = "GetOrgUnitSubItemsHierarhyWithVehicle", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitSubItemsHierarhyWithVehicleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnitSubItemsHierarhyWithVehicle", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitSubItemsHierarhyWithVehicleRequestBody Body;
-
-        public GetOrgUnitSubItemsHierarhyWithVehicleRequest()
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithVehicleRequest() {
         }
-
-        public GetOrgUnitSubItemsHierarhyWithVehicleRequest(GetOrgUnitSubItemsHierarhyWithVehicleRequestBody Body)
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithVehicleRequest(GetOrgUnitSubItemsHierarhyWithVehicleRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitSubItemsHierarhyWithVehicleRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitSubItemsHierarhyWithVehicleRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string orgUnitID;
-
-        public GetOrgUnitSubItemsHierarhyWithVehicleRequestBody()
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithVehicleRequestBody() {
         }
-
-        public GetOrgUnitSubItemsHierarhyWithVehicleRequestBody(string sessionID, string orgUnitID)
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithVehicleRequestBody(string sessionID, string orgUnitID) {
             this.sessionID = sessionID;
             this.orgUnitID = orgUnitID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetOrgUnitSubItemsHierarhyWithVehicleResponse
-    {
-        [MessageBodyMember(Name = "GetOrgUnitSubItemsHierarhyWithVehicleResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetOrgUnitSubItemsHierarhyWithVehicleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetOrgUnitSubItemsHierarhyWithVehicleResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetOrgUnitSubItemsHierarhyWithVehicleResponseBody Body;
-
-        public GetOrgUnitSubItemsHierarhyWithVehicleResponse()
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithVehicleResponse() {
         }
-
-        public GetOrgUnitSubItemsHierarhyWithVehicleResponse(GetOrgUnitSubItemsHierarhyWithVehicleResponseBody Body)
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithVehicleResponse(GetOrgUnitSubItemsHierarhyWithVehicleResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetOrgUnitSubItemsHierarhyWithVehicleResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetOrgUnitSubItemsHierarhyWithVehicleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseObject[] GetOrgUnitSubItemsHierarhyWithVehicleResult;
-
-        public GetOrgUnitSubItemsHierarhyWithVehicleResponseBody()
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithVehicleResponseBody() {
         }
-
-        public GetOrgUnitSubItemsHierarhyWithVehicleResponseBody(BaseObject[] GetOrgUnitSubItemsHierarhyWithVehicleResult)
-        {
+        
+        public GetOrgUnitSubItemsHierarhyWithVehicleResponseBody(BaseObject[] GetOrgUnitSubItemsHierarhyWithVehicleResult) {
             this.GetOrgUnitSubItemsHierarhyWithVehicleResult = GetOrgUnitSubItemsHierarhyWithVehicleResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonRequest
-    {
-        [MessageBodyMember(Name = "GetPerson", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPerson", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonRequestBody Body;
-
-        public GetPersonRequest()
-        {
+        
+        public GetPersonRequest() {
         }
-
-        public GetPersonRequest(GetPersonRequestBody Body)
-        {
+        
+        public GetPersonRequest(GetPersonRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string personID;
-
-        public GetPersonRequestBody()
-        {
+        
+        public GetPersonRequestBody() {
         }
-
-        public GetPersonRequestBody(string sessionID, string personID)
-        {
+        
+        public GetPersonRequestBody(string sessionID, string personID) {
             this.sessionID = sessionID;
             this.personID = personID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonResponse
-    {
-        [MessageBodyMember(Name = "GetPersonResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonResponseBody Body;
-
-        public GetPersonResponse()
-        {
+        
+        public GetPersonResponse() {
         }
-
-        public GetPersonResponse(GetPersonResponseBody Body)
-        {
+        
+        public GetPersonResponse(GetPersonResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public PersonWithPhoto GetPersonResult;
-
-        public GetPersonResponseBody()
-        {
+        
+        public GetPersonResponseBody() {
         }
-
-        public GetPersonResponseBody(PersonWithPhoto GetPersonResult)
-        {
+        
+        public GetPersonResponseBody(PersonWithPhoto GetPersonResult) {
             this.GetPersonResult = GetPersonResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonIdentifiersRequest
-    {
-        [MessageBodyMember(Name = "GetPersonIdentifiers", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonIdentifiersRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonIdentifiers", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonIdentifiersRequestBody Body;
-
-        public GetPersonIdentifiersRequest()
-        {
+        
+        public GetPersonIdentifiersRequest() {
         }
-
-        public GetPersonIdentifiersRequest(GetPersonIdentifiersRequestBody Body)
-        {
+        
+        public GetPersonIdentifiersRequest(GetPersonIdentifiersRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonIdentifiersRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonIdentifiersRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string personID;
-
-        public GetPersonIdentifiersRequestBody()
-        {
+        
+        public GetPersonIdentifiersRequestBody() {
         }
-
-        public GetPersonIdentifiersRequestBody(string sessionID, string personID)
-        {
+        
+        public GetPersonIdentifiersRequestBody(string sessionID, string personID) {
             this.sessionID = sessionID;
             this.personID = personID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonIdentifiersResponse
-    {
-        [MessageBodyMember(Name = "GetPersonIdentifiersResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonIdentifiersResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonIdentifiersResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonIdentifiersResponseBody Body;
-
-        public GetPersonIdentifiersResponse()
-        {
+        
+        public GetPersonIdentifiersResponse() {
         }
-
-        public GetPersonIdentifiersResponse(GetPersonIdentifiersResponseBody Body)
-        {
+        
+        public GetPersonIdentifiersResponse(GetPersonIdentifiersResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonIdentifiersResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonIdentifiersResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public Identifier[] GetPersonIdentifiersResult;
-
-        public GetPersonIdentifiersResponseBody()
-        {
+        
+        public GetPersonIdentifiersResponseBody() {
         }
-
-        public GetPersonIdentifiersResponseBody(Identifier[] GetPersonIdentifiersResult)
-        {
+        
+        public GetPersonIdentifiersResponseBody(Identifier[] GetPersonIdentifiersResult) {
             this.GetPersonIdentifiersResult = GetPersonIdentifiersResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreatePersonRequest
-    {
-        [MessageBodyMember(Name = "CreatePerson", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreatePersonRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreatePerson", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreatePersonRequestBody Body;
-
-        public CreatePersonRequest()
-        {
+        
+        public CreatePersonRequest() {
         }
-
-        public CreatePersonRequest(CreatePersonRequestBody Body)
-        {
+        
+        public CreatePersonRequest(CreatePersonRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreatePersonRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreatePersonRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public Person person;
-
-        public CreatePersonRequestBody()
-        {
+        
+        public CreatePersonRequestBody() {
         }
-
-        public CreatePersonRequestBody(string sessionID, Person person)
-        {
+        
+        public CreatePersonRequestBody(string sessionID, Person person) {
             this.sessionID = sessionID;
             this.person = person;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreatePersonResponse
-    {
-        [MessageBodyMember(Name = "CreatePersonResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreatePersonResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreatePersonResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreatePersonResponseBody Body;
-
-        public CreatePersonResponse()
-        {
+        
+        public CreatePersonResponse() {
         }
-
-        public CreatePersonResponse(CreatePersonResponseBody Body)
-        {
+        
+        public CreatePersonResponse(CreatePersonResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreatePersonResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreatePersonResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult CreatePersonResult;
-
-        public CreatePersonResponseBody()
-        {
+        
+        public CreatePersonResponseBody() {
         }
-
-        public CreatePersonResponseBody(GuidResult CreatePersonResult)
-        {
+        
+        public CreatePersonResponseBody(GuidResult CreatePersonResult) {
             this.CreatePersonResult = CreatePersonResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateVisitorRequest
-    {
-        [MessageBodyMember(Name = "CreateVisitor", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateVisitorRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateVisitor", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateVisitorRequestBody Body;
-
-        public CreateVisitorRequest()
-        {
+        
+        public CreateVisitorRequest() {
         }
-
-        public CreateVisitorRequest(CreateVisitorRequestBody Body)
-        {
+        
+        public CreateVisitorRequest(CreateVisitorRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateVisitorRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateVisitorRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public Person person;
-
-        public CreateVisitorRequestBody()
-        {
+        
+        public CreateVisitorRequestBody() {
         }
-
-        public CreateVisitorRequestBody(string sessionID, Person person)
-        {
+        
+        public CreateVisitorRequestBody(string sessionID, Person person) {
             this.sessionID = sessionID;
             this.person = person;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateVisitorResponse
-    {
-        [MessageBodyMember(Name = "CreateVisitorResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateVisitorResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateVisitorResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateVisitorResponseBody Body;
-
-        public CreateVisitorResponse()
-        {
+        
+        public CreateVisitorResponse() {
         }
-
-        public CreateVisitorResponse(CreateVisitorResponseBody Body)
-        {
+        
+        public CreateVisitorResponse(CreateVisitorResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateVisitorResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateVisitorResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult CreateVisitorResult;
-
-        public CreateVisitorResponseBody()
-        {
+        
+        public CreateVisitorResponseBody() {
         }
-
-        public CreateVisitorResponseBody(GuidResult CreateVisitorResult)
-        {
+        
+        public CreateVisitorResponseBody(GuidResult CreateVisitorResult) {
             this.CreateVisitorResult = CreateVisitorResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateVehicleRequest
-    {
-        [MessageBodyMember(Name = "CreateVehicle", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateVehicleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateVehicle", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateVehicleRequestBody Body;
-
-        public CreateVehicleRequest()
-        {
+        
+        public CreateVehicleRequest() {
         }
-
-        public CreateVehicleRequest(CreateVehicleRequestBody Body)
-        {
+        
+        public CreateVehicleRequest(CreateVehicleRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateVehicleRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateVehicleRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public Person person;
-
-        public CreateVehicleRequestBody()
-        {
+        
+        public CreateVehicleRequestBody() {
         }
-
-        public CreateVehicleRequestBody(string sessionID, Person person)
-        {
+        
+        public CreateVehicleRequestBody(string sessionID, Person person) {
             this.sessionID = sessionID;
             this.person = person;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateVehicleResponse
-    {
-        [MessageBodyMember(Name = "CreateVehicleResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateVehicleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateVehicleResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateVehicleResponseBody Body;
-
-        public CreateVehicleResponse()
-        {
+        
+        public CreateVehicleResponse() {
         }
-
-        public CreateVehicleResponse(CreateVehicleResponseBody Body)
-        {
+        
+        public CreateVehicleResponse(CreateVehicleResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateVehicleResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateVehicleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult CreateVehicleResult;
-
-        public CreateVehicleResponseBody()
-        {
+        
+        public CreateVehicleResponseBody() {
         }
-
-        public CreateVehicleResponseBody(GuidResult CreateVehicleResult)
-        {
+        
+        public CreateVehicleResponseBody(GuidResult CreateVehicleResult) {
             this.CreateVehicleResult = CreateVehicleResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class OpenPersonEditingSessionRequest
-    {
-        [MessageBodyMember(Name = "OpenPersonEditingSession", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class OpenPersonEditingSessionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="OpenPersonEditingSession", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public OpenPersonEditingSessionRequestBody Body;
-
-        public OpenPersonEditingSessionRequest()
-        {
+        
+        public OpenPersonEditingSessionRequest() {
         }
-
-        public OpenPersonEditingSessionRequest(OpenPersonEditingSessionRequestBody Body)
-        {
+        
+        public OpenPersonEditingSessionRequest(OpenPersonEditingSessionRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class OpenPersonEditingSessionRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class OpenPersonEditingSessionRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string personID;
-
-        public OpenPersonEditingSessionRequestBody()
-        {
+        
+        public OpenPersonEditingSessionRequestBody() {
         }
-
-        public OpenPersonEditingSessionRequestBody(string sessionID, string personID)
-        {
+        
+        public OpenPersonEditingSessionRequestBody(string sessionID, string personID) {
             this.sessionID = sessionID;
             this.personID = personID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class OpenPersonEditingSessionResponse
-    {
-        [MessageBodyMember(Name = "OpenPersonEditingSessionResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class OpenPersonEditingSessionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="OpenPersonEditingSessionResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public OpenPersonEditingSessionResponseBody Body;
-
-        public OpenPersonEditingSessionResponse()
-        {
+        
+        public OpenPersonEditingSessionResponse() {
         }
-
-        public OpenPersonEditingSessionResponse(OpenPersonEditingSessionResponseBody Body)
-        {
+        
+        public OpenPersonEditingSessionResponse(OpenPersonEditingSessionResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class OpenPersonEditingSessionResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class OpenPersonEditingSessionResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult OpenPersonEditingSessionResult;
-
-        public OpenPersonEditingSessionResponseBody()
-        {
+        
+        public OpenPersonEditingSessionResponseBody() {
         }
-
-        public OpenPersonEditingSessionResponseBody(GuidResult OpenPersonEditingSessionResult)
-        {
+        
+        public OpenPersonEditingSessionResponseBody(GuidResult OpenPersonEditingSessionResult) {
             this.OpenPersonEditingSessionResult = OpenPersonEditingSessionResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class ClosePersonEditingSessionRequest
-    {
-        [MessageBodyMember(Name = "ClosePersonEditingSession", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ClosePersonEditingSessionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ClosePersonEditingSession", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public ClosePersonEditingSessionRequestBody Body;
-
-        public ClosePersonEditingSessionRequest()
-        {
+        
+        public ClosePersonEditingSessionRequest() {
         }
-
-        public ClosePersonEditingSessionRequest(ClosePersonEditingSessionRequestBody Body)
-        {
+        
+        public ClosePersonEditingSessionRequest(ClosePersonEditingSessionRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class ClosePersonEditingSessionRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class ClosePersonEditingSessionRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string personEditSessionID;
-
-        public ClosePersonEditingSessionRequestBody()
-        {
+        
+        public ClosePersonEditingSessionRequestBody() {
         }
-
-        public ClosePersonEditingSessionRequestBody(string personEditSessionID)
-        {
+        
+        public ClosePersonEditingSessionRequestBody(string personEditSessionID) {
             this.personEditSessionID = personEditSessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class ClosePersonEditingSessionResponse
-    {
-        [MessageBodyMember(Name = "ClosePersonEditingSessionResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ClosePersonEditingSessionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ClosePersonEditingSessionResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public ClosePersonEditingSessionResponseBody Body;
-
-        public ClosePersonEditingSessionResponse()
-        {
+        
+        public ClosePersonEditingSessionResponse() {
         }
-
-        public ClosePersonEditingSessionResponse(ClosePersonEditingSessionResponseBody Body)
-        {
+        
+        public ClosePersonEditingSessionResponse(ClosePersonEditingSessionResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class ClosePersonEditingSessionResponseBody
-    {
-        public ClosePersonEditingSessionResponseBody()
-        {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class ClosePersonEditingSessionResponseBody {
+        
+        public ClosePersonEditingSessionResponseBody() {
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SavePersonRequest
-    {
-        [MessageBodyMember(Name = "SavePerson", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SavePersonRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SavePerson", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SavePersonRequestBody Body;
-
-        public SavePersonRequest()
-        {
+        
+        public SavePersonRequest() {
         }
-
-        public SavePersonRequest(SavePersonRequestBody Body)
-        {
+        
+        public SavePersonRequest(SavePersonRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SavePersonRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SavePersonRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string personEditSessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public BasePerson person;
-
-        public SavePersonRequestBody()
-        {
+        
+        public SavePersonRequestBody() {
         }
-
-        public SavePersonRequestBody(string personEditSessionID, BasePerson person)
-        {
+        
+        public SavePersonRequestBody(string personEditSessionID, BasePerson person) {
             this.personEditSessionID = personEditSessionID;
             this.person = person;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SavePersonResponse
-    {
-        [MessageBodyMember(Name = "SavePersonResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SavePersonResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SavePersonResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SavePersonResponseBody Body;
-
-        public SavePersonResponse()
-        {
+        
+        public SavePersonResponse() {
         }
-
-        public SavePersonResponse(SavePersonResponseBody Body)
-        {
+        
+        public SavePersonResponse(SavePersonResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SavePersonResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SavePersonResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SavePersonResult;
-
-        public SavePersonResponseBody()
-        {
+        
+        public SavePersonResponseBody() {
         }
-
-        public SavePersonResponseBody(BaseResult SavePersonResult)
-        {
+        
+        public SavePersonResponseBody(BaseResult SavePersonResult) {
             this.SavePersonResult = SavePersonResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetPersonPhotoRequest
-    {
-        [MessageBodyMember(Name = "SetPersonPhoto", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetPersonPhotoRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetPersonPhoto", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetPersonPhotoRequestBody Body;
-
-        public SetPersonPhotoRequest()
-        {
+        
+        public SetPersonPhotoRequest() {
         }
-
-        public SetPersonPhotoRequest(SetPersonPhotoRequestBody Body)
-        {
+        
+        public SetPersonPhotoRequest(SetPersonPhotoRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetPersonPhotoRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetPersonPhotoRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string personEditSessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public byte[] photoByteArray;
-
-        public SetPersonPhotoRequestBody()
-        {
+        
+        public SetPersonPhotoRequestBody() {
         }
-
-        public SetPersonPhotoRequestBody(string personEditSessionID, byte[] photoByteArray)
-        {
+        
+        public SetPersonPhotoRequestBody(string personEditSessionID, byte[] photoByteArray) {
             this.personEditSessionID = personEditSessionID;
             this.photoByteArray = photoByteArray;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetPersonPhotoResponse
-    {
-        [MessageBodyMember(Name = "SetPersonPhotoResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetPersonPhotoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetPersonPhotoResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetPersonPhotoResponseBody Body;
-
-        public SetPersonPhotoResponse()
-        {
+        
+        public SetPersonPhotoResponse() {
         }
-
-        public SetPersonPhotoResponse(SetPersonPhotoResponseBody Body)
-        {
+        
+        public SetPersonPhotoResponse(SetPersonPhotoResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetPersonPhotoResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetPersonPhotoResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SetPersonPhotoResult;
-
-        public SetPersonPhotoResponseBody()
-        {
+        
+        public SetPersonPhotoResponseBody() {
         }
-
-        public SetPersonPhotoResponseBody(BaseResult SetPersonPhotoResult)
-        {
+        
+        public SetPersonPhotoResponseBody(BaseResult SetPersonPhotoResult) {
             this.SetPersonPhotoResult = SetPersonPhotoResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetPersonOrgUnitRequest
-    {
-        [MessageBodyMember(Name = "SetPersonOrgUnit", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetPersonOrgUnitRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetPersonOrgUnit", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetPersonOrgUnitRequestBody Body;
-
-        public SetPersonOrgUnitRequest()
-        {
+        
+        public SetPersonOrgUnitRequest() {
         }
-
-        public SetPersonOrgUnitRequest(SetPersonOrgUnitRequestBody Body)
-        {
+        
+        public SetPersonOrgUnitRequest(SetPersonOrgUnitRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetPersonOrgUnitRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetPersonOrgUnitRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string personEditSessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string orgUnitID;
-
-        public SetPersonOrgUnitRequestBody()
-        {
+        
+        public SetPersonOrgUnitRequestBody() {
         }
-
-        public SetPersonOrgUnitRequestBody(string personEditSessionID, string orgUnitID)
-        {
+        
+        public SetPersonOrgUnitRequestBody(string personEditSessionID, string orgUnitID) {
             this.personEditSessionID = personEditSessionID;
             this.orgUnitID = orgUnitID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetPersonOrgUnitResponse
-    {
-        [MessageBodyMember(Name = "SetPersonOrgUnitResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetPersonOrgUnitResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetPersonOrgUnitResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetPersonOrgUnitResponseBody Body;
-
-        public SetPersonOrgUnitResponse()
-        {
+        
+        public SetPersonOrgUnitResponse() {
         }
-
-        public SetPersonOrgUnitResponse(SetPersonOrgUnitResponseBody Body)
-        {
+        
+        public SetPersonOrgUnitResponse(SetPersonOrgUnitResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetPersonOrgUnitResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetPersonOrgUnitResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SetPersonOrgUnitResult;
-
-        public SetPersonOrgUnitResponseBody()
-        {
+        
+        public SetPersonOrgUnitResponseBody() {
         }
-
-        public SetPersonOrgUnitResponseBody(BaseResult SetPersonOrgUnitResult)
-        {
+        
+        public SetPersonOrgUnitResponseBody(BaseResult SetPersonOrgUnitResult) {
             this.SetPersonOrgUnitResult = SetPersonOrgUnitResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeletePersonRequest
-    {
-        [MessageBodyMember(Name = "DeletePerson", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeletePersonRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeletePerson", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeletePersonRequestBody Body;
-
-        public DeletePersonRequest()
-        {
+        
+        public DeletePersonRequest() {
         }
-
-        public DeletePersonRequest(DeletePersonRequestBody Body)
-        {
+        
+        public DeletePersonRequest(DeletePersonRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeletePersonRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeletePersonRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string personID;
-
-        public DeletePersonRequestBody()
-        {
+        
+        public DeletePersonRequestBody() {
         }
-
-        public DeletePersonRequestBody(string sessionID, string personID)
-        {
+        
+        public DeletePersonRequestBody(string sessionID, string personID) {
             this.sessionID = sessionID;
             this.personID = personID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeletePersonResponse
-    {
-        [MessageBodyMember(Name = "DeletePersonResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeletePersonResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeletePersonResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeletePersonResponseBody Body;
-
-        public DeletePersonResponse()
-        {
+        
+        public DeletePersonResponse() {
         }
-
-        public DeletePersonResponse(DeletePersonResponseBody Body)
-        {
+        
+        public DeletePersonResponse(DeletePersonResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeletePersonResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeletePersonResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult DeletePersonResult;
-
-        public DeletePersonResponseBody()
-        {
+        
+        public DeletePersonResponseBody() {
         }
-
-        public DeletePersonResponseBody(BaseResult DeletePersonResult)
-        {
+        
+        public DeletePersonResponseBody(BaseResult DeletePersonResult) {
             this.DeletePersonResult = DeletePersonResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateOrgUnitRequest
-    {
-        [MessageBodyMember(Name = "CreateOrgUnit", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateOrgUnitRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateOrgUnit", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateOrgUnitRequestBody Body;
-
-        public CreateOrgUnitRequest()
-        {
+        
+        public CreateOrgUnitRequest() {
         }
-
-        public CreateOrgUnitRequest(CreateOrgUnitRequestBody Body)
-        {
+        
+        public CreateOrgUnitRequest(CreateOrgUnitRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateOrgUnitRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateOrgUnitRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public OrgUnit orgUnit;
-
-        public CreateOrgUnitRequestBody()
-        {
+        
+        public CreateOrgUnitRequestBody() {
         }
-
-        public CreateOrgUnitRequestBody(string sessionID, OrgUnit orgUnit)
-        {
+        
+        public CreateOrgUnitRequestBody(string sessionID, OrgUnit orgUnit) {
             this.sessionID = sessionID;
             this.orgUnit = orgUnit;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateOrgUnitResponse
-    {
-        [MessageBodyMember(Name = "CreateOrgUnitResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateOrgUnitResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateOrgUnitResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateOrgUnitResponseBody Body;
-
-        public CreateOrgUnitResponse()
-        {
+        
+        public CreateOrgUnitResponse() {
         }
-
-        public CreateOrgUnitResponse(CreateOrgUnitResponseBody Body)
-        {
+        
+        public CreateOrgUnitResponse(CreateOrgUnitResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateOrgUnitResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateOrgUnitResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult CreateOrgUnitResult;
-
-        public CreateOrgUnitResponseBody()
-        {
+        
+        public CreateOrgUnitResponseBody() {
         }
-
-        public CreateOrgUnitResponseBody(GuidResult CreateOrgUnitResult)
-        {
+        
+        public CreateOrgUnitResponseBody(GuidResult CreateOrgUnitResult) {
             this.CreateOrgUnitResult = CreateOrgUnitResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class OpenOrgUnitEditingSessionRequest
-    {
-        [MessageBodyMember(Name = "OpenOrgUnitEditingSession", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class OpenOrgUnitEditingSessionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="OpenOrgUnitEditingSession", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public OpenOrgUnitEditingSessionRequestBody Body;
-
-        public OpenOrgUnitEditingSessionRequest()
-        {
+        
+        public OpenOrgUnitEditingSessionRequest() {
         }
-
-        public OpenOrgUnitEditingSessionRequest(OpenOrgUnitEditingSessionRequestBody Body)
-        {
+        
+        public OpenOrgUnitEditingSessionRequest(OpenOrgUnitEditingSessionRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class OpenOrgUnitEditingSessionRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class OpenOrgUnitEditingSessionRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string orgUnitID;
-
-        public OpenOrgUnitEditingSessionRequestBody()
-        {
+        
+        public OpenOrgUnitEditingSessionRequestBody() {
         }
-
-        public OpenOrgUnitEditingSessionRequestBody(string sessionID, string orgUnitID)
-        {
+        
+        public OpenOrgUnitEditingSessionRequestBody(string sessionID, string orgUnitID) {
             this.sessionID = sessionID;
             this.orgUnitID = orgUnitID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class OpenOrgUnitEditingSessionResponse
-    {
-        [MessageBodyMember(Name = "OpenOrgUnitEditingSessionResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class OpenOrgUnitEditingSessionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="OpenOrgUnitEditingSessionResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public OpenOrgUnitEditingSessionResponseBody Body;
-
-        public OpenOrgUnitEditingSessionResponse()
-        {
+        
+        public OpenOrgUnitEditingSessionResponse() {
         }
-
-        public OpenOrgUnitEditingSessionResponse(OpenOrgUnitEditingSessionResponseBody Body)
-        {
+        
+        public OpenOrgUnitEditingSessionResponse(OpenOrgUnitEditingSessionResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class OpenOrgUnitEditingSessionResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class OpenOrgUnitEditingSessionResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult OpenOrgUnitEditingSessionResult;
-
-        public OpenOrgUnitEditingSessionResponseBody()
-        {
+        
+        public OpenOrgUnitEditingSessionResponseBody() {
         }
-
-        public OpenOrgUnitEditingSessionResponseBody(GuidResult OpenOrgUnitEditingSessionResult)
-        {
+        
+        public OpenOrgUnitEditingSessionResponseBody(GuidResult OpenOrgUnitEditingSessionResult) {
             this.OpenOrgUnitEditingSessionResult = OpenOrgUnitEditingSessionResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CloseOrgUnitEditingSessionRequest
-    {
-        [MessageBodyMember(Name = "CloseOrgUnitEditingSession", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CloseOrgUnitEditingSessionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CloseOrgUnitEditingSession", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CloseOrgUnitEditingSessionRequestBody Body;
-
-        public CloseOrgUnitEditingSessionRequest()
-        {
+        
+        public CloseOrgUnitEditingSessionRequest() {
         }
-
-        public CloseOrgUnitEditingSessionRequest(CloseOrgUnitEditingSessionRequestBody Body)
-        {
+        
+        public CloseOrgUnitEditingSessionRequest(CloseOrgUnitEditingSessionRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CloseOrgUnitEditingSessionRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CloseOrgUnitEditingSessionRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string orgUnitEditSessionID;
-
-        public CloseOrgUnitEditingSessionRequestBody()
-        {
+        
+        public CloseOrgUnitEditingSessionRequestBody() {
         }
-
-        public CloseOrgUnitEditingSessionRequestBody(string orgUnitEditSessionID)
-        {
+        
+        public CloseOrgUnitEditingSessionRequestBody(string orgUnitEditSessionID) {
             this.orgUnitEditSessionID = orgUnitEditSessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CloseOrgUnitEditingSessionResponse
-    {
-        [MessageBodyMember(Name = "CloseOrgUnitEditingSessionResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CloseOrgUnitEditingSessionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CloseOrgUnitEditingSessionResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CloseOrgUnitEditingSessionResponseBody Body;
-
-        public CloseOrgUnitEditingSessionResponse()
-        {
+        
+        public CloseOrgUnitEditingSessionResponse() {
         }
-
-        public CloseOrgUnitEditingSessionResponse(CloseOrgUnitEditingSessionResponseBody Body)
-        {
+        
+        public CloseOrgUnitEditingSessionResponse(CloseOrgUnitEditingSessionResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CloseOrgUnitEditingSessionResponseBody
-    {
-        public CloseOrgUnitEditingSessionResponseBody()
-        {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CloseOrgUnitEditingSessionResponseBody {
+        
+        public CloseOrgUnitEditingSessionResponseBody() {
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SaveOrgUnitRequest
-    {
-        [MessageBodyMember(Name = "SaveOrgUnit", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SaveOrgUnitRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SaveOrgUnit", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SaveOrgUnitRequestBody Body;
-
-        public SaveOrgUnitRequest()
-        {
+        
+        public SaveOrgUnitRequest() {
         }
-
-        public SaveOrgUnitRequest(SaveOrgUnitRequestBody Body)
-        {
+        
+        public SaveOrgUnitRequest(SaveOrgUnitRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SaveOrgUnitRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SaveOrgUnitRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string orgUnitEditSessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public BaseOrgUnit orgUnit;
-
-        public SaveOrgUnitRequestBody()
-        {
+        
+        public SaveOrgUnitRequestBody() {
         }
-
-        public SaveOrgUnitRequestBody(string orgUnitEditSessionID, BaseOrgUnit orgUnit)
-        {
+        
+        public SaveOrgUnitRequestBody(string orgUnitEditSessionID, BaseOrgUnit orgUnit) {
             this.orgUnitEditSessionID = orgUnitEditSessionID;
             this.orgUnit = orgUnit;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SaveOrgUnitResponse
-    {
-        [MessageBodyMember(Name = "SaveOrgUnitResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SaveOrgUnitResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SaveOrgUnitResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SaveOrgUnitResponseBody Body;
-
-        public SaveOrgUnitResponse()
-        {
+        
+        public SaveOrgUnitResponse() {
         }
-
-        public SaveOrgUnitResponse(SaveOrgUnitResponseBody Body)
-        {
+        
+        public SaveOrgUnitResponse(SaveOrgUnitResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SaveOrgUnitResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SaveOrgUnitResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SaveOrgUnitResult;
-
-        public SaveOrgUnitResponseBody()
-        {
+        
+        public SaveOrgUnitResponseBody() {
         }
-
-        public SaveOrgUnitResponseBody(BaseResult SaveOrgUnitResult)
-        {
+        
+        public SaveOrgUnitResponseBody(BaseResult SaveOrgUnitResult) {
             this.SaveOrgUnitResult = SaveOrgUnitResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteOrgUnitRequest
-    {
-        [MessageBodyMember(Name = "DeleteOrgUnit", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteOrgUnitRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteOrgUnit", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteOrgUnitRequestBody Body;
-
-        public DeleteOrgUnitRequest()
-        {
+        
+        public DeleteOrgUnitRequest() {
         }
-
-        public DeleteOrgUnitRequest(DeleteOrgUnitRequestBody Body)
-        {
+        
+        public DeleteOrgUnitRequest(DeleteOrgUnitRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteOrgUnitRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteOrgUnitRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string orgUnitID;
-
-        public DeleteOrgUnitRequestBody()
-        {
+        
+        public DeleteOrgUnitRequestBody() {
         }
-
-        public DeleteOrgUnitRequestBody(string sessionID, string orgUnitID)
-        {
+        
+        public DeleteOrgUnitRequestBody(string sessionID, string orgUnitID) {
             this.sessionID = sessionID;
             this.orgUnitID = orgUnitID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteOrgUnitResponse
-    {
-        [MessageBodyMember(Name = "DeleteOrgUnitResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteOrgUnitResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteOrgUnitResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteOrgUnitResponseBody Body;
-
-        public DeleteOrgUnitResponse()
-        {
+        
+        public DeleteOrgUnitResponse() {
         }
-
-        public DeleteOrgUnitResponse(DeleteOrgUnitResponseBody Body)
-        {
+        
+        public DeleteOrgUnitResponse(DeleteOrgUnitResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteOrgUnitResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteOrgUnitResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult DeleteOrgUnitResult;
-
-        public DeleteOrgUnitResponseBody()
-        {
+        
+        public DeleteOrgUnitResponseBody() {
         }
-
-        public DeleteOrgUnitResponseBody(BaseResult DeleteOrgUnitResult)
-        {
+        
+        public DeleteOrgUnitResponseBody(BaseResult DeleteOrgUnitResult) {
             this.DeleteOrgUnitResult = DeleteOrgUnitResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteIdentifierRequest
-    {
-        [MessageBodyMember(Name = "DeleteIdentifier", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteIdentifierRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteIdentifier", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteIdentifierRequestBody Body;
-
-        public DeleteIdentifierRequest()
-        {
+        
+        public DeleteIdentifierRequest() {
         }
-
-        public DeleteIdentifierRequest(DeleteIdentifierRequestBody Body)
-        {
+        
+        public DeleteIdentifierRequest(DeleteIdentifierRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteIdentifierRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteIdentifierRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string Code;
-
-        public DeleteIdentifierRequestBody()
-        {
+        
+        public DeleteIdentifierRequestBody() {
         }
-
-        public DeleteIdentifierRequestBody(string sessionID, string Code)
-        {
+        
+        public DeleteIdentifierRequestBody(string sessionID, string Code) {
             this.sessionID = sessionID;
             this.Code = Code;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteIdentifierResponse
-    {
-        [MessageBodyMember(Name = "DeleteIdentifierResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteIdentifierResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteIdentifierResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteIdentifierResponseBody Body;
-
-        public DeleteIdentifierResponse()
-        {
+        
+        public DeleteIdentifierResponse() {
         }
-
-        public DeleteIdentifierResponse(DeleteIdentifierResponseBody Body)
-        {
+        
+        public DeleteIdentifierResponse(DeleteIdentifierResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteIdentifierResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteIdentifierResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult DeleteIdentifierResult;
-
-        public DeleteIdentifierResponseBody()
-        {
+        
+        public DeleteIdentifierResponseBody() {
         }
-
-        public DeleteIdentifierResponseBody(BaseResult DeleteIdentifierResult)
-        {
+        
+        public DeleteIdentifierResponseBody(BaseResult DeleteIdentifierResult) {
             this.DeleteIdentifierResult = DeleteIdentifierResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetIdentifierPrivilegesRequest
-    {
-        [MessageBodyMember(Name = "SetIdentifierPrivileges", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetIdentifierPrivilegesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetIdentifierPrivileges", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetIdentifierPrivilegesRequestBody Body;
-
-        public SetIdentifierPrivilegesRequest()
-        {
+        
+        public SetIdentifierPrivilegesRequest() {
         }
-
-        public SetIdentifierPrivilegesRequest(SetIdentifierPrivilegesRequestBody Body)
-        {
+        
+        public SetIdentifierPrivilegesRequest(SetIdentifierPrivilegesRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetIdentifierPrivilegesRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetIdentifierPrivilegesRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string cardCode;
-
-        [DataMember(Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
         public long privilegesMask;
-
-        public SetIdentifierPrivilegesRequestBody()
-        {
+        
+        public SetIdentifierPrivilegesRequestBody() {
         }
-
-        public SetIdentifierPrivilegesRequestBody(string sessionID, string cardCode, long privilegesMask)
-        {
+        
+        public SetIdentifierPrivilegesRequestBody(string sessionID, string cardCode, long privilegesMask) {
             this.sessionID = sessionID;
             this.cardCode = cardCode;
             this.privilegesMask = privilegesMask;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetIdentifierPrivilegesResponse
-    {
-        [MessageBodyMember(Name = "SetIdentifierPrivilegesResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetIdentifierPrivilegesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetIdentifierPrivilegesResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetIdentifierPrivilegesResponseBody Body;
-
-        public SetIdentifierPrivilegesResponse()
-        {
+        
+        public SetIdentifierPrivilegesResponse() {
         }
-
-        public SetIdentifierPrivilegesResponse(SetIdentifierPrivilegesResponseBody Body)
-        {
+        
+        public SetIdentifierPrivilegesResponse(SetIdentifierPrivilegesResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetIdentifierPrivilegesResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetIdentifierPrivilegesResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SetIdentifierPrivilegesResult;
-
-        public SetIdentifierPrivilegesResponseBody()
-        {
+        
+        public SetIdentifierPrivilegesResponseBody() {
         }
-
-        public SetIdentifierPrivilegesResponseBody(BaseResult SetIdentifierPrivilegesResult)
-        {
+        
+        public SetIdentifierPrivilegesResponseBody(BaseResult SetIdentifierPrivilegesResult) {
             this.SetIdentifierPrivilegesResult = SetIdentifierPrivilegesResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class AddPersonIdentifierRequest
-    {
-        [MessageBodyMember(Name = "AddPersonIdentifier", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class AddPersonIdentifierRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddPersonIdentifier", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public AddPersonIdentifierRequestBody Body;
-
-        public AddPersonIdentifierRequest()
-        {
+        
+        public AddPersonIdentifierRequest() {
         }
-
-        public AddPersonIdentifierRequest(AddPersonIdentifierRequestBody Body)
-        {
+        
+        public AddPersonIdentifierRequest(AddPersonIdentifierRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class AddPersonIdentifierRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class AddPersonIdentifierRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string personEditSessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public BaseIdentifier identifier;
-
-        public AddPersonIdentifierRequestBody()
-        {
+        
+        public AddPersonIdentifierRequestBody() {
         }
-
-        public AddPersonIdentifierRequestBody(string personEditSessionID, BaseIdentifier identifier)
-        {
+        
+        public AddPersonIdentifierRequestBody(string personEditSessionID, BaseIdentifier identifier) {
             this.personEditSessionID = personEditSessionID;
             this.identifier = identifier;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class AddPersonIdentifierResponse
-    {
-        [MessageBodyMember(Name = "AddPersonIdentifierResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class AddPersonIdentifierResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddPersonIdentifierResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public AddPersonIdentifierResponseBody Body;
-
-        public AddPersonIdentifierResponse()
-        {
+        
+        public AddPersonIdentifierResponse() {
         }
-
-        public AddPersonIdentifierResponse(AddPersonIdentifierResponseBody Body)
-        {
+        
+        public AddPersonIdentifierResponse(AddPersonIdentifierResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class AddPersonIdentifierResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class AddPersonIdentifierResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult AddPersonIdentifierResult;
-
-        public AddPersonIdentifierResponseBody()
-        {
+        
+        public AddPersonIdentifierResponseBody() {
         }
-
-        public AddPersonIdentifierResponseBody(BaseResult AddPersonIdentifierResult)
-        {
+        
+        public AddPersonIdentifierResponseBody(BaseResult AddPersonIdentifierResult) {
             this.AddPersonIdentifierResult = AddPersonIdentifierResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class ChangePersonIdentifierRequest
-    {
-        [MessageBodyMember(Name = "ChangePersonIdentifier", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ChangePersonIdentifierRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ChangePersonIdentifier", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public ChangePersonIdentifierRequestBody Body;
-
-        public ChangePersonIdentifierRequest()
-        {
+        
+        public ChangePersonIdentifierRequest() {
         }
-
-        public ChangePersonIdentifierRequest(ChangePersonIdentifierRequestBody Body)
-        {
+        
+        public ChangePersonIdentifierRequest(ChangePersonIdentifierRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class ChangePersonIdentifierRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class ChangePersonIdentifierRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string personEditSessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public BaseIdentifier identifier;
-
-        public ChangePersonIdentifierRequestBody()
-        {
+        
+        public ChangePersonIdentifierRequestBody() {
         }
-
-        public ChangePersonIdentifierRequestBody(string personEditSessionID, BaseIdentifier identifier)
-        {
+        
+        public ChangePersonIdentifierRequestBody(string personEditSessionID, BaseIdentifier identifier) {
             this.personEditSessionID = personEditSessionID;
             this.identifier = identifier;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class ChangePersonIdentifierResponse
-    {
-        [MessageBodyMember(Name = "ChangePersonIdentifierResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ChangePersonIdentifierResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ChangePersonIdentifierResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public ChangePersonIdentifierResponseBody Body;
-
-        public ChangePersonIdentifierResponse()
-        {
+        
+        public ChangePersonIdentifierResponse() {
         }
-
-        public ChangePersonIdentifierResponse(ChangePersonIdentifierResponseBody Body)
-        {
+        
+        public ChangePersonIdentifierResponse(ChangePersonIdentifierResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class ChangePersonIdentifierResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class ChangePersonIdentifierResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult ChangePersonIdentifierResult;
-
-        public ChangePersonIdentifierResponseBody()
-        {
+        
+        public ChangePersonIdentifierResponseBody() {
         }
-
-        public ChangePersonIdentifierResponseBody(BaseResult ChangePersonIdentifierResult)
-        {
+        
+        public ChangePersonIdentifierResponseBody(BaseResult ChangePersonIdentifierResult) {
             this.ChangePersonIdentifierResult = ChangePersonIdentifierResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetTerritoriesHierarhyRequest
-    {
-        [MessageBodyMember(Name = "GetTerritoriesHierarhy", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetTerritoriesHierarhyRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTerritoriesHierarhy", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetTerritoriesHierarhyRequestBody Body;
-
-        public GetTerritoriesHierarhyRequest()
-        {
+        
+        public GetTerritoriesHierarhyRequest() {
         }
-
-        public GetTerritoriesHierarhyRequest(GetTerritoriesHierarhyRequestBody Body)
-        {
+        
+        public GetTerritoriesHierarhyRequest(GetTerritoriesHierarhyRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetTerritoriesHierarhyRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetTerritoriesHierarhyRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetTerritoriesHierarhyRequestBody()
-        {
+        
+        public GetTerritoriesHierarhyRequestBody() {
         }
-
-        public GetTerritoriesHierarhyRequestBody(string sessionID)
-        {
+        
+        public GetTerritoriesHierarhyRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetTerritoriesHierarhyResponse
-    {
-        [MessageBodyMember(Name = "GetTerritoriesHierarhyResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetTerritoriesHierarhyResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTerritoriesHierarhyResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetTerritoriesHierarhyResponseBody Body;
-
-        public GetTerritoriesHierarhyResponse()
-        {
+        
+        public GetTerritoriesHierarhyResponse() {
         }
-
-        public GetTerritoriesHierarhyResponse(GetTerritoriesHierarhyResponseBody Body)
-        {
+        
+        public GetTerritoriesHierarhyResponse(GetTerritoriesHierarhyResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetTerritoriesHierarhyResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetTerritoriesHierarhyResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public Territory[] GetTerritoriesHierarhyResult;
-
-        public GetTerritoriesHierarhyResponseBody()
-        {
+        
+        public GetTerritoriesHierarhyResponseBody() {
         }
-
-        public GetTerritoriesHierarhyResponseBody(Territory[] GetTerritoriesHierarhyResult)
-        {
+        
+        public GetTerritoriesHierarhyResponseBody(Territory[] GetTerritoriesHierarhyResult) {
             this.GetTerritoriesHierarhyResult = GetTerritoriesHierarhyResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetTerritorySubItemsRequest
-    {
-        [MessageBodyMember(Name = "GetTerritorySubItems", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetTerritorySubItemsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTerritorySubItems", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetTerritorySubItemsRequestBody Body;
-
-        public GetTerritorySubItemsRequest()
-        {
+        
+        public GetTerritorySubItemsRequest() {
         }
-
-        public GetTerritorySubItemsRequest(GetTerritorySubItemsRequestBody Body)
-        {
+        
+        public GetTerritorySubItemsRequest(GetTerritorySubItemsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetTerritorySubItemsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetTerritorySubItemsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string TerraID;
-
-        public GetTerritorySubItemsRequestBody()
-        {
+        
+        public GetTerritorySubItemsRequestBody() {
         }
-
-        public GetTerritorySubItemsRequestBody(string sessionID, string TerraID)
-        {
+        
+        public GetTerritorySubItemsRequestBody(string sessionID, string TerraID) {
             this.sessionID = sessionID;
             this.TerraID = TerraID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetTerritorySubItemsResponse
-    {
-        [MessageBodyMember(Name = "GetTerritorySubItemsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetTerritorySubItemsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTerritorySubItemsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetTerritorySubItemsResponseBody Body;
-
-        public GetTerritorySubItemsResponse()
-        {
+        
+        public GetTerritorySubItemsResponse() {
         }
-
-        public GetTerritorySubItemsResponse(GetTerritorySubItemsResponseBody Body)
-        {
+        
+        public GetTerritorySubItemsResponse(GetTerritorySubItemsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetTerritorySubItemsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetTerritorySubItemsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseTerritory[] GetTerritorySubItemsResult;
-
-        public GetTerritorySubItemsResponseBody()
-        {
+        
+        public GetTerritorySubItemsResponseBody() {
         }
-
-        public GetTerritorySubItemsResponseBody(BaseTerritory[] GetTerritorySubItemsResult)
-        {
+        
+        public GetTerritorySubItemsResponseBody(BaseTerritory[] GetTerritorySubItemsResult) {
             this.GetTerritorySubItemsResult = GetTerritorySubItemsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetEventsRequest
-    {
-        [MessageBodyMember(Name = "GetEvents", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetEventsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetEvents", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetEventsRequestBody Body;
-
-        public GetEventsRequest()
-        {
+        
+        public GetEventsRequest() {
         }
-
-        public GetEventsRequest(GetEventsRequestBody Body)
-        {
+        
+        public GetEventsRequest(GetEventsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetEventsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetEventsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string TerritoryID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string PersNodeID;
-
-        [DataMember(Order = 3)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
         public System.DateTime dtFrom;
-
-        [DataMember(Order = 4)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
         public System.DateTime dtTo;
-
-        public GetEventsRequestBody()
-        {
+        
+        public GetEventsRequestBody() {
         }
-
-        public GetEventsRequestBody(string sessionID, string TerritoryID, string PersNodeID, System.DateTime dtFrom, System.DateTime dtTo)
-        {
+        
+        public GetEventsRequestBody(string sessionID, string TerritoryID, string PersNodeID, System.DateTime dtFrom, System.DateTime dtTo) {
             this.sessionID = sessionID;
             this.TerritoryID = TerritoryID;
             this.PersNodeID = PersNodeID;
@@ -4840,973 +4355,877 @@ namespace DorveLia
             this.dtTo = dtTo;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetEventsResponse
-    {
-        [MessageBodyMember(Name = "GetEventsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetEventsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetEventsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetEventsResponseBody Body;
-
-        public GetEventsResponse()
-        {
+        
+        public GetEventsResponse() {
         }
-
-        public GetEventsResponse(GetEventsResponseBody Body)
-        {
+        
+        public GetEventsResponse(GetEventsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetEventsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetEventsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public EventsHistoryResult GetEventsResult;
-
-        public GetEventsResponseBody()
-        {
+        
+        public GetEventsResponseBody() {
         }
-
-        public GetEventsResponseBody(EventsHistoryResult GetEventsResult)
-        {
+        
+        public GetEventsResponseBody(EventsHistoryResult GetEventsResult) {
             this.GetEventsResult = GetEventsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonExtraFieldTemplatesRequest
-    {
-        [MessageBodyMember(Name = "GetPersonExtraFieldTemplates", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonExtraFieldTemplatesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonExtraFieldTemplates", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonExtraFieldTemplatesRequestBody Body;
-
-        public GetPersonExtraFieldTemplatesRequest()
-        {
+        
+        public GetPersonExtraFieldTemplatesRequest() {
         }
-
-        public GetPersonExtraFieldTemplatesRequest(GetPersonExtraFieldTemplatesRequestBody Body)
-        {
+        
+        public GetPersonExtraFieldTemplatesRequest(GetPersonExtraFieldTemplatesRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonExtraFieldTemplatesRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonExtraFieldTemplatesRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetPersonExtraFieldTemplatesRequestBody()
-        {
+        
+        public GetPersonExtraFieldTemplatesRequestBody() {
         }
-
-        public GetPersonExtraFieldTemplatesRequestBody(string sessionID)
-        {
+        
+        public GetPersonExtraFieldTemplatesRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonExtraFieldTemplatesResponse
-    {
-        [MessageBodyMember(Name = "GetPersonExtraFieldTemplatesResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonExtraFieldTemplatesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonExtraFieldTemplatesResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonExtraFieldTemplatesResponseBody Body;
-
-        public GetPersonExtraFieldTemplatesResponse()
-        {
+        
+        public GetPersonExtraFieldTemplatesResponse() {
         }
-
-        public GetPersonExtraFieldTemplatesResponse(GetPersonExtraFieldTemplatesResponseBody Body)
-        {
+        
+        public GetPersonExtraFieldTemplatesResponse(GetPersonExtraFieldTemplatesResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonExtraFieldTemplatesResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonExtraFieldTemplatesResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public PersonExtraFieldTemplate[] GetPersonExtraFieldTemplatesResult;
-
-        public GetPersonExtraFieldTemplatesResponseBody()
-        {
+        
+        public GetPersonExtraFieldTemplatesResponseBody() {
         }
-
-        public GetPersonExtraFieldTemplatesResponseBody(PersonExtraFieldTemplate[] GetPersonExtraFieldTemplatesResult)
-        {
+        
+        public GetPersonExtraFieldTemplatesResponseBody(PersonExtraFieldTemplate[] GetPersonExtraFieldTemplatesResult) {
             this.GetPersonExtraFieldTemplatesResult = GetPersonExtraFieldTemplatesResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetVisitorExtraFieldTemplatesRequest
-    {
-        [MessageBodyMember(Name = "GetVisitorExtraFieldTemplates", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVisitorExtraFieldTemplatesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVisitorExtraFieldTemplates", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetVisitorExtraFieldTemplatesRequestBody Body;
-
-        public GetVisitorExtraFieldTemplatesRequest()
-        {
+        
+        public GetVisitorExtraFieldTemplatesRequest() {
         }
-
-        public GetVisitorExtraFieldTemplatesRequest(GetVisitorExtraFieldTemplatesRequestBody Body)
-        {
+        
+        public GetVisitorExtraFieldTemplatesRequest(GetVisitorExtraFieldTemplatesRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetVisitorExtraFieldTemplatesRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetVisitorExtraFieldTemplatesRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetVisitorExtraFieldTemplatesRequestBody()
-        {
+        
+        public GetVisitorExtraFieldTemplatesRequestBody() {
         }
-
-        public GetVisitorExtraFieldTemplatesRequestBody(string sessionID)
-        {
+        
+        public GetVisitorExtraFieldTemplatesRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetVisitorExtraFieldTemplatesResponse
-    {
-        [MessageBodyMember(Name = "GetVisitorExtraFieldTemplatesResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVisitorExtraFieldTemplatesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVisitorExtraFieldTemplatesResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetVisitorExtraFieldTemplatesResponseBody Body;
-
-        public GetVisitorExtraFieldTemplatesResponse()
-        {
+        
+        public GetVisitorExtraFieldTemplatesResponse() {
         }
-
-        public GetVisitorExtraFieldTemplatesResponse(GetVisitorExtraFieldTemplatesResponseBody Body)
-        {
+        
+        public GetVisitorExtraFieldTemplatesResponse(GetVisitorExtraFieldTemplatesResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetVisitorExtraFieldTemplatesResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetVisitorExtraFieldTemplatesResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public PersonExtraFieldTemplate[] GetVisitorExtraFieldTemplatesResult;
-
-        public GetVisitorExtraFieldTemplatesResponseBody()
-        {
+        
+        public GetVisitorExtraFieldTemplatesResponseBody() {
         }
-
-        public GetVisitorExtraFieldTemplatesResponseBody(PersonExtraFieldTemplate[] GetVisitorExtraFieldTemplatesResult)
-        {
+        
+        public GetVisitorExtraFieldTemplatesResponseBody(PersonExtraFieldTemplate[] GetVisitorExtraFieldTemplatesResult) {
             this.GetVisitorExtraFieldTemplatesResult = GetVisitorExtraFieldTemplatesResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetVehicleExtraFieldTemplatesRequest
-    {
-        [MessageBodyMember(Name = "GetVehicleExtraFieldTemplates", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVehicleExtraFieldTemplatesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVehicleExtraFieldTemplates", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetVehicleExtraFieldTemplatesRequestBody Body;
-
-        public GetVehicleExtraFieldTemplatesRequest()
-        {
+        
+        public GetVehicleExtraFieldTemplatesRequest() {
         }
-
-        public GetVehicleExtraFieldTemplatesRequest(GetVehicleExtraFieldTemplatesRequestBody Body)
-        {
+        
+        public GetVehicleExtraFieldTemplatesRequest(GetVehicleExtraFieldTemplatesRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetVehicleExtraFieldTemplatesRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetVehicleExtraFieldTemplatesRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetVehicleExtraFieldTemplatesRequestBody()
-        {
+        
+        public GetVehicleExtraFieldTemplatesRequestBody() {
         }
-
-        public GetVehicleExtraFieldTemplatesRequestBody(string sessionID)
-        {
+        
+        public GetVehicleExtraFieldTemplatesRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetVehicleExtraFieldTemplatesResponse
-    {
-        [MessageBodyMember(Name = "GetVehicleExtraFieldTemplatesResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVehicleExtraFieldTemplatesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVehicleExtraFieldTemplatesResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetVehicleExtraFieldTemplatesResponseBody Body;
-
-        public GetVehicleExtraFieldTemplatesResponse()
-        {
+        
+        public GetVehicleExtraFieldTemplatesResponse() {
         }
-
-        public GetVehicleExtraFieldTemplatesResponse(GetVehicleExtraFieldTemplatesResponseBody Body)
-        {
+        
+        public GetVehicleExtraFieldTemplatesResponse(GetVehicleExtraFieldTemplatesResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetVehicleExtraFieldTemplatesResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetVehicleExtraFieldTemplatesResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public PersonExtraFieldTemplate[] GetVehicleExtraFieldTemplatesResult;
-
-        public GetVehicleExtraFieldTemplatesResponseBody()
-        {
+        
+        public GetVehicleExtraFieldTemplatesResponseBody() {
         }
-
-        public GetVehicleExtraFieldTemplatesResponseBody(PersonExtraFieldTemplate[] GetVehicleExtraFieldTemplatesResult)
-        {
+        
+        public GetVehicleExtraFieldTemplatesResponseBody(PersonExtraFieldTemplate[] GetVehicleExtraFieldTemplatesResult) {
             this.GetVehicleExtraFieldTemplatesResult = GetVehicleExtraFieldTemplatesResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonExtraFieldValueRequest
-    {
-        [MessageBodyMember(Name = "GetPersonExtraFieldValue", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonExtraFieldValueRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonExtraFieldValue", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonExtraFieldValueRequestBody Body;
-
-        public GetPersonExtraFieldValueRequest()
-        {
+        
+        public GetPersonExtraFieldValueRequest() {
         }
-
-        public GetPersonExtraFieldValueRequest(GetPersonExtraFieldValueRequestBody Body)
-        {
+        
+        public GetPersonExtraFieldValueRequest(GetPersonExtraFieldValueRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonExtraFieldValueRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonExtraFieldValueRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string personID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string templateID;
-
-        public GetPersonExtraFieldValueRequestBody()
-        {
+        
+        public GetPersonExtraFieldValueRequestBody() {
         }
-
-        public GetPersonExtraFieldValueRequestBody(string sessionID, string personID, string templateID)
-        {
+        
+        public GetPersonExtraFieldValueRequestBody(string sessionID, string personID, string templateID) {
             this.sessionID = sessionID;
             this.personID = personID;
             this.templateID = templateID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonExtraFieldValueResponse
-    {
-        [MessageBodyMember(Name = "GetPersonExtraFieldValueResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonExtraFieldValueResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonExtraFieldValueResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonExtraFieldValueResponseBody Body;
-
-        public GetPersonExtraFieldValueResponse()
-        {
+        
+        public GetPersonExtraFieldValueResponse() {
         }
-
-        public GetPersonExtraFieldValueResponse(GetPersonExtraFieldValueResponseBody Body)
-        {
+        
+        public GetPersonExtraFieldValueResponse(GetPersonExtraFieldValueResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonExtraFieldValueResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonExtraFieldValueResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public ObjectResult GetPersonExtraFieldValueResult;
-
-        public GetPersonExtraFieldValueResponseBody()
-        {
+        
+        public GetPersonExtraFieldValueResponseBody() {
         }
-
-        public GetPersonExtraFieldValueResponseBody(ObjectResult GetPersonExtraFieldValueResult)
-        {
+        
+        public GetPersonExtraFieldValueResponseBody(ObjectResult GetPersonExtraFieldValueResult) {
             this.GetPersonExtraFieldValueResult = GetPersonExtraFieldValueResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonExtraFieldValueStringRequest
-    {
-        [MessageBodyMember(Name = "GetPersonExtraFieldValueString", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonExtraFieldValueStringRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonExtraFieldValueString", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonExtraFieldValueStringRequestBody Body;
-
-        public GetPersonExtraFieldValueStringRequest()
-        {
+        
+        public GetPersonExtraFieldValueStringRequest() {
         }
-
-        public GetPersonExtraFieldValueStringRequest(GetPersonExtraFieldValueStringRequestBody Body)
-        {
+        
+        public GetPersonExtraFieldValueStringRequest(GetPersonExtraFieldValueStringRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonExtraFieldValueStringRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonExtraFieldValueStringRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string personID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string templateID;
-
-        public GetPersonExtraFieldValueStringRequestBody()
-        {
+        
+        public GetPersonExtraFieldValueStringRequestBody() {
         }
-
-        public GetPersonExtraFieldValueStringRequestBody(string sessionID, string personID, string templateID)
-        {
+        
+        public GetPersonExtraFieldValueStringRequestBody(string sessionID, string personID, string templateID) {
             this.sessionID = sessionID;
             this.personID = personID;
             this.templateID = templateID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonExtraFieldValueStringResponse
-    {
-        [MessageBodyMember(Name = "GetPersonExtraFieldValueStringResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonExtraFieldValueStringResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonExtraFieldValueStringResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonExtraFieldValueStringResponseBody Body;
-
-        public GetPersonExtraFieldValueStringResponse()
-        {
+        
+        public GetPersonExtraFieldValueStringResponse() {
         }
-
-        public GetPersonExtraFieldValueStringResponse(GetPersonExtraFieldValueStringResponseBody Body)
-        {
+        
+        public GetPersonExtraFieldValueStringResponse(GetPersonExtraFieldValueStringResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonExtraFieldValueStringResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonExtraFieldValueStringResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public StringResult GetPersonExtraFieldValueStringResult;
-
-        public GetPersonExtraFieldValueStringResponseBody()
-        {
+        
+        public GetPersonExtraFieldValueStringResponseBody() {
         }
-
-        public GetPersonExtraFieldValueStringResponseBody(StringResult GetPersonExtraFieldValueStringResult)
-        {
+        
+        public GetPersonExtraFieldValueStringResponseBody(StringResult GetPersonExtraFieldValueStringResult) {
             this.GetPersonExtraFieldValueStringResult = GetPersonExtraFieldValueStringResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetPersonExtraFieldValueRequest
-    {
-        [MessageBodyMember(Name = "SetPersonExtraFieldValue", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetPersonExtraFieldValueRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetPersonExtraFieldValue", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetPersonExtraFieldValueRequestBody Body;
-
-        public SetPersonExtraFieldValueRequest()
-        {
+        
+        public SetPersonExtraFieldValueRequest() {
         }
-
-        public SetPersonExtraFieldValueRequest(SetPersonExtraFieldValueRequestBody Body)
-        {
+        
+        public SetPersonExtraFieldValueRequest(SetPersonExtraFieldValueRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetPersonExtraFieldValueRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetPersonExtraFieldValueRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string personEditSessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string templateID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public object value;
-
-        public SetPersonExtraFieldValueRequestBody()
-        {
+        
+        public SetPersonExtraFieldValueRequestBody() {
         }
-
-        public SetPersonExtraFieldValueRequestBody(string personEditSessionID, string templateID, object value)
-        {
+        
+        public SetPersonExtraFieldValueRequestBody(string personEditSessionID, string templateID, object value) {
             this.personEditSessionID = personEditSessionID;
             this.templateID = templateID;
             this.value = value;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetPersonExtraFieldValueResponse
-    {
-        [MessageBodyMember(Name = "SetPersonExtraFieldValueResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetPersonExtraFieldValueResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetPersonExtraFieldValueResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetPersonExtraFieldValueResponseBody Body;
-
-        public SetPersonExtraFieldValueResponse()
-        {
+        
+        public SetPersonExtraFieldValueResponse() {
         }
-
-        public SetPersonExtraFieldValueResponse(SetPersonExtraFieldValueResponseBody Body)
-        {
+        
+        public SetPersonExtraFieldValueResponse(SetPersonExtraFieldValueResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetPersonExtraFieldValueResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetPersonExtraFieldValueResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SetPersonExtraFieldValueResult;
-
-        public SetPersonExtraFieldValueResponseBody()
-        {
+        
+        public SetPersonExtraFieldValueResponseBody() {
         }
-
-        public SetPersonExtraFieldValueResponseBody(BaseResult SetPersonExtraFieldValueResult)
-        {
+        
+        public SetPersonExtraFieldValueResponseBody(BaseResult SetPersonExtraFieldValueResult) {
             this.SetPersonExtraFieldValueResult = SetPersonExtraFieldValueResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonExtraFieldValuesRequest
-    {
-        [MessageBodyMember(Name = "GetPersonExtraFieldValues", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonExtraFieldValuesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonExtraFieldValues", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonExtraFieldValuesRequestBody Body;
-
-        public GetPersonExtraFieldValuesRequest()
-        {
+        
+        public GetPersonExtraFieldValuesRequest() {
         }
-
-        public GetPersonExtraFieldValuesRequest(GetPersonExtraFieldValuesRequestBody Body)
-        {
+        
+        public GetPersonExtraFieldValuesRequest(GetPersonExtraFieldValuesRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonExtraFieldValuesRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonExtraFieldValuesRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string personID;
-
-        public GetPersonExtraFieldValuesRequestBody()
-        {
+        
+        public GetPersonExtraFieldValuesRequestBody() {
         }
-
-        public GetPersonExtraFieldValuesRequestBody(string sessionID, string personID)
-        {
+        
+        public GetPersonExtraFieldValuesRequestBody(string sessionID, string personID) {
             this.sessionID = sessionID;
             this.personID = personID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonExtraFieldValuesResponse
-    {
-        [MessageBodyMember(Name = "GetPersonExtraFieldValuesResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonExtraFieldValuesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonExtraFieldValuesResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonExtraFieldValuesResponseBody Body;
-
-        public GetPersonExtraFieldValuesResponse()
-        {
+        
+        public GetPersonExtraFieldValuesResponse() {
         }
-
-        public GetPersonExtraFieldValuesResponse(GetPersonExtraFieldValuesResponseBody Body)
-        {
+        
+        public GetPersonExtraFieldValuesResponse(GetPersonExtraFieldValuesResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonExtraFieldValuesResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonExtraFieldValuesResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public ExtraFieldValue[] GetPersonExtraFieldValuesResult;
-
-        public GetPersonExtraFieldValuesResponseBody()
-        {
+        
+        public GetPersonExtraFieldValuesResponseBody() {
         }
-
-        public GetPersonExtraFieldValuesResponseBody(ExtraFieldValue[] GetPersonExtraFieldValuesResult)
-        {
+        
+        public GetPersonExtraFieldValuesResponseBody(ExtraFieldValue[] GetPersonExtraFieldValuesResult) {
             this.GetPersonExtraFieldValuesResult = GetPersonExtraFieldValuesResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetPersonExtraFieldValuesRequest
-    {
-        [MessageBodyMember(Name = "SetPersonExtraFieldValues", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetPersonExtraFieldValuesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetPersonExtraFieldValues", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetPersonExtraFieldValuesRequestBody Body;
-
-        public SetPersonExtraFieldValuesRequest()
-        {
+        
+        public SetPersonExtraFieldValuesRequest() {
         }
-
-        public SetPersonExtraFieldValuesRequest(SetPersonExtraFieldValuesRequestBody Body)
-        {
+        
+        public SetPersonExtraFieldValuesRequest(SetPersonExtraFieldValuesRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetPersonExtraFieldValuesRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetPersonExtraFieldValuesRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string personEditSessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public ExtraFieldValue[] values;
-
-        public SetPersonExtraFieldValuesRequestBody()
-        {
+        
+        public SetPersonExtraFieldValuesRequestBody() {
         }
-
-        public SetPersonExtraFieldValuesRequestBody(string personEditSessionID, ExtraFieldValue[] values)
-        {
+        
+        public SetPersonExtraFieldValuesRequestBody(string personEditSessionID, ExtraFieldValue[] values) {
             this.personEditSessionID = personEditSessionID;
             this.values = values;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetPersonExtraFieldValuesResponse
-    {
-        [MessageBodyMember(Name = "SetPersonExtraFieldValuesResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetPersonExtraFieldValuesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetPersonExtraFieldValuesResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetPersonExtraFieldValuesResponseBody Body;
-
-        public SetPersonExtraFieldValuesResponse()
-        {
+        
+        public SetPersonExtraFieldValuesResponse() {
         }
-
-        public SetPersonExtraFieldValuesResponse(SetPersonExtraFieldValuesResponseBody Body)
-        {
+        
+        public SetPersonExtraFieldValuesResponse(SetPersonExtraFieldValuesResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetPersonExtraFieldValuesResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetPersonExtraFieldValuesResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SetPersonExtraFieldValuesResult;
-
-        public SetPersonExtraFieldValuesResponseBody()
-        {
+        
+        public SetPersonExtraFieldValuesResponseBody() {
         }
-
-        public SetPersonExtraFieldValuesResponseBody(BaseResult SetPersonExtraFieldValuesResult)
-        {
+        
+        public SetPersonExtraFieldValuesResponseBody(BaseResult SetPersonExtraFieldValuesResult) {
             this.SetPersonExtraFieldValuesResult = SetPersonExtraFieldValuesResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class ValidateExtraFieldValueRequest
-    {
-        [MessageBodyMember(Name = "ValidateExtraFieldValue", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ValidateExtraFieldValueRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ValidateExtraFieldValue", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public ValidateExtraFieldValueRequestBody Body;
-
-        public ValidateExtraFieldValueRequest()
-        {
+        
+        public ValidateExtraFieldValueRequest() {
         }
-
-        public ValidateExtraFieldValueRequest(ValidateExtraFieldValueRequestBody Body)
-        {
+        
+        public ValidateExtraFieldValueRequest(ValidateExtraFieldValueRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class ValidateExtraFieldValueRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class ValidateExtraFieldValueRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public ExtraFieldValue value;
-
-        public ValidateExtraFieldValueRequestBody()
-        {
+        
+        public ValidateExtraFieldValueRequestBody() {
         }
-
-        public ValidateExtraFieldValueRequestBody(string sessionID, ExtraFieldValue value)
-        {
+        
+        public ValidateExtraFieldValueRequestBody(string sessionID, ExtraFieldValue value) {
             this.sessionID = sessionID;
             this.value = value;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class ValidateExtraFieldValueResponse
-    {
-        [MessageBodyMember(Name = "ValidateExtraFieldValueResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ValidateExtraFieldValueResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ValidateExtraFieldValueResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public ValidateExtraFieldValueResponseBody Body;
-
-        public ValidateExtraFieldValueResponse()
-        {
+        
+        public ValidateExtraFieldValueResponse() {
         }
-
-        public ValidateExtraFieldValueResponse(ValidateExtraFieldValueResponseBody Body)
-        {
+        
+        public ValidateExtraFieldValueResponse(ValidateExtraFieldValueResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class ValidateExtraFieldValueResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class ValidateExtraFieldValueResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult ValidateExtraFieldValueResult;
-
-        public ValidateExtraFieldValueResponseBody()
-        {
+        
+        public ValidateExtraFieldValueResponseBody() {
         }
-
-        public ValidateExtraFieldValueResponseBody(BaseResult ValidateExtraFieldValueResult)
-        {
+        
+        public ValidateExtraFieldValueResponseBody(BaseResult ValidateExtraFieldValueResult) {
             this.ValidateExtraFieldValueResult = ValidateExtraFieldValueResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class FindVisitorRequestRequest
-    {
-        [MessageBodyMember(Name = "FindVisitorRequest", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FindVisitorRequestRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindVisitorRequest", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public FindVisitorRequestRequestBody Body;
-
-        public FindVisitorRequestRequest()
-        {
+        
+        public FindVisitorRequestRequest() {
         }
-
-        public FindVisitorRequestRequest(FindVisitorRequestRequestBody Body)
-        {
+        
+        public FindVisitorRequestRequest(FindVisitorRequestRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class FindVisitorRequestRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class FindVisitorRequestRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         public int requestNumber;
-
-        public FindVisitorRequestRequestBody()
-        {
+        
+        public FindVisitorRequestRequestBody() {
         }
-
-        public FindVisitorRequestRequestBody(string sessionID, int requestNumber)
-        {
+        
+        public FindVisitorRequestRequestBody(string sessionID, int requestNumber) {
             this.sessionID = sessionID;
             this.requestNumber = requestNumber;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class FindVisitorRequestResponse
-    {
-        [MessageBodyMember(Name = "FindVisitorRequestResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FindVisitorRequestResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindVisitorRequestResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public FindVisitorRequestResponseBody Body;
-
-        public FindVisitorRequestResponse()
-        {
+        
+        public FindVisitorRequestResponse() {
         }
-
-        public FindVisitorRequestResponse(FindVisitorRequestResponseBody Body)
-        {
+        
+        public FindVisitorRequestResponse(FindVisitorRequestResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class FindVisitorRequestResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class FindVisitorRequestResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public VisitorRequest FindVisitorRequestResult;
-
-        public FindVisitorRequestResponseBody()
-        {
+        
+        public FindVisitorRequestResponseBody() {
         }
-
-        public FindVisitorRequestResponseBody(VisitorRequest FindVisitorRequestResult)
-        {
+        
+        public FindVisitorRequestResponseBody(VisitorRequest FindVisitorRequestResult) {
             this.FindVisitorRequestResult = FindVisitorRequestResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetAcceptedVisitorRequestsRequest
-    {
-        [MessageBodyMember(Name = "GetAcceptedVisitorRequests", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetAcceptedVisitorRequestsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAcceptedVisitorRequests", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetAcceptedVisitorRequestsRequestBody Body;
-
-        public GetAcceptedVisitorRequestsRequest()
-        {
+        
+        public GetAcceptedVisitorRequestsRequest() {
         }
-
-        public GetAcceptedVisitorRequestsRequest(GetAcceptedVisitorRequestsRequestBody Body)
-        {
+        
+        public GetAcceptedVisitorRequestsRequest(GetAcceptedVisitorRequestsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetAcceptedVisitorRequestsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetAcceptedVisitorRequestsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetAcceptedVisitorRequestsRequestBody()
-        {
+        
+        public GetAcceptedVisitorRequestsRequestBody() {
         }
-
-        public GetAcceptedVisitorRequestsRequestBody(string sessionID)
-        {
+        
+        public GetAcceptedVisitorRequestsRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetAcceptedVisitorRequestsResponse
-    {
-        [MessageBodyMember(Name = "GetAcceptedVisitorRequestsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetAcceptedVisitorRequestsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAcceptedVisitorRequestsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetAcceptedVisitorRequestsResponseBody Body;
-
-        public GetAcceptedVisitorRequestsResponse()
-        {
+        
+        public GetAcceptedVisitorRequestsResponse() {
         }
-
-        public GetAcceptedVisitorRequestsResponse(GetAcceptedVisitorRequestsResponseBody Body)
-        {
+        
+        public GetAcceptedVisitorRequestsResponse(GetAcceptedVisitorRequestsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetAcceptedVisitorRequestsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetAcceptedVisitorRequestsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public VisitorRequest[] GetAcceptedVisitorRequestsResult;
-
-        public GetAcceptedVisitorRequestsResponseBody()
-        {
+        
+        public GetAcceptedVisitorRequestsResponseBody() {
         }
-
-        public GetAcceptedVisitorRequestsResponseBody(VisitorRequest[] GetAcceptedVisitorRequestsResult)
-        {
+        
+        public GetAcceptedVisitorRequestsResponseBody(VisitorRequest[] GetAcceptedVisitorRequestsResult) {
             this.GetAcceptedVisitorRequestsResult = GetAcceptedVisitorRequestsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonVisitorRequestsRequest
-    {
-        [MessageBodyMember(Name = "GetPersonVisitorRequests", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonVisitorRequestsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonVisitorRequests", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonVisitorRequestsRequestBody Body;
-
-        public GetPersonVisitorRequestsRequest()
-        {
+        
+        public GetPersonVisitorRequestsRequest() {
         }
-
-        public GetPersonVisitorRequestsRequest(GetPersonVisitorRequestsRequestBody Body)
-        {
+        
+        public GetPersonVisitorRequestsRequest(GetPersonVisitorRequestsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonVisitorRequestsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonVisitorRequestsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string visitorID;
-
-        [DataMember(Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
         public bool issued;
-
-        [DataMember(Order = 3)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
         public bool accepted;
-
-        [DataMember(Order = 4)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
         public bool declined;
-
-        [DataMember(Order = 5)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
         public bool active;
-
-        [DataMember(Order = 6)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
         public bool completed;
-
-        public GetPersonVisitorRequestsRequestBody()
-        {
+        
+        public GetPersonVisitorRequestsRequestBody() {
         }
-
-        public GetPersonVisitorRequestsRequestBody(string sessionID, string visitorID, bool issued, bool accepted, bool declined, bool active, bool completed)
-        {
+        
+        public GetPersonVisitorRequestsRequestBody(string sessionID, string visitorID, bool issued, bool accepted, bool declined, bool active, bool completed) {
             this.sessionID = sessionID;
             this.visitorID = visitorID;
             this.issued = issued;
@@ -5816,3344 +5235,3009 @@ namespace DorveLia
             this.completed = completed;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonVisitorRequestsResponse
-    {
-        [MessageBodyMember(Name = "GetPersonVisitorRequestsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonVisitorRequestsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonVisitorRequestsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonVisitorRequestsResponseBody Body;
-
-        public GetPersonVisitorRequestsResponse()
-        {
+        
+        public GetPersonVisitorRequestsResponse() {
         }
-
-        public GetPersonVisitorRequestsResponse(GetPersonVisitorRequestsResponseBody Body)
-        {
+        
+        public GetPersonVisitorRequestsResponse(GetPersonVisitorRequestsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonVisitorRequestsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonVisitorRequestsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public VisitorRequest[] GetPersonVisitorRequestsResult;
-
-        public GetPersonVisitorRequestsResponseBody()
-        {
+        
+        public GetPersonVisitorRequestsResponseBody() {
         }
-
-        public GetPersonVisitorRequestsResponseBody(VisitorRequest[] GetPersonVisitorRequestsResult)
-        {
+        
+        public GetPersonVisitorRequestsResponseBody(VisitorRequest[] GetPersonVisitorRequestsResult) {
             this.GetPersonVisitorRequestsResult = GetPersonVisitorRequestsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class ActivateVisitorRequestRequest
-    {
-        [MessageBodyMember(Name = "ActivateVisitorRequest", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ActivateVisitorRequestRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ActivateVisitorRequest", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public ActivateVisitorRequestRequestBody Body;
-
-        public ActivateVisitorRequestRequest()
-        {
+        
+        public ActivateVisitorRequestRequest() {
         }
-
-        public ActivateVisitorRequestRequest(ActivateVisitorRequestRequestBody Body)
-        {
+        
+        public ActivateVisitorRequestRequest(ActivateVisitorRequestRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class ActivateVisitorRequestRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class ActivateVisitorRequestRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string requestID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string cardCode;
-
-        public ActivateVisitorRequestRequestBody()
-        {
+        
+        public ActivateVisitorRequestRequestBody() {
         }
-
-        public ActivateVisitorRequestRequestBody(string sessionID, string requestID, string cardCode)
-        {
+        
+        public ActivateVisitorRequestRequestBody(string sessionID, string requestID, string cardCode) {
             this.sessionID = sessionID;
             this.requestID = requestID;
             this.cardCode = cardCode;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class ActivateVisitorRequestResponse
-    {
-        [MessageBodyMember(Name = "ActivateVisitorRequestResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ActivateVisitorRequestResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ActivateVisitorRequestResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public ActivateVisitorRequestResponseBody Body;
-
-        public ActivateVisitorRequestResponse()
-        {
+        
+        public ActivateVisitorRequestResponse() {
         }
-
-        public ActivateVisitorRequestResponse(ActivateVisitorRequestResponseBody Body)
-        {
+        
+        public ActivateVisitorRequestResponse(ActivateVisitorRequestResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class ActivateVisitorRequestResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class ActivateVisitorRequestResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult ActivateVisitorRequestResult;
-
-        public ActivateVisitorRequestResponseBody()
-        {
+        
+        public ActivateVisitorRequestResponseBody() {
         }
-
-        public ActivateVisitorRequestResponseBody(BaseResult ActivateVisitorRequestResult)
-        {
+        
+        public ActivateVisitorRequestResponseBody(BaseResult ActivateVisitorRequestResult) {
             this.ActivateVisitorRequestResult = ActivateVisitorRequestResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CloseVisitorRequestRequest
-    {
-        [MessageBodyMember(Name = "CloseVisitorRequest", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CloseVisitorRequestRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CloseVisitorRequest", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CloseVisitorRequestRequestBody Body;
-
-        public CloseVisitorRequestRequest()
-        {
+        
+        public CloseVisitorRequestRequest() {
         }
-
-        public CloseVisitorRequestRequest(CloseVisitorRequestRequestBody Body)
-        {
+        
+        public CloseVisitorRequestRequest(CloseVisitorRequestRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CloseVisitorRequestRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CloseVisitorRequestRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string requestID;
-
-        public CloseVisitorRequestRequestBody()
-        {
+        
+        public CloseVisitorRequestRequestBody() {
         }
-
-        public CloseVisitorRequestRequestBody(string sessionID, string requestID)
-        {
+        
+        public CloseVisitorRequestRequestBody(string sessionID, string requestID) {
             this.sessionID = sessionID;
             this.requestID = requestID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CloseVisitorRequestResponse
-    {
-        [MessageBodyMember(Name = "CloseVisitorRequestResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CloseVisitorRequestResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CloseVisitorRequestResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CloseVisitorRequestResponseBody Body;
-
-        public CloseVisitorRequestResponse()
-        {
+        
+        public CloseVisitorRequestResponse() {
         }
-
-        public CloseVisitorRequestResponse(CloseVisitorRequestResponseBody Body)
-        {
+        
+        public CloseVisitorRequestResponse(CloseVisitorRequestResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CloseVisitorRequestResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CloseVisitorRequestResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult CloseVisitorRequestResult;
-
-        public CloseVisitorRequestResponseBody()
-        {
+        
+        public CloseVisitorRequestResponseBody() {
         }
-
-        public CloseVisitorRequestResponseBody(BaseResult CloseVisitorRequestResult)
-        {
+        
+        public CloseVisitorRequestResponseBody(BaseResult CloseVisitorRequestResult) {
             this.CloseVisitorRequestResult = CloseVisitorRequestResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CloseAllActiveVisitorRequestsRequest
-    {
-        [MessageBodyMember(Name = "CloseAllActiveVisitorRequests", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CloseAllActiveVisitorRequestsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CloseAllActiveVisitorRequests", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CloseAllActiveVisitorRequestsRequestBody Body;
-
-        public CloseAllActiveVisitorRequestsRequest()
-        {
+        
+        public CloseAllActiveVisitorRequestsRequest() {
         }
-
-        public CloseAllActiveVisitorRequestsRequest(CloseAllActiveVisitorRequestsRequestBody Body)
-        {
+        
+        public CloseAllActiveVisitorRequestsRequest(CloseAllActiveVisitorRequestsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CloseAllActiveVisitorRequestsResponse
-    {
-        [MessageBodyMember(Name = "CloseAllActiveVisitorRequestsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CloseAllActiveVisitorRequestsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CloseAllActiveVisitorRequestsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CloseAllActiveVisitorRequestsResponseBody Body;
-
-        public CloseAllActiveVisitorRequestsResponse()
-        {
+        
+        public CloseAllActiveVisitorRequestsResponse() {
         }
-
-        public CloseAllActiveVisitorRequestsResponse(CloseAllActiveVisitorRequestsResponseBody Body)
-        {
+        
+        public CloseAllActiveVisitorRequestsResponse(CloseAllActiveVisitorRequestsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CloseAllActiveVisitorRequestsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CloseAllActiveVisitorRequestsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult CloseAllActiveVisitorRequestsResult;
-
-        public CloseAllActiveVisitorRequestsResponseBody()
-        {
+        
+        public CloseAllActiveVisitorRequestsResponseBody() {
         }
-
-        public CloseAllActiveVisitorRequestsResponseBody(BaseResult CloseAllActiveVisitorRequestsResult)
-        {
+        
+        public CloseAllActiveVisitorRequestsResponseBody(BaseResult CloseAllActiveVisitorRequestsResult) {
             this.CloseAllActiveVisitorRequestsResult = CloseAllActiveVisitorRequestsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonsChangedAfterRequest
-    {
-        [MessageBodyMember(Name = "GetPersonsChangedAfter", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonsChangedAfterRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonsChangedAfter", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonsChangedAfterRequestBody Body;
-
-        public GetPersonsChangedAfterRequest()
-        {
+        
+        public GetPersonsChangedAfterRequest() {
         }
-
-        public GetPersonsChangedAfterRequest(GetPersonsChangedAfterRequestBody Body)
-        {
+        
+        public GetPersonsChangedAfterRequest(GetPersonsChangedAfterRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonsChangedAfterResponse
-    {
-        [MessageBodyMember(Name = "GetPersonsChangedAfterResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonsChangedAfterResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonsChangedAfterResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonsChangedAfterResponseBody Body;
-
-        public GetPersonsChangedAfterResponse()
-        {
+        
+        public GetPersonsChangedAfterResponse() {
         }
-
-        public GetPersonsChangedAfterResponse(GetPersonsChangedAfterResponseBody Body)
-        {
+        
+        public GetPersonsChangedAfterResponse(GetPersonsChangedAfterResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonsChangedAfterResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonsChangedAfterResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public Person[] GetPersonsChangedAfterResult;
-
-        public GetPersonsChangedAfterResponseBody()
-        {
+        
+        public GetPersonsChangedAfterResponseBody() {
         }
-
-        public GetPersonsChangedAfterResponseBody(Person[] GetPersonsChangedAfterResult)
-        {
+        
+        public GetPersonsChangedAfterResponseBody(Person[] GetPersonsChangedAfterResult) {
             this.GetPersonsChangedAfterResult = GetPersonsChangedAfterResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonsDeletedAfterRequest
-    {
-        [MessageBodyMember(Name = "GetPersonsDeletedAfter", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonsDeletedAfterRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonsDeletedAfter", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonsDeletedAfterRequestBody Body;
-
-        public GetPersonsDeletedAfterRequest()
-        {
+        
+        public GetPersonsDeletedAfterRequest() {
         }
-
-        public GetPersonsDeletedAfterRequest(GetPersonsDeletedAfterRequestBody Body)
-        {
+        
+        public GetPersonsDeletedAfterRequest(GetPersonsDeletedAfterRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonsDeletedAfterResponse
-    {
-        [MessageBodyMember(Name = "GetPersonsDeletedAfterResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonsDeletedAfterResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonsDeletedAfterResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonsDeletedAfterResponseBody Body;
-
-        public GetPersonsDeletedAfterResponse()
-        {
+        
+        public GetPersonsDeletedAfterResponse() {
         }
-
-        public GetPersonsDeletedAfterResponse(GetPersonsDeletedAfterResponseBody Body)
-        {
+        
+        public GetPersonsDeletedAfterResponse(GetPersonsDeletedAfterResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonsDeletedAfterResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonsDeletedAfterResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public ArrayOfGuid GetPersonsDeletedAfterResult;
-
-        public GetPersonsDeletedAfterResponseBody()
-        {
+        
+        public GetPersonsDeletedAfterResponseBody() {
         }
-
-        public GetPersonsDeletedAfterResponseBody(ArrayOfGuid GetPersonsDeletedAfterResult)
-        {
+        
+        public GetPersonsDeletedAfterResponseBody(ArrayOfGuid GetPersonsDeletedAfterResult) {
             this.GetPersonsDeletedAfterResult = GetPersonsDeletedAfterResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class FindPeopleRequest
-    {
-        [MessageBodyMember(Name = "FindPeople", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FindPeopleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindPeople", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public FindPeopleRequestBody Body;
-
-        public FindPeopleRequest()
-        {
+        
+        public FindPeopleRequest() {
         }
-
-        public FindPeopleRequest(FindPeopleRequestBody Body)
-        {
+        
+        public FindPeopleRequest(FindPeopleRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class FindPeopleResponse
-    {
-        [MessageBodyMember(Name = "FindPeopleResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FindPeopleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindPeopleResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public FindPeopleResponseBody Body;
-
-        public FindPeopleResponse()
-        {
+        
+        public FindPeopleResponse() {
         }
-
-        public FindPeopleResponse(FindPeopleResponseBody Body)
-        {
+        
+        public FindPeopleResponse(FindPeopleResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class FindPeopleResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class FindPeopleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public Person[] FindPeopleResult;
-
-        public FindPeopleResponseBody()
-        {
+        
+        public FindPeopleResponseBody() {
         }
-
-        public FindPeopleResponseBody(Person[] FindPeopleResult)
-        {
+        
+        public FindPeopleResponseBody(Person[] FindPeopleResult) {
             this.FindPeopleResult = FindPeopleResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class FindVisitorsRequest
-    {
-        [MessageBodyMember(Name = "FindVisitors", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FindVisitorsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindVisitors", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public FindVisitorsRequestBody Body;
-
-        public FindVisitorsRequest()
-        {
+        
+        public FindVisitorsRequest() {
         }
-
-        public FindVisitorsRequest(FindVisitorsRequestBody Body)
-        {
+        
+        public FindVisitorsRequest(FindVisitorsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class FindVisitorsResponse
-    {
-        [MessageBodyMember(Name = "FindVisitorsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FindVisitorsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindVisitorsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public FindVisitorsResponseBody Body;
-
-        public FindVisitorsResponse()
-        {
+        
+        public FindVisitorsResponse() {
         }
-
-        public FindVisitorsResponse(FindVisitorsResponseBody Body)
-        {
+        
+        public FindVisitorsResponse(FindVisitorsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class FindVisitorsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class FindVisitorsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public Person[] FindVisitorsResult;
-
-        public FindVisitorsResponseBody()
-        {
+        
+        public FindVisitorsResponseBody() {
         }
-
-        public FindVisitorsResponseBody(Person[] FindVisitorsResult)
-        {
+        
+        public FindVisitorsResponseBody(Person[] FindVisitorsResult) {
             this.FindVisitorsResult = FindVisitorsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class FindVehicleRequest
-    {
-        [MessageBodyMember(Name = "FindVehicle", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FindVehicleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindVehicle", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public FindVehicleRequestBody Body;
-
-        public FindVehicleRequest()
-        {
+        
+        public FindVehicleRequest() {
         }
-
-        public FindVehicleRequest(FindVehicleRequestBody Body)
-        {
+        
+        public FindVehicleRequest(FindVehicleRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class FindVehicleResponse
-    {
-        [MessageBodyMember(Name = "FindVehicleResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FindVehicleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindVehicleResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public FindVehicleResponseBody Body;
-
-        public FindVehicleResponse()
-        {
+        
+        public FindVehicleResponse() {
         }
-
-        public FindVehicleResponse(FindVehicleResponseBody Body)
-        {
+        
+        public FindVehicleResponse(FindVehicleResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class FindVehicleResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class FindVehicleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public Person[] FindVehicleResult;
-
-        public FindVehicleResponseBody()
-        {
+        
+        public FindVehicleResponseBody() {
         }
-
-        public FindVehicleResponseBody(Person[] FindVehicleResult)
-        {
+        
+        public FindVehicleResponseBody(Person[] FindVehicleResult) {
             this.FindVehicleResult = FindVehicleResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class FindInBlackListRequest
-    {
-        [MessageBodyMember(Name = "FindInBlackList", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FindInBlackListRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindInBlackList", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public FindInBlackListRequestBody Body;
-
-        public FindInBlackListRequest()
-        {
+        
+        public FindInBlackListRequest() {
         }
-
-        public FindInBlackListRequest(FindInBlackListRequestBody Body)
-        {
+        
+        public FindInBlackListRequest(FindInBlackListRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class FindInBlackListResponse
-    {
-        [MessageBodyMember(Name = "FindInBlackListResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FindInBlackListResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindInBlackListResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public FindInBlackListResponseBody Body;
-
-        public FindInBlackListResponse()
-        {
+        
+        public FindInBlackListResponse() {
         }
-
-        public FindInBlackListResponse(FindInBlackListResponseBody Body)
-        {
+        
+        public FindInBlackListResponse(FindInBlackListResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class FindInBlackListResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class FindInBlackListResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public Person[] FindInBlackListResult;
-
-        public FindInBlackListResponseBody()
-        {
+        
+        public FindInBlackListResponseBody() {
         }
-
-        public FindInBlackListResponseBody(Person[] FindInBlackListResult)
-        {
+        
+        public FindInBlackListResponseBody(Person[] FindInBlackListResult) {
             this.FindInBlackListResult = FindInBlackListResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetBlackListRequest
-    {
-        [MessageBodyMember(Name = "GetBlackList", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetBlackListRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetBlackList", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetBlackListRequestBody Body;
-
-        public GetBlackListRequest()
-        {
+        
+        public GetBlackListRequest() {
         }
-
-        public GetBlackListRequest(GetBlackListRequestBody Body)
-        {
+        
+        public GetBlackListRequest(GetBlackListRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetBlackListRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetBlackListRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetBlackListRequestBody()
-        {
+        
+        public GetBlackListRequestBody() {
         }
-
-        public GetBlackListRequestBody(string sessionID)
-        {
+        
+        public GetBlackListRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetBlackListResponse
-    {
-        [MessageBodyMember(Name = "GetBlackListResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetBlackListResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetBlackListResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetBlackListResponseBody Body;
-
-        public GetBlackListResponse()
-        {
+        
+        public GetBlackListResponse() {
         }
-
-        public GetBlackListResponse(GetBlackListResponseBody Body)
-        {
+        
+        public GetBlackListResponse(GetBlackListResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetBlackListResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetBlackListResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public Person[] GetBlackListResult;
-
-        public GetBlackListResponseBody()
-        {
+        
+        public GetBlackListResponseBody() {
         }
-
-        public GetBlackListResponseBody(Person[] GetBlackListResult)
-        {
+        
+        public GetBlackListResponseBody(Person[] GetBlackListResult) {
             this.GetBlackListResult = GetBlackListResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class AddToBlackListRequest
-    {
-        [MessageBodyMember(Name = "AddToBlackList", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class AddToBlackListRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddToBlackList", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public AddToBlackListRequestBody Body;
-
-        public AddToBlackListRequest()
-        {
+        
+        public AddToBlackListRequest() {
         }
-
-        public AddToBlackListRequest(AddToBlackListRequestBody Body)
-        {
+        
+        public AddToBlackListRequest(AddToBlackListRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class AddToBlackListResponse
-    {
-        [MessageBodyMember(Name = "AddToBlackListResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class AddToBlackListResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddToBlackListResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public AddToBlackListResponseBody Body;
-
-        public AddToBlackListResponse()
-        {
+        
+        public AddToBlackListResponse() {
         }
-
-        public AddToBlackListResponse(AddToBlackListResponseBody Body)
-        {
+        
+        public AddToBlackListResponse(AddToBlackListResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class AddToBlackListResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class AddToBlackListResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult AddToBlackListResult;
-
-        public AddToBlackListResponseBody()
-        {
+        
+        public AddToBlackListResponseBody() {
         }
-
-        public AddToBlackListResponseBody(BaseResult AddToBlackListResult)
-        {
+        
+        public AddToBlackListResponseBody(BaseResult AddToBlackListResult) {
             this.AddToBlackListResult = AddToBlackListResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class RemoveFromBlackListRequest
-    {
-        [MessageBodyMember(Name = "RemoveFromBlackList", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class RemoveFromBlackListRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RemoveFromBlackList", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public RemoveFromBlackListRequestBody Body;
-
-        public RemoveFromBlackListRequest()
-        {
+        
+        public RemoveFromBlackListRequest() {
         }
-
-        public RemoveFromBlackListRequest(RemoveFromBlackListRequestBody Body)
-        {
+        
+        public RemoveFromBlackListRequest(RemoveFromBlackListRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class RemoveFromBlackListResponse
-    {
-        [MessageBodyMember(Name = "RemoveFromBlackListResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class RemoveFromBlackListResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RemoveFromBlackListResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public RemoveFromBlackListResponseBody Body;
-
-        public RemoveFromBlackListResponse()
-        {
+        
+        public RemoveFromBlackListResponse() {
         }
-
-        public RemoveFromBlackListResponse(RemoveFromBlackListResponseBody Body)
-        {
+        
+        public RemoveFromBlackListResponse(RemoveFromBlackListResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class RemoveFromBlackListResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class RemoveFromBlackListResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult RemoveFromBlackListResult;
-
-        public RemoveFromBlackListResponseBody()
-        {
+        
+        public RemoveFromBlackListResponseBody() {
         }
-
-        public RemoveFromBlackListResponseBody(BaseResult RemoveFromBlackListResult)
-        {
+        
+        public RemoveFromBlackListResponseBody(BaseResult RemoveFromBlackListResult) {
             this.RemoveFromBlackListResult = RemoveFromBlackListResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetAccessSchedulesRequest
-    {
-        [MessageBodyMember(Name = "GetAccessSchedules", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetAccessSchedulesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAccessSchedules", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetAccessSchedulesRequestBody Body;
-
-        public GetAccessSchedulesRequest()
-        {
+        
+        public GetAccessSchedulesRequest() {
         }
-
-        public GetAccessSchedulesRequest(GetAccessSchedulesRequestBody Body)
-        {
+        
+        public GetAccessSchedulesRequest(GetAccessSchedulesRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetAccessSchedulesRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetAccessSchedulesRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetAccessSchedulesRequestBody()
-        {
+        
+        public GetAccessSchedulesRequestBody() {
         }
-
-        public GetAccessSchedulesRequestBody(string sessionID)
-        {
+        
+        public GetAccessSchedulesRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetAccessSchedulesResponse
-    {
-        [MessageBodyMember(Name = "GetAccessSchedulesResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetAccessSchedulesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAccessSchedulesResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetAccessSchedulesResponseBody Body;
-
-        public GetAccessSchedulesResponse()
-        {
+        
+        public GetAccessSchedulesResponse() {
         }
-
-        public GetAccessSchedulesResponse(GetAccessSchedulesResponseBody Body)
-        {
+        
+        public GetAccessSchedulesResponse(GetAccessSchedulesResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetAccessSchedulesResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetAccessSchedulesResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public Schedule[] GetAccessSchedulesResult;
-
-        public GetAccessSchedulesResponseBody()
-        {
+        
+        public GetAccessSchedulesResponseBody() {
         }
-
-        public GetAccessSchedulesResponseBody(Schedule[] GetAccessSchedulesResult)
-        {
+        
+        public GetAccessSchedulesResponseBody(Schedule[] GetAccessSchedulesResult) {
             this.GetAccessSchedulesResult = GetAccessSchedulesResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetWorktimeSchedulesRequest
-    {
-        [MessageBodyMember(Name = "GetWorktimeSchedules", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetWorktimeSchedulesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetWorktimeSchedules", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetWorktimeSchedulesRequestBody Body;
-
-        public GetWorktimeSchedulesRequest()
-        {
+        
+        public GetWorktimeSchedulesRequest() {
         }
-
-        public GetWorktimeSchedulesRequest(GetWorktimeSchedulesRequestBody Body)
-        {
+        
+        public GetWorktimeSchedulesRequest(GetWorktimeSchedulesRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetWorktimeSchedulesRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetWorktimeSchedulesRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetWorktimeSchedulesRequestBody()
-        {
+        
+        public GetWorktimeSchedulesRequestBody() {
         }
-
-        public GetWorktimeSchedulesRequestBody(string sessionID)
-        {
+        
+        public GetWorktimeSchedulesRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetWorktimeSchedulesResponse
-    {
-        [MessageBodyMember(Name = "GetWorktimeSchedulesResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetWorktimeSchedulesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetWorktimeSchedulesResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetWorktimeSchedulesResponseBody Body;
-
-        public GetWorktimeSchedulesResponse()
-        {
+        
+        public GetWorktimeSchedulesResponse() {
         }
-
-        public GetWorktimeSchedulesResponse(GetWorktimeSchedulesResponseBody Body)
-        {
+        
+        public GetWorktimeSchedulesResponse(GetWorktimeSchedulesResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetWorktimeSchedulesResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetWorktimeSchedulesResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public Schedule[] GetWorktimeSchedulesResult;
-
-        public GetWorktimeSchedulesResponseBody()
-        {
+        
+        public GetWorktimeSchedulesResponseBody() {
         }
-
-        public GetWorktimeSchedulesResponseBody(Schedule[] GetWorktimeSchedulesResult)
-        {
+        
+        public GetWorktimeSchedulesResponseBody(Schedule[] GetWorktimeSchedulesResult) {
             this.GetWorktimeSchedulesResult = GetWorktimeSchedulesResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetScheduleIntervalsRequest
-    {
-        [MessageBodyMember(Name = "GetScheduleIntervals", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetScheduleIntervalsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetScheduleIntervals", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetScheduleIntervalsRequestBody Body;
-
-        public GetScheduleIntervalsRequest()
-        {
+        
+        public GetScheduleIntervalsRequest() {
         }
-
-        public GetScheduleIntervalsRequest(GetScheduleIntervalsRequestBody Body)
-        {
+        
+        public GetScheduleIntervalsRequest(GetScheduleIntervalsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetScheduleIntervalsResponse
-    {
-        [MessageBodyMember(Name = "GetScheduleIntervalsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetScheduleIntervalsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetScheduleIntervalsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetScheduleIntervalsResponseBody Body;
-
-        public GetScheduleIntervalsResponse()
-        {
+        
+        public GetScheduleIntervalsResponse() {
         }
-
-        public GetScheduleIntervalsResponse(GetScheduleIntervalsResponseBody Body)
-        {
+        
+        public GetScheduleIntervalsResponse(GetScheduleIntervalsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetScheduleIntervalsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetScheduleIntervalsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public TimeInterval[] GetScheduleIntervalsResult;
-
-        public GetScheduleIntervalsResponseBody()
-        {
+        
+        public GetScheduleIntervalsResponseBody() {
         }
-
-        public GetScheduleIntervalsResponseBody(TimeInterval[] GetScheduleIntervalsResult)
-        {
+        
+        public GetScheduleIntervalsResponseBody(TimeInterval[] GetScheduleIntervalsResult) {
             this.GetScheduleIntervalsResult = GetScheduleIntervalsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateAccessScheduleRequest
-    {
-        [MessageBodyMember(Name = "CreateAccessSchedule", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateAccessScheduleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateAccessSchedule", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateAccessScheduleRequestBody Body;
-
-        public CreateAccessScheduleRequest()
-        {
+        
+        public CreateAccessScheduleRequest() {
         }
-
-        public CreateAccessScheduleRequest(CreateAccessScheduleRequestBody Body)
-        {
+        
+        public CreateAccessScheduleRequest(CreateAccessScheduleRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateAccessScheduleResponse
-    {
-        [MessageBodyMember(Name = "CreateAccessScheduleResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateAccessScheduleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateAccessScheduleResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateAccessScheduleResponseBody Body;
-
-        public CreateAccessScheduleResponse()
-        {
+        
+        public CreateAccessScheduleResponse() {
         }
-
-        public CreateAccessScheduleResponse(CreateAccessScheduleResponseBody Body)
-        {
+        
+        public CreateAccessScheduleResponse(CreateAccessScheduleResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateAccessScheduleResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateAccessScheduleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult CreateAccessScheduleResult;
-
-        public CreateAccessScheduleResponseBody()
-        {
+        
+        public CreateAccessScheduleResponseBody() {
         }
-
-        public CreateAccessScheduleResponseBody(GuidResult CreateAccessScheduleResult)
-        {
+        
+        public CreateAccessScheduleResponseBody(GuidResult CreateAccessScheduleResult) {
             this.CreateAccessScheduleResult = CreateAccessScheduleResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateWorktimeScheduleRequest
-    {
-        [MessageBodyMember(Name = "CreateWorktimeSchedule", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateWorktimeScheduleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateWorktimeSchedule", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateWorktimeScheduleRequestBody Body;
-
-        public CreateWorktimeScheduleRequest()
-        {
+        
+        public CreateWorktimeScheduleRequest() {
         }
-
-        public CreateWorktimeScheduleRequest(CreateWorktimeScheduleRequestBody Body)
-        {
+        
+        public CreateWorktimeScheduleRequest(CreateWorktimeScheduleRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateWorktimeScheduleResponse
-    {
-        [MessageBodyMember(Name = "CreateWorktimeScheduleResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateWorktimeScheduleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateWorktimeScheduleResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateWorktimeScheduleResponseBody Body;
-
-        public CreateWorktimeScheduleResponse()
-        {
+        
+        public CreateWorktimeScheduleResponse() {
         }
-
-        public CreateWorktimeScheduleResponse(CreateWorktimeScheduleResponseBody Body)
-        {
+        
+        public CreateWorktimeScheduleResponse(CreateWorktimeScheduleResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateWorktimeScheduleResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateWorktimeScheduleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult CreateWorktimeScheduleResult;
-
-        public CreateWorktimeScheduleResponseBody()
-        {
+        
+        public CreateWorktimeScheduleResponseBody() {
         }
-
-        public CreateWorktimeScheduleResponseBody(GuidResult CreateWorktimeScheduleResult)
-        {
+        
+        public CreateWorktimeScheduleResponseBody(GuidResult CreateWorktimeScheduleResult) {
             this.CreateWorktimeScheduleResult = CreateWorktimeScheduleResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetScheduleRequest
-    {
-        [MessageBodyMember(Name = "GetSchedule", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetScheduleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSchedule", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetScheduleRequestBody Body;
-
-        public GetScheduleRequest()
-        {
+        
+        public GetScheduleRequest() {
         }
-
-        public GetScheduleRequest(GetScheduleRequestBody Body)
-        {
+        
+        public GetScheduleRequest(GetScheduleRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetScheduleResponse
-    {
-        [MessageBodyMember(Name = "GetScheduleResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetScheduleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetScheduleResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetScheduleResponseBody Body;
-
-        public GetScheduleResponse()
-        {
+        
+        public GetScheduleResponse() {
         }
-
-        public GetScheduleResponse(GetScheduleResponseBody Body)
-        {
+        
+        public GetScheduleResponse(GetScheduleResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetScheduleResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetScheduleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public Schedule GetScheduleResult;
-
-        public GetScheduleResponseBody()
-        {
+        
+        public GetScheduleResponseBody() {
         }
-
-        public GetScheduleResponseBody(Schedule GetScheduleResult)
-        {
+        
+        public GetScheduleResponseBody(Schedule GetScheduleResult) {
             this.GetScheduleResult = GetScheduleResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SaveScheduleRequest
-    {
-        [MessageBodyMember(Name = "SaveSchedule", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SaveScheduleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SaveSchedule", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SaveScheduleRequestBody Body;
-
-        public SaveScheduleRequest()
-        {
+        
+        public SaveScheduleRequest() {
         }
-
-        public SaveScheduleRequest(SaveScheduleRequestBody Body)
-        {
+        
+        public SaveScheduleRequest(SaveScheduleRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SaveScheduleResponse
-    {
-        [MessageBodyMember(Name = "SaveScheduleResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SaveScheduleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SaveScheduleResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SaveScheduleResponseBody Body;
-
-        public SaveScheduleResponse()
-        {
+        
+        public SaveScheduleResponse() {
         }
-
-        public SaveScheduleResponse(SaveScheduleResponseBody Body)
-        {
+        
+        public SaveScheduleResponse(SaveScheduleResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SaveScheduleResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SaveScheduleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SaveScheduleResult;
-
-        public SaveScheduleResponseBody()
-        {
+        
+        public SaveScheduleResponseBody() {
         }
-
-        public SaveScheduleResponseBody(BaseResult SaveScheduleResult)
-        {
+        
+        public SaveScheduleResponseBody(BaseResult SaveScheduleResult) {
             this.SaveScheduleResult = SaveScheduleResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteScheduleRequest
-    {
-        [MessageBodyMember(Name = "DeleteSchedule", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteScheduleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteSchedule", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteScheduleRequestBody Body;
-
-        public DeleteScheduleRequest()
-        {
+        
+        public DeleteScheduleRequest() {
         }
-
-        public DeleteScheduleRequest(DeleteScheduleRequestBody Body)
-        {
+        
+        public DeleteScheduleRequest(DeleteScheduleRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteScheduleResponse
-    {
-        [MessageBodyMember(Name = "DeleteScheduleResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteScheduleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteScheduleResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteScheduleResponseBody Body;
-
-        public DeleteScheduleResponse()
-        {
+        
+        public DeleteScheduleResponse() {
         }
-
-        public DeleteScheduleResponse(DeleteScheduleResponseBody Body)
-        {
+        
+        public DeleteScheduleResponse(DeleteScheduleResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteScheduleResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteScheduleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult DeleteScheduleResult;
-
-        public DeleteScheduleResponseBody()
-        {
+        
+        public DeleteScheduleResponseBody() {
         }
-
-        public DeleteScheduleResponseBody(BaseResult DeleteScheduleResult)
-        {
+        
+        public DeleteScheduleResponseBody(BaseResult DeleteScheduleResult) {
             this.DeleteScheduleResult = DeleteScheduleResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetScheduleDetailsRequest
-    {
-        [MessageBodyMember(Name = "GetScheduleDetails", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetScheduleDetailsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetScheduleDetails", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetScheduleDetailsRequestBody Body;
-
-        public GetScheduleDetailsRequest()
-        {
+        
+        public GetScheduleDetailsRequest() {
         }
-
-        public GetScheduleDetailsRequest(GetScheduleDetailsRequestBody Body)
-        {
+        
+        public GetScheduleDetailsRequest(GetScheduleDetailsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetScheduleDetailsResponse
-    {
-        [MessageBodyMember(Name = "GetScheduleDetailsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetScheduleDetailsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetScheduleDetailsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetScheduleDetailsResponseBody Body;
-
-        public GetScheduleDetailsResponse()
-        {
+        
+        public GetScheduleDetailsResponse() {
         }
-
-        public GetScheduleDetailsResponse(GetScheduleDetailsResponseBody Body)
-        {
+        
+        public GetScheduleDetailsResponse(GetScheduleDetailsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetScheduleDetailsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetScheduleDetailsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public ScheduleDay[] GetScheduleDetailsResult;
-
-        public GetScheduleDetailsResponseBody()
-        {
+        
+        public GetScheduleDetailsResponseBody() {
         }
-
-        public GetScheduleDetailsResponseBody(ScheduleDay[] GetScheduleDetailsResult)
-        {
+        
+        public GetScheduleDetailsResponseBody(ScheduleDay[] GetScheduleDetailsResult) {
             this.GetScheduleDetailsResult = GetScheduleDetailsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetScheduleDaysRequest
-    {
-        [MessageBodyMember(Name = "SetScheduleDays", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetScheduleDaysRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetScheduleDays", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetScheduleDaysRequestBody Body;
-
-        public SetScheduleDaysRequest()
-        {
+        
+        public SetScheduleDaysRequest() {
         }
-
-        public SetScheduleDaysRequest(SetScheduleDaysRequestBody Body)
-        {
+        
+        public SetScheduleDaysRequest(SetScheduleDaysRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetScheduleDaysRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetScheduleDaysRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string scheduleID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public ScheduleDay[] days;
-
-        public SetScheduleDaysRequestBody()
-        {
+        
+        public SetScheduleDaysRequestBody() {
         }
-
-        public SetScheduleDaysRequestBody(string sessionID, string scheduleID, ScheduleDay[] days)
-        {
+        
+        public SetScheduleDaysRequestBody(string sessionID, string scheduleID, ScheduleDay[] days) {
             this.sessionID = sessionID;
             this.scheduleID = scheduleID;
             this.days = days;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetScheduleDaysResponse
-    {
-        [MessageBodyMember(Name = "SetScheduleDaysResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetScheduleDaysResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetScheduleDaysResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetScheduleDaysResponseBody Body;
-
-        public SetScheduleDaysResponse()
-        {
+        
+        public SetScheduleDaysResponse() {
         }
-
-        public SetScheduleDaysResponse(SetScheduleDaysResponseBody Body)
-        {
+        
+        public SetScheduleDaysResponse(SetScheduleDaysResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetScheduleDaysResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetScheduleDaysResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SetScheduleDaysResult;
-
-        public SetScheduleDaysResponseBody()
-        {
+        
+        public SetScheduleDaysResponseBody() {
         }
-
-        public SetScheduleDaysResponseBody(BaseResult SetScheduleDaysResult)
-        {
+        
+        public SetScheduleDaysResponseBody(BaseResult SetScheduleDaysResult) {
             this.SetScheduleDaysResult = SetScheduleDaysResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetScheduleFixRequest
-    {
-        [MessageBodyMember(Name = "SetScheduleFix", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetScheduleFixRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetScheduleFix", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetScheduleFixRequestBody Body;
-
-        public SetScheduleFixRequest()
-        {
+        
+        public SetScheduleFixRequest() {
         }
-
-        public SetScheduleFixRequest(SetScheduleFixRequestBody Body)
-        {
+        
+        public SetScheduleFixRequest(SetScheduleFixRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetScheduleFixRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetScheduleFixRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string scheduleID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public ScheduleFix[] fixes;
-
-        public SetScheduleFixRequestBody()
-        {
+        
+        public SetScheduleFixRequestBody() {
         }
-
-        public SetScheduleFixRequestBody(string sessionID, string scheduleID, ScheduleFix[] fixes)
-        {
+        
+        public SetScheduleFixRequestBody(string sessionID, string scheduleID, ScheduleFix[] fixes) {
             this.sessionID = sessionID;
             this.scheduleID = scheduleID;
             this.fixes = fixes;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetScheduleFixResponse
-    {
-        [MessageBodyMember(Name = "SetScheduleFixResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetScheduleFixResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetScheduleFixResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetScheduleFixResponseBody Body;
-
-        public SetScheduleFixResponse()
-        {
+        
+        public SetScheduleFixResponse() {
         }
-
-        public SetScheduleFixResponse(SetScheduleFixResponseBody Body)
-        {
+        
+        public SetScheduleFixResponse(SetScheduleFixResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetScheduleFixResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetScheduleFixResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SetScheduleFixResult;
-
-        public SetScheduleFixResponseBody()
-        {
+        
+        public SetScheduleFixResponseBody() {
         }
-
-        public SetScheduleFixResponseBody(BaseResult SetScheduleFixResult)
-        {
+        
+        public SetScheduleFixResponseBody(BaseResult SetScheduleFixResult) {
             this.SetScheduleFixResult = SetScheduleFixResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteScheduleDaysRequest
-    {
-        [MessageBodyMember(Name = "DeleteScheduleDays", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteScheduleDaysRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteScheduleDays", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteScheduleDaysRequestBody Body;
-
-        public DeleteScheduleDaysRequest()
-        {
+        
+        public DeleteScheduleDaysRequest() {
         }
-
-        public DeleteScheduleDaysRequest(DeleteScheduleDaysRequestBody Body)
-        {
+        
+        public DeleteScheduleDaysRequest(DeleteScheduleDaysRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteScheduleDaysRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteScheduleDaysRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string scheduleID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public ArrayOfDateTime days;
-
-        public DeleteScheduleDaysRequestBody()
-        {
+        
+        public DeleteScheduleDaysRequestBody() {
         }
-
-        public DeleteScheduleDaysRequestBody(string sessionID, string scheduleID, ArrayOfDateTime days)
-        {
+        
+        public DeleteScheduleDaysRequestBody(string sessionID, string scheduleID, ArrayOfDateTime days) {
             this.sessionID = sessionID;
             this.scheduleID = scheduleID;
             this.days = days;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteScheduleDaysResponse
-    {
-        [MessageBodyMember(Name = "DeleteScheduleDaysResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteScheduleDaysResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteScheduleDaysResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteScheduleDaysResponseBody Body;
-
-        public DeleteScheduleDaysResponse()
-        {
+        
+        public DeleteScheduleDaysResponse() {
         }
-
-        public DeleteScheduleDaysResponse(DeleteScheduleDaysResponseBody Body)
-        {
+        
+        public DeleteScheduleDaysResponse(DeleteScheduleDaysResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteScheduleDaysResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteScheduleDaysResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult DeleteScheduleDaysResult;
-
-        public DeleteScheduleDaysResponseBody()
-        {
+        
+        public DeleteScheduleDaysResponseBody() {
         }
-
-        public DeleteScheduleDaysResponseBody(BaseResult DeleteScheduleDaysResult)
-        {
+        
+        public DeleteScheduleDaysResponseBody(BaseResult DeleteScheduleDaysResult) {
             this.DeleteScheduleDaysResult = DeleteScheduleDaysResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetHolidaysRequest
-    {
-        [MessageBodyMember(Name = "GetHolidays", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetHolidaysRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetHolidays", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetHolidaysRequestBody Body;
-
-        public GetHolidaysRequest()
-        {
+        
+        public GetHolidaysRequest() {
         }
-
-        public GetHolidaysRequest(GetHolidaysRequestBody Body)
-        {
+        
+        public GetHolidaysRequest(GetHolidaysRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetHolidaysRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetHolidaysRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetHolidaysRequestBody()
-        {
+        
+        public GetHolidaysRequestBody() {
         }
-
-        public GetHolidaysRequestBody(string sessionID)
-        {
+        
+        public GetHolidaysRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetHolidaysResponse
-    {
-        [MessageBodyMember(Name = "GetHolidaysResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetHolidaysResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetHolidaysResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetHolidaysResponseBody Body;
-
-        public GetHolidaysResponse()
-        {
+        
+        public GetHolidaysResponse() {
         }
-
-        public GetHolidaysResponse(GetHolidaysResponseBody Body)
-        {
+        
+        public GetHolidaysResponse(GetHolidaysResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetHolidaysResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetHolidaysResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public Holiday[] GetHolidaysResult;
-
-        public GetHolidaysResponseBody()
-        {
+        
+        public GetHolidaysResponseBody() {
         }
-
-        public GetHolidaysResponseBody(Holiday[] GetHolidaysResult)
-        {
+        
+        public GetHolidaysResponseBody(Holiday[] GetHolidaysResult) {
             this.GetHolidaysResult = GetHolidaysResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetHolidaysRequest
-    {
-        [MessageBodyMember(Name = "SetHolidays", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetHolidaysRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetHolidays", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetHolidaysRequestBody Body;
-
-        public SetHolidaysRequest()
-        {
+        
+        public SetHolidaysRequest() {
         }
-
-        public SetHolidaysRequest(SetHolidaysRequestBody Body)
-        {
+        
+        public SetHolidaysRequest(SetHolidaysRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetHolidaysRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetHolidaysRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public Holiday[] holidays;
-
-        public SetHolidaysRequestBody()
-        {
+        
+        public SetHolidaysRequestBody() {
         }
-
-        public SetHolidaysRequestBody(string sessionID, Holiday[] holidays)
-        {
+        
+        public SetHolidaysRequestBody(string sessionID, Holiday[] holidays) {
             this.sessionID = sessionID;
             this.holidays = holidays;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetHolidaysResponse
-    {
-        [MessageBodyMember(Name = "SetHolidaysResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetHolidaysResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetHolidaysResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetHolidaysResponseBody Body;
-
-        public SetHolidaysResponse()
-        {
+        
+        public SetHolidaysResponse() {
         }
-
-        public SetHolidaysResponse(SetHolidaysResponseBody Body)
-        {
+        
+        public SetHolidaysResponse(SetHolidaysResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetHolidaysResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetHolidaysResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SetHolidaysResult;
-
-        public SetHolidaysResponseBody()
-        {
+        
+        public SetHolidaysResponseBody() {
         }
-
-        public SetHolidaysResponseBody(BaseResult SetHolidaysResult)
-        {
+        
+        public SetHolidaysResponseBody(BaseResult SetHolidaysResult) {
             this.SetHolidaysResult = SetHolidaysResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteHolidaysRequest
-    {
-        [MessageBodyMember(Name = "DeleteHolidays", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteHolidaysRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteHolidays", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteHolidaysRequestBody Body;
-
-        public DeleteHolidaysRequest()
-        {
+        
+        public DeleteHolidaysRequest() {
         }
-
-        public DeleteHolidaysRequest(DeleteHolidaysRequestBody Body)
-        {
+        
+        public DeleteHolidaysRequest(DeleteHolidaysRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteHolidaysRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteHolidaysRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public Holiday[] holidays;
-
-        public DeleteHolidaysRequestBody()
-        {
+        
+        public DeleteHolidaysRequestBody() {
         }
-
-        public DeleteHolidaysRequestBody(string sessionID, Holiday[] holidays)
-        {
+        
+        public DeleteHolidaysRequestBody(string sessionID, Holiday[] holidays) {
             this.sessionID = sessionID;
             this.holidays = holidays;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteHolidaysResponse
-    {
-        [MessageBodyMember(Name = "DeleteHolidaysResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteHolidaysResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteHolidaysResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteHolidaysResponseBody Body;
-
-        public DeleteHolidaysResponse()
-        {
+        
+        public DeleteHolidaysResponse() {
         }
-
-        public DeleteHolidaysResponse(DeleteHolidaysResponseBody Body)
-        {
+        
+        public DeleteHolidaysResponse(DeleteHolidaysResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteHolidaysResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteHolidaysResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult DeleteHolidaysResult;
-
-        public DeleteHolidaysResponseBody()
-        {
+        
+        public DeleteHolidaysResponseBody() {
         }
-
-        public DeleteHolidaysResponseBody(BaseResult DeleteHolidaysResult)
-        {
+        
+        public DeleteHolidaysResponseBody(BaseResult DeleteHolidaysResult) {
             this.DeleteHolidaysResult = DeleteHolidaysResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetAccessGroupsRequest
-    {
-        [MessageBodyMember(Name = "GetAccessGroups", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetAccessGroupsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAccessGroups", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetAccessGroupsRequestBody Body;
-
-        public GetAccessGroupsRequest()
-        {
+        
+        public GetAccessGroupsRequest() {
         }
-
-        public GetAccessGroupsRequest(GetAccessGroupsRequestBody Body)
-        {
+        
+        public GetAccessGroupsRequest(GetAccessGroupsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetAccessGroupsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetAccessGroupsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetAccessGroupsRequestBody()
-        {
+        
+        public GetAccessGroupsRequestBody() {
         }
-
-        public GetAccessGroupsRequestBody(string sessionID)
-        {
+        
+        public GetAccessGroupsRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetAccessGroupsResponse
-    {
-        [MessageBodyMember(Name = "GetAccessGroupsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetAccessGroupsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAccessGroupsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetAccessGroupsResponseBody Body;
-
-        public GetAccessGroupsResponse()
-        {
+        
+        public GetAccessGroupsResponse() {
         }
-
-        public GetAccessGroupsResponse(GetAccessGroupsResponseBody Body)
-        {
+        
+        public GetAccessGroupsResponse(GetAccessGroupsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetAccessGroupsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetAccessGroupsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public AccessGroup[] GetAccessGroupsResult;
-
-        public GetAccessGroupsResponseBody()
-        {
+        
+        public GetAccessGroupsResponseBody() {
         }
-
-        public GetAccessGroupsResponseBody(AccessGroup[] GetAccessGroupsResult)
-        {
+        
+        public GetAccessGroupsResponseBody(AccessGroup[] GetAccessGroupsResult) {
             this.GetAccessGroupsResult = GetAccessGroupsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateAccessGroupRequest
-    {
-        [MessageBodyMember(Name = "CreateAccessGroup", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateAccessGroupRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateAccessGroup", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateAccessGroupRequestBody Body;
-
-        public CreateAccessGroupRequest()
-        {
+        
+        public CreateAccessGroupRequest() {
         }
-
-        public CreateAccessGroupRequest(CreateAccessGroupRequestBody Body)
-        {
+        
+        public CreateAccessGroupRequest(CreateAccessGroupRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateAccessGroupRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateAccessGroupRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string groupName;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string scheduleID;
-
-        [DataMember(EmitDefaultValue = false, Order = 3)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public ArrayOfGuid territories;
-
-        public CreateAccessGroupRequestBody()
-        {
+        
+        public CreateAccessGroupRequestBody() {
         }
-
-        public CreateAccessGroupRequestBody(string sessionID, string groupName, string scheduleID, ArrayOfGuid territories)
-        {
+        
+        public CreateAccessGroupRequestBody(string sessionID, string groupName, string scheduleID, ArrayOfGuid territories) {
             this.sessionID = sessionID;
             this.groupName = groupName;
             this.scheduleID = scheduleID;
             this.territories = territories;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateAccessGroupResponse
-    {
-        [MessageBodyMember(Name = "CreateAccessGroupResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateAccessGroupResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateAccessGroupResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateAccessGroupResponseBody Body;
-
-        public CreateAccessGroupResponse()
-        {
+        
+        public CreateAccessGroupResponse() {
         }
-
-        public CreateAccessGroupResponse(CreateAccessGroupResponseBody Body)
-        {
+        
+        public CreateAccessGroupResponse(CreateAccessGroupResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateAccessGroupResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateAccessGroupResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult CreateAccessGroupResult;
-
-        public CreateAccessGroupResponseBody()
-        {
+        
+        public CreateAccessGroupResponseBody() {
         }
-
-        public CreateAccessGroupResponseBody(GuidResult CreateAccessGroupResult)
-        {
+        
+        public CreateAccessGroupResponseBody(GuidResult CreateAccessGroupResult) {
             this.CreateAccessGroupResult = CreateAccessGroupResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateTempAccessGroupRequest
-    {
-        [MessageBodyMember(Name = "CreateTempAccessGroup", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateTempAccessGroupRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateTempAccessGroup", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateTempAccessGroupRequestBody Body;
-
-        public CreateTempAccessGroupRequest()
-        {
+        
+        public CreateTempAccessGroupRequest() {
         }
-
-        public CreateTempAccessGroupRequest(CreateTempAccessGroupRequestBody Body)
-        {
+        
+        public CreateTempAccessGroupRequest(CreateTempAccessGroupRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateTempAccessGroupRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateTempAccessGroupRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string scheduleID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public ArrayOfGuid territories;
-
-        public CreateTempAccessGroupRequestBody()
-        {
+        
+        public CreateTempAccessGroupRequestBody() {
         }
-
-        public CreateTempAccessGroupRequestBody(string sessionID, string scheduleID, ArrayOfGuid territories)
-        {
+        
+        public CreateTempAccessGroupRequestBody(string sessionID, string scheduleID, ArrayOfGuid territories) {
             this.sessionID = sessionID;
             this.scheduleID = scheduleID;
             this.territories = territories;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateTempAccessGroupResponse
-    {
-        [MessageBodyMember(Name = "CreateTempAccessGroupResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateTempAccessGroupResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateTempAccessGroupResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateTempAccessGroupResponseBody Body;
-
-        public CreateTempAccessGroupResponse()
-        {
+        
+        public CreateTempAccessGroupResponse() {
         }
-
-        public CreateTempAccessGroupResponse(CreateTempAccessGroupResponseBody Body)
-        {
+        
+        public CreateTempAccessGroupResponse(CreateTempAccessGroupResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateTempAccessGroupResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateTempAccessGroupResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult CreateTempAccessGroupResult;
-
-        public CreateTempAccessGroupResponseBody()
-        {
+        
+        public CreateTempAccessGroupResponseBody() {
         }
-
-        public CreateTempAccessGroupResponseBody(GuidResult CreateTempAccessGroupResult)
-        {
+        
+        public CreateTempAccessGroupResponseBody(GuidResult CreateTempAccessGroupResult) {
             this.CreateTempAccessGroupResult = CreateTempAccessGroupResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateVehicleAccessGroupRequest
-    {
-        [MessageBodyMember(Name = "CreateVehicleAccessGroup", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateVehicleAccessGroupRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateVehicleAccessGroup", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateVehicleAccessGroupRequestBody Body;
-
-        public CreateVehicleAccessGroupRequest()
-        {
+        
+        public CreateVehicleAccessGroupRequest() {
         }
-
-        public CreateVehicleAccessGroupRequest(CreateVehicleAccessGroupRequestBody Body)
-        {
+        
+        public CreateVehicleAccessGroupRequest(CreateVehicleAccessGroupRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateVehicleAccessGroupRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateVehicleAccessGroupRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string groupName;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string scheduleID;
-
-        [DataMember(EmitDefaultValue = false, Order = 3)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public ArrayOfGuid territories;
-
-        public CreateVehicleAccessGroupRequestBody()
-        {
+        
+        public CreateVehicleAccessGroupRequestBody() {
         }
-
-        public CreateVehicleAccessGroupRequestBody(string sessionID, string groupName, string scheduleID, ArrayOfGuid territories)
-        {
+        
+        public CreateVehicleAccessGroupRequestBody(string sessionID, string groupName, string scheduleID, ArrayOfGuid territories) {
             this.sessionID = sessionID;
             this.groupName = groupName;
             this.scheduleID = scheduleID;
             this.territories = territories;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateVehicleAccessGroupResponse
-    {
-        [MessageBodyMember(Name = "CreateVehicleAccessGroupResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateVehicleAccessGroupResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateVehicleAccessGroupResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateVehicleAccessGroupResponseBody Body;
-
-        public CreateVehicleAccessGroupResponse()
-        {
+        
+        public CreateVehicleAccessGroupResponse() {
         }
-
-        public CreateVehicleAccessGroupResponse(CreateVehicleAccessGroupResponseBody Body)
-        {
+        
+        public CreateVehicleAccessGroupResponse(CreateVehicleAccessGroupResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateVehicleAccessGroupResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateVehicleAccessGroupResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult CreateVehicleAccessGroupResult;
-
-        public CreateVehicleAccessGroupResponseBody()
-        {
+        
+        public CreateVehicleAccessGroupResponseBody() {
         }
-
-        public CreateVehicleAccessGroupResponseBody(GuidResult CreateVehicleAccessGroupResult)
-        {
+        
+        public CreateVehicleAccessGroupResponseBody(GuidResult CreateVehicleAccessGroupResult) {
             this.CreateVehicleAccessGroupResult = CreateVehicleAccessGroupResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateVehicleTempAccessGroupRequest
-    {
-        [MessageBodyMember(Name = "CreateVehicleTempAccessGroup", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateVehicleTempAccessGroupRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateVehicleTempAccessGroup", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateVehicleTempAccessGroupRequestBody Body;
-
-        public CreateVehicleTempAccessGroupRequest()
-        {
+        
+        public CreateVehicleTempAccessGroupRequest() {
         }
-
-        public CreateVehicleTempAccessGroupRequest(CreateVehicleTempAccessGroupRequestBody Body)
-        {
+        
+        public CreateVehicleTempAccessGroupRequest(CreateVehicleTempAccessGroupRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateVehicleTempAccessGroupRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateVehicleTempAccessGroupRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string scheduleID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public ArrayOfGuid territories;
-
-        public CreateVehicleTempAccessGroupRequestBody()
-        {
+        
+        public CreateVehicleTempAccessGroupRequestBody() {
         }
-
-        public CreateVehicleTempAccessGroupRequestBody(string sessionID, string scheduleID, ArrayOfGuid territories)
-        {
+        
+        public CreateVehicleTempAccessGroupRequestBody(string sessionID, string scheduleID, ArrayOfGuid territories) {
             this.sessionID = sessionID;
             this.scheduleID = scheduleID;
             this.territories = territories;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateVehicleTempAccessGroupResponse
-    {
-        [MessageBodyMember(Name = "CreateVehicleTempAccessGroupResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateVehicleTempAccessGroupResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateVehicleTempAccessGroupResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateVehicleTempAccessGroupResponseBody Body;
-
-        public CreateVehicleTempAccessGroupResponse()
-        {
+        
+        public CreateVehicleTempAccessGroupResponse() {
         }
-
-        public CreateVehicleTempAccessGroupResponse(CreateVehicleTempAccessGroupResponseBody Body)
-        {
+        
+        public CreateVehicleTempAccessGroupResponse(CreateVehicleTempAccessGroupResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateVehicleTempAccessGroupResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateVehicleTempAccessGroupResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult CreateVehicleTempAccessGroupResult;
-
-        public CreateVehicleTempAccessGroupResponseBody()
-        {
+        
+        public CreateVehicleTempAccessGroupResponseBody() {
         }
-
-        public CreateVehicleTempAccessGroupResponseBody(GuidResult CreateVehicleTempAccessGroupResult)
-        {
+        
+        public CreateVehicleTempAccessGroupResponseBody(GuidResult CreateVehicleTempAccessGroupResult) {
             this.CreateVehicleTempAccessGroupResult = CreateVehicleTempAccessGroupResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteAccessGroupRequest
-    {
-        [MessageBodyMember(Name = "DeleteAccessGroup", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteAccessGroupRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteAccessGroup", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteAccessGroupRequestBody Body;
-
-        public DeleteAccessGroupRequest()
-        {
+        
+        public DeleteAccessGroupRequest() {
         }
-
-        public DeleteAccessGroupRequest(DeleteAccessGroupRequestBody Body)
-        {
+        
+        public DeleteAccessGroupRequest(DeleteAccessGroupRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteAccessGroupRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteAccessGroupRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string accessGroupID;
-
-        public DeleteAccessGroupRequestBody()
-        {
+        
+        public DeleteAccessGroupRequestBody() {
         }
-
-        public DeleteAccessGroupRequestBody(string sessionID, string accessGroupID)
-        {
+        
+        public DeleteAccessGroupRequestBody(string sessionID, string accessGroupID) {
             this.sessionID = sessionID;
             this.accessGroupID = accessGroupID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteAccessGroupResponse
-    {
-        [MessageBodyMember(Name = "DeleteAccessGroupResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteAccessGroupResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteAccessGroupResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteAccessGroupResponseBody Body;
-
-        public DeleteAccessGroupResponse()
-        {
+        
+        public DeleteAccessGroupResponse() {
         }
-
-        public DeleteAccessGroupResponse(DeleteAccessGroupResponseBody Body)
-        {
+        
+        public DeleteAccessGroupResponse(DeleteAccessGroupResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteAccessGroupResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteAccessGroupResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult DeleteAccessGroupResult;
-
-        public DeleteAccessGroupResponseBody()
-        {
+        
+        public DeleteAccessGroupResponseBody() {
         }
-
-        public DeleteAccessGroupResponseBody(BaseResult DeleteAccessGroupResult)
-        {
+        
+        public DeleteAccessGroupResponseBody(BaseResult DeleteAccessGroupResult) {
             this.DeleteAccessGroupResult = DeleteAccessGroupResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetSubAccessGroupsRequest
-    {
-        [MessageBodyMember(Name = "GetSubAccessGroups", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetSubAccessGroupsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSubAccessGroups", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetSubAccessGroupsRequestBody Body;
-
-        public GetSubAccessGroupsRequest()
-        {
+        
+        public GetSubAccessGroupsRequest() {
         }
-
-        public GetSubAccessGroupsRequest(GetSubAccessGroupsRequestBody Body)
-        {
+        
+        public GetSubAccessGroupsRequest(GetSubAccessGroupsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetSubAccessGroupsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetSubAccessGroupsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string accessGroupID;
-
-        public GetSubAccessGroupsRequestBody()
-        {
+        
+        public GetSubAccessGroupsRequestBody() {
         }
-
-        public GetSubAccessGroupsRequestBody(string sessionID, string accessGroupID)
-        {
+        
+        public GetSubAccessGroupsRequestBody(string sessionID, string accessGroupID) {
             this.sessionID = sessionID;
             this.accessGroupID = accessGroupID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetSubAccessGroupsResponse
-    {
-        [MessageBodyMember(Name = "GetSubAccessGroupsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetSubAccessGroupsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSubAccessGroupsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetSubAccessGroupsResponseBody Body;
-
-        public GetSubAccessGroupsResponse()
-        {
+        
+        public GetSubAccessGroupsResponse() {
         }
-
-        public GetSubAccessGroupsResponse(GetSubAccessGroupsResponseBody Body)
-        {
+        
+        public GetSubAccessGroupsResponse(GetSubAccessGroupsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetSubAccessGroupsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetSubAccessGroupsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public SubAccessGroup[] GetSubAccessGroupsResult;
-
-        public GetSubAccessGroupsResponseBody()
-        {
+        
+        public GetSubAccessGroupsResponseBody() {
         }
-
-        public GetSubAccessGroupsResponseBody(SubAccessGroup[] GetSubAccessGroupsResult)
-        {
+        
+        public GetSubAccessGroupsResponseBody(SubAccessGroup[] GetSubAccessGroupsResult) {
             this.GetSubAccessGroupsResult = GetSubAccessGroupsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class AddSubAccessGroupRequest
-    {
-        [MessageBodyMember(Name = "AddSubAccessGroup", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class AddSubAccessGroupRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddSubAccessGroup", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public AddSubAccessGroupRequestBody Body;
-
-        public AddSubAccessGroupRequest()
-        {
+        
+        public AddSubAccessGroupRequest() {
         }
-
-        public AddSubAccessGroupRequest(AddSubAccessGroupRequestBody Body)
-        {
+        
+        public AddSubAccessGroupRequest(AddSubAccessGroupRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class AddSubAccessGroupRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class AddSubAccessGroupRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string accessGroupID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string scheduleID;
-
-        [DataMember(EmitDefaultValue = false, Order = 3)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public ArrayOfGuid territories;
-
-        public AddSubAccessGroupRequestBody()
-        {
+        
+        public AddSubAccessGroupRequestBody() {
         }
-
-        public AddSubAccessGroupRequestBody(string sessionID, string accessGroupID, string scheduleID, ArrayOfGuid territories)
-        {
+        
+        public AddSubAccessGroupRequestBody(string sessionID, string accessGroupID, string scheduleID, ArrayOfGuid territories) {
             this.sessionID = sessionID;
             this.accessGroupID = accessGroupID;
             this.scheduleID = scheduleID;
             this.territories = territories;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class AddSubAccessGroupResponse
-    {
-        [MessageBodyMember(Name = "AddSubAccessGroupResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class AddSubAccessGroupResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddSubAccessGroupResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public AddSubAccessGroupResponseBody Body;
-
-        public AddSubAccessGroupResponse()
-        {
+        
+        public AddSubAccessGroupResponse() {
         }
-
-        public AddSubAccessGroupResponse(AddSubAccessGroupResponseBody Body)
-        {
+        
+        public AddSubAccessGroupResponse(AddSubAccessGroupResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class AddSubAccessGroupResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class AddSubAccessGroupResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult AddSubAccessGroupResult;
-
-        public AddSubAccessGroupResponseBody()
-        {
+        
+        public AddSubAccessGroupResponseBody() {
         }
-
-        public AddSubAccessGroupResponseBody(GuidResult AddSubAccessGroupResult)
-        {
+        
+        public AddSubAccessGroupResponseBody(GuidResult AddSubAccessGroupResult) {
             this.AddSubAccessGroupResult = AddSubAccessGroupResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteSubAccessGroupRequest
-    {
-        [MessageBodyMember(Name = "DeleteSubAccessGroup", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteSubAccessGroupRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteSubAccessGroup", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteSubAccessGroupRequestBody Body;
-
-        public DeleteSubAccessGroupRequest()
-        {
+        
+        public DeleteSubAccessGroupRequest() {
         }
-
-        public DeleteSubAccessGroupRequest(DeleteSubAccessGroupRequestBody Body)
-        {
+        
+        public DeleteSubAccessGroupRequest(DeleteSubAccessGroupRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteSubAccessGroupRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteSubAccessGroupRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string accessGroupID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string subGroupID;
-
-        public DeleteSubAccessGroupRequestBody()
-        {
+        
+        public DeleteSubAccessGroupRequestBody() {
         }
-
-        public DeleteSubAccessGroupRequestBody(string sessionID, string accessGroupID, string subGroupID)
-        {
+        
+        public DeleteSubAccessGroupRequestBody(string sessionID, string accessGroupID, string subGroupID) {
             this.sessionID = sessionID;
             this.accessGroupID = accessGroupID;
             this.subGroupID = subGroupID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteSubAccessGroupResponse
-    {
-        [MessageBodyMember(Name = "DeleteSubAccessGroupResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteSubAccessGroupResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteSubAccessGroupResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteSubAccessGroupResponseBody Body;
-
-        public DeleteSubAccessGroupResponse()
-        {
+        
+        public DeleteSubAccessGroupResponse() {
         }
-
-        public DeleteSubAccessGroupResponse(DeleteSubAccessGroupResponseBody Body)
-        {
+        
+        public DeleteSubAccessGroupResponse(DeleteSubAccessGroupResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteSubAccessGroupResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteSubAccessGroupResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult DeleteSubAccessGroupResult;
-
-        public DeleteSubAccessGroupResponseBody()
-        {
+        
+        public DeleteSubAccessGroupResponseBody() {
         }
-
-        public DeleteSubAccessGroupResponseBody(BaseResult DeleteSubAccessGroupResult)
-        {
+        
+        public DeleteSubAccessGroupResponseBody(BaseResult DeleteSubAccessGroupResult) {
             this.DeleteSubAccessGroupResult = DeleteSubAccessGroupResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetInheritedAccessGroupsRequest
-    {
-        [MessageBodyMember(Name = "GetInheritedAccessGroups", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetInheritedAccessGroupsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetInheritedAccessGroups", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetInheritedAccessGroupsRequestBody Body;
-
-        public GetInheritedAccessGroupsRequest()
-        {
+        
+        public GetInheritedAccessGroupsRequest() {
         }
-
-        public GetInheritedAccessGroupsRequest(GetInheritedAccessGroupsRequestBody Body)
-        {
+        
+        public GetInheritedAccessGroupsRequest(GetInheritedAccessGroupsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetInheritedAccessGroupsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetInheritedAccessGroupsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string accessGroupID;
-
-        public GetInheritedAccessGroupsRequestBody()
-        {
+        
+        public GetInheritedAccessGroupsRequestBody() {
         }
-
-        public GetInheritedAccessGroupsRequestBody(string sessionID, string accessGroupID)
-        {
+        
+        public GetInheritedAccessGroupsRequestBody(string sessionID, string accessGroupID) {
             this.sessionID = sessionID;
             this.accessGroupID = accessGroupID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetInheritedAccessGroupsResponse
-    {
-        [MessageBodyMember(Name = "GetInheritedAccessGroupsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetInheritedAccessGroupsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetInheritedAccessGroupsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetInheritedAccessGroupsResponseBody Body;
-
-        public GetInheritedAccessGroupsResponse()
-        {
+        
+        public GetInheritedAccessGroupsResponse() {
         }
-
-        public GetInheritedAccessGroupsResponse(GetInheritedAccessGroupsResponseBody Body)
-        {
+        
+        public GetInheritedAccessGroupsResponse(GetInheritedAccessGroupsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetInheritedAccessGroupsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetInheritedAccessGroupsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public ArrayOfGuid GetInheritedAccessGroupsResult;
-
-        public GetInheritedAccessGroupsResponseBody()
-        {
+        
+        public GetInheritedAccessGroupsResponseBody() {
         }
-
-        public GetInheritedAccessGroupsResponseBody(ArrayOfGuid GetInheritedAccessGroupsResult)
-        {
+        
+        public GetInheritedAccessGroupsResponseBody(ArrayOfGuid GetInheritedAccessGroupsResult) {
             this.GetInheritedAccessGroupsResult = GetInheritedAccessGroupsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetInheritedAccessGroupsRequest
-    {
-        [MessageBodyMember(Name = "SetInheritedAccessGroups", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetInheritedAccessGroupsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetInheritedAccessGroups", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetInheritedAccessGroupsRequestBody Body;
-
-        public SetInheritedAccessGroupsRequest()
-        {
+        
+        public SetInheritedAccessGroupsRequest() {
         }
-
-        public SetInheritedAccessGroupsRequest(SetInheritedAccessGroupsRequestBody Body)
-        {
+        
+        public SetInheritedAccessGroupsRequest(SetInheritedAccessGroupsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetInheritedAccessGroupsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetInheritedAccessGroupsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string accessGroupID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public ArrayOfGuid inheritedGroups;
-
-        public SetInheritedAccessGroupsRequestBody()
-        {
+        
+        public SetInheritedAccessGroupsRequestBody() {
         }
-
-        public SetInheritedAccessGroupsRequestBody(string sessionID, string accessGroupID, ArrayOfGuid inheritedGroups)
-        {
+        
+        public SetInheritedAccessGroupsRequestBody(string sessionID, string accessGroupID, ArrayOfGuid inheritedGroups) {
             this.sessionID = sessionID;
             this.accessGroupID = accessGroupID;
             this.inheritedGroups = inheritedGroups;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SetInheritedAccessGroupsResponse
-    {
-        [MessageBodyMember(Name = "SetInheritedAccessGroupsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SetInheritedAccessGroupsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetInheritedAccessGroupsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SetInheritedAccessGroupsResponseBody Body;
-
-        public SetInheritedAccessGroupsResponse()
-        {
+        
+        public SetInheritedAccessGroupsResponse() {
         }
-
-        public SetInheritedAccessGroupsResponse(SetInheritedAccessGroupsResponseBody Body)
-        {
+        
+        public SetInheritedAccessGroupsResponse(SetInheritedAccessGroupsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SetInheritedAccessGroupsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SetInheritedAccessGroupsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SetInheritedAccessGroupsResult;
-
-        public SetInheritedAccessGroupsResponseBody()
-        {
+        
+        public SetInheritedAccessGroupsResponseBody() {
         }
-
-        public SetInheritedAccessGroupsResponseBody(BaseResult SetInheritedAccessGroupsResult)
-        {
+        
+        public SetInheritedAccessGroupsResponseBody(BaseResult SetInheritedAccessGroupsResult) {
             this.SetInheritedAccessGroupsResult = SetInheritedAccessGroupsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetRootTerritoryRequest
-    {
-        [MessageBodyMember(Name = "GetRootTerritory", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetRootTerritoryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetRootTerritory", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetRootTerritoryRequestBody Body;
-
-        public GetRootTerritoryRequest()
-        {
+        
+        public GetRootTerritoryRequest() {
         }
-
-        public GetRootTerritoryRequest(GetRootTerritoryRequestBody Body)
-        {
+        
+        public GetRootTerritoryRequest(GetRootTerritoryRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetRootTerritoryRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetRootTerritoryRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetRootTerritoryRequestBody()
-        {
+        
+        public GetRootTerritoryRequestBody() {
         }
-
-        public GetRootTerritoryRequestBody(string sessionID)
-        {
+        
+        public GetRootTerritoryRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetRootTerritoryResponse
-    {
-        [MessageBodyMember(Name = "GetRootTerritoryResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetRootTerritoryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetRootTerritoryResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetRootTerritoryResponseBody Body;
-
-        public GetRootTerritoryResponse()
-        {
+        
+        public GetRootTerritoryResponse() {
         }
-
-        public GetRootTerritoryResponse(GetRootTerritoryResponseBody Body)
-        {
+        
+        public GetRootTerritoryResponse(GetRootTerritoryResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetRootTerritoryResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetRootTerritoryResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public Territory GetRootTerritoryResult;
-
-        public GetRootTerritoryResponseBody()
-        {
+        
+        public GetRootTerritoryResponseBody() {
         }
-
-        public GetRootTerritoryResponseBody(Territory GetRootTerritoryResult)
-        {
+        
+        public GetRootTerritoryResponseBody(Territory GetRootTerritoryResult) {
             this.GetRootTerritoryResult = GetRootTerritoryResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetTerritoryRequest
-    {
-        [MessageBodyMember(Name = "GetTerritory", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetTerritoryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTerritory", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetTerritoryRequestBody Body;
-
-        public GetTerritoryRequest()
-        {
+        
+        public GetTerritoryRequest() {
         }
-
-        public GetTerritoryRequest(GetTerritoryRequestBody Body)
-        {
+        
+        public GetTerritoryRequest(GetTerritoryRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetTerritoryRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetTerritoryRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string territoryID;
-
-        public GetTerritoryRequestBody()
-        {
+        
+        public GetTerritoryRequestBody() {
         }
-
-        public GetTerritoryRequestBody(string sessionID, string territoryID)
-        {
+        
+        public GetTerritoryRequestBody(string sessionID, string territoryID) {
             this.sessionID = sessionID;
             this.territoryID = territoryID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetTerritoryResponse
-    {
-        [MessageBodyMember(Name = "GetTerritoryResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetTerritoryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTerritoryResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetTerritoryResponseBody Body;
-
-        public GetTerritoryResponse()
-        {
+        
+        public GetTerritoryResponse() {
         }
-
-        public GetTerritoryResponse(GetTerritoryResponseBody Body)
-        {
+        
+        public GetTerritoryResponse(GetTerritoryResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetTerritoryResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetTerritoryResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public Territory GetTerritoryResult;
-
-        public GetTerritoryResponseBody()
-        {
+        
+        public GetTerritoryResponseBody() {
         }
-
-        public GetTerritoryResponseBody(Territory GetTerritoryResult)
-        {
+        
+        public GetTerritoryResponseBody(Territory GetTerritoryResult) {
             this.GetTerritoryResult = GetTerritoryResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetRootOrgUnitRequest
-    {
-        [MessageBodyMember(Name = "GetRootOrgUnit", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetRootOrgUnitRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetRootOrgUnit", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetRootOrgUnitRequestBody Body;
-
-        public GetRootOrgUnitRequest()
-        {
+        
+        public GetRootOrgUnitRequest() {
         }
-
-        public GetRootOrgUnitRequest(GetRootOrgUnitRequestBody Body)
-        {
+        
+        public GetRootOrgUnitRequest(GetRootOrgUnitRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetRootOrgUnitRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetRootOrgUnitRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetRootOrgUnitRequestBody()
-        {
+        
+        public GetRootOrgUnitRequestBody() {
         }
-
-        public GetRootOrgUnitRequestBody(string sessionID)
-        {
+        
+        public GetRootOrgUnitRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetRootOrgUnitResponse
-    {
-        [MessageBodyMember(Name = "GetRootOrgUnitResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetRootOrgUnitResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetRootOrgUnitResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetRootOrgUnitResponseBody Body;
-
-        public GetRootOrgUnitResponse()
-        {
+        
+        public GetRootOrgUnitResponse() {
         }
-
-        public GetRootOrgUnitResponse(GetRootOrgUnitResponseBody Body)
-        {
+        
+        public GetRootOrgUnitResponse(GetRootOrgUnitResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetRootOrgUnitResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetRootOrgUnitResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public OrgUnit GetRootOrgUnitResult;
-
-        public GetRootOrgUnitResponseBody()
-        {
+        
+        public GetRootOrgUnitResponseBody() {
         }
-
-        public GetRootOrgUnitResponseBody(OrgUnit GetRootOrgUnitResult)
-        {
+        
+        public GetRootOrgUnitResponseBody(OrgUnit GetRootOrgUnitResult) {
             this.GetRootOrgUnitResult = GetRootOrgUnitResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetDomainsRequest
-    {
-        [MessageBodyMember(Name = "GetDomains", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetDomainsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDomains", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetDomainsRequestBody Body;
-
-        public GetDomainsRequest()
-        {
+        
+        public GetDomainsRequest() {
         }
-
-        public GetDomainsRequest(GetDomainsRequestBody Body)
-        {
+        
+        public GetDomainsRequest(GetDomainsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetDomainsRequestBody
-    {
-        public GetDomainsRequestBody()
-        {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetDomainsRequestBody {
+        
+        public GetDomainsRequestBody() {
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetDomainsResponse
-    {
-        [MessageBodyMember(Name = "GetDomainsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetDomainsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDomainsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetDomainsResponseBody Body;
-
-        public GetDomainsResponse()
-        {
+        
+        public GetDomainsResponse() {
         }
-
-        public GetDomainsResponse(GetDomainsResponseBody Body)
-        {
+        
+        public GetDomainsResponse(GetDomainsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetDomainsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetDomainsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public Domain[] GetDomainsResult;
-
-        public GetDomainsResponseBody()
-        {
+        
+        public GetDomainsResponseBody() {
         }
-
-        public GetDomainsResponseBody(Domain[] GetDomainsResult)
-        {
+        
+        public GetDomainsResponseBody(Domain[] GetDomainsResult) {
             this.GetDomainsResult = GetDomainsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateVisitorRequestRequest
-    {
-        [MessageBodyMember(Name = "CreateVisitorRequest", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateVisitorRequestRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateVisitorRequest", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateVisitorRequestRequestBody Body;
-
-        public CreateVisitorRequestRequest()
-        {
+        
+        public CreateVisitorRequestRequest() {
         }
-
-        public CreateVisitorRequestRequest(CreateVisitorRequestRequestBody Body)
-        {
+        
+        public CreateVisitorRequestRequest(CreateVisitorRequestRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateVisitorRequestRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateVisitorRequestRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public VisitorRequest request;
-
-        public CreateVisitorRequestRequestBody()
-        {
+        
+        public CreateVisitorRequestRequestBody() {
         }
-
-        public CreateVisitorRequestRequestBody(string sessionID, VisitorRequest request)
-        {
+        
+        public CreateVisitorRequestRequestBody(string sessionID, VisitorRequest request) {
             this.sessionID = sessionID;
             this.request = request;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CreateVisitorRequestResponse
-    {
-        [MessageBodyMember(Name = "CreateVisitorRequestResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CreateVisitorRequestResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateVisitorRequestResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CreateVisitorRequestResponseBody Body;
-
-        public CreateVisitorRequestResponse()
-        {
+        
+        public CreateVisitorRequestResponse() {
         }
-
-        public CreateVisitorRequestResponse(CreateVisitorRequestResponseBody Body)
-        {
+        
+        public CreateVisitorRequestResponse(CreateVisitorRequestResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CreateVisitorRequestResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CreateVisitorRequestResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public VisitorRequest CreateVisitorRequestResult;
-
-        public CreateVisitorRequestResponseBody()
-        {
+        
+        public CreateVisitorRequestResponseBody() {
         }
-
-        public CreateVisitorRequestResponseBody(VisitorRequest CreateVisitorRequestResult)
-        {
+        
+        public CreateVisitorRequestResponseBody(VisitorRequest CreateVisitorRequestResult) {
             this.CreateVisitorRequestResult = CreateVisitorRequestResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteIssuedVisitorRequestRequest
-    {
-        [MessageBodyMember(Name = "DeleteIssuedVisitorRequest", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteIssuedVisitorRequestRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteIssuedVisitorRequest", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteIssuedVisitorRequestRequestBody Body;
-
-        public DeleteIssuedVisitorRequestRequest()
-        {
+        
+        public DeleteIssuedVisitorRequestRequest() {
         }
-
-        public DeleteIssuedVisitorRequestRequest(DeleteIssuedVisitorRequestRequestBody Body)
-        {
+        
+        public DeleteIssuedVisitorRequestRequest(DeleteIssuedVisitorRequestRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteIssuedVisitorRequestRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteIssuedVisitorRequestRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string requestID;
-
-        public DeleteIssuedVisitorRequestRequestBody()
-        {
+        
+        public DeleteIssuedVisitorRequestRequestBody() {
         }
-
-        public DeleteIssuedVisitorRequestRequestBody(string sessionID, string requestID)
-        {
+        
+        public DeleteIssuedVisitorRequestRequestBody(string sessionID, string requestID) {
             this.sessionID = sessionID;
             this.requestID = requestID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteIssuedVisitorRequestResponse
-    {
-        [MessageBodyMember(Name = "DeleteIssuedVisitorRequestResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteIssuedVisitorRequestResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteIssuedVisitorRequestResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteIssuedVisitorRequestResponseBody Body;
-
-        public DeleteIssuedVisitorRequestResponse()
-        {
+        
+        public DeleteIssuedVisitorRequestResponse() {
         }
-
-        public DeleteIssuedVisitorRequestResponse(DeleteIssuedVisitorRequestResponseBody Body)
-        {
+        
+        public DeleteIssuedVisitorRequestResponse(DeleteIssuedVisitorRequestResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteIssuedVisitorRequestResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteIssuedVisitorRequestResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult DeleteIssuedVisitorRequestResult;
-
-        public DeleteIssuedVisitorRequestResponseBody()
-        {
+        
+        public DeleteIssuedVisitorRequestResponseBody() {
         }
-
-        public DeleteIssuedVisitorRequestResponseBody(BaseResult DeleteIssuedVisitorRequestResult)
-        {
+        
+        public DeleteIssuedVisitorRequestResponseBody(BaseResult DeleteIssuedVisitorRequestResult) {
             this.DeleteIssuedVisitorRequestResult = DeleteIssuedVisitorRequestResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetIssuedVisitorRequestsRequest
-    {
-        [MessageBodyMember(Name = "GetIssuedVisitorRequests", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetIssuedVisitorRequestsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetIssuedVisitorRequests", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetIssuedVisitorRequestsRequestBody Body;
-
-        public GetIssuedVisitorRequestsRequest()
-        {
+        
+        public GetIssuedVisitorRequestsRequest() {
         }
-
-        public GetIssuedVisitorRequestsRequest(GetIssuedVisitorRequestsRequestBody Body)
-        {
+        
+        public GetIssuedVisitorRequestsRequest(GetIssuedVisitorRequestsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetIssuedVisitorRequestsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetIssuedVisitorRequestsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetIssuedVisitorRequestsRequestBody()
-        {
+        
+        public GetIssuedVisitorRequestsRequestBody() {
         }
-
-        public GetIssuedVisitorRequestsRequestBody(string sessionID)
-        {
+        
+        public GetIssuedVisitorRequestsRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetIssuedVisitorRequestsResponse
-    {
-        [MessageBodyMember(Name = "GetIssuedVisitorRequestsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetIssuedVisitorRequestsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetIssuedVisitorRequestsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetIssuedVisitorRequestsResponseBody Body;
-
-        public GetIssuedVisitorRequestsResponse()
-        {
+        
+        public GetIssuedVisitorRequestsResponse() {
         }
-
-        public GetIssuedVisitorRequestsResponse(GetIssuedVisitorRequestsResponseBody Body)
-        {
+        
+        public GetIssuedVisitorRequestsResponse(GetIssuedVisitorRequestsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetIssuedVisitorRequestsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetIssuedVisitorRequestsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public VisitorRequest[] GetIssuedVisitorRequestsResult;
-
-        public GetIssuedVisitorRequestsResponseBody()
-        {
+        
+        public GetIssuedVisitorRequestsResponseBody() {
         }
-
-        public GetIssuedVisitorRequestsResponseBody(VisitorRequest[] GetIssuedVisitorRequestsResult)
-        {
+        
+        public GetIssuedVisitorRequestsResponseBody(VisitorRequest[] GetIssuedVisitorRequestsResult) {
             this.GetIssuedVisitorRequestsResult = GetIssuedVisitorRequestsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetVisitorRequestsRequest
-    {
-        [MessageBodyMember(Name = "GetVisitorRequests", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVisitorRequestsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVisitorRequests", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetVisitorRequestsRequestBody Body;
-
-        public GetVisitorRequestsRequest()
-        {
+        
+        public GetVisitorRequestsRequest() {
         }
-
-        public GetVisitorRequestsRequest(GetVisitorRequestsRequestBody Body)
-        {
+        
+        public GetVisitorRequestsRequest(GetVisitorRequestsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetVisitorRequestsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetVisitorRequestsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string orgUnitID;
-
-        [DataMember(Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
         public System.DateTime from;
-
-        [DataMember(Order = 3)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
         public bool issued;
-
-        [DataMember(Order = 4)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
         public bool accepted;
-
-        [DataMember(Order = 5)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
         public bool declined;
-
-        [DataMember(Order = 6)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
         public bool active;
-
-        [DataMember(Order = 7)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
         public bool completed;
-
-        public GetVisitorRequestsRequestBody()
-        {
+        
+        public GetVisitorRequestsRequestBody() {
         }
-
-        public GetVisitorRequestsRequestBody(string sessionID, string orgUnitID, System.DateTime from, bool issued, bool accepted, bool declined, bool active, bool completed)
-        {
+        
+        public GetVisitorRequestsRequestBody(string sessionID, string orgUnitID, System.DateTime from, bool issued, bool accepted, bool declined, bool active, bool completed) {
             this.sessionID = sessionID;
             this.orgUnitID = orgUnitID;
             this.from = from;
@@ -9164,563 +8248,508 @@ namespace DorveLia
             this.completed = completed;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetVisitorRequestsResponse
-    {
-        [MessageBodyMember(Name = "GetVisitorRequestsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVisitorRequestsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVisitorRequestsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetVisitorRequestsResponseBody Body;
-
-        public GetVisitorRequestsResponse()
-        {
+        
+        public GetVisitorRequestsResponse() {
         }
-
-        public GetVisitorRequestsResponse(GetVisitorRequestsResponseBody Body)
-        {
+        
+        public GetVisitorRequestsResponse(GetVisitorRequestsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetVisitorRequestsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetVisitorRequestsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public VisitorRequest[] GetVisitorRequestsResult;
-
-        public GetVisitorRequestsResponseBody()
-        {
+        
+        public GetVisitorRequestsResponseBody() {
         }
-
-        public GetVisitorRequestsResponseBody(VisitorRequest[] GetVisitorRequestsResult)
-        {
+        
+        public GetVisitorRequestsResponseBody(VisitorRequest[] GetVisitorRequestsResult) {
             this.GetVisitorRequestsResult = GetVisitorRequestsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetVisitorRequestRequest
-    {
-        [MessageBodyMember(Name = "GetVisitorRequest", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVisitorRequestRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVisitorRequest", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetVisitorRequestRequestBody Body;
-
-        public GetVisitorRequestRequest()
-        {
+        
+        public GetVisitorRequestRequest() {
         }
-
-        public GetVisitorRequestRequest(GetVisitorRequestRequestBody Body)
-        {
+        
+        public GetVisitorRequestRequest(GetVisitorRequestRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetVisitorRequestRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetVisitorRequestRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string requestID;
-
-        public GetVisitorRequestRequestBody()
-        {
+        
+        public GetVisitorRequestRequestBody() {
         }
-
-        public GetVisitorRequestRequestBody(string sessionID, string requestID)
-        {
+        
+        public GetVisitorRequestRequestBody(string sessionID, string requestID) {
             this.sessionID = sessionID;
             this.requestID = requestID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetVisitorRequestResponse
-    {
-        [MessageBodyMember(Name = "GetVisitorRequestResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVisitorRequestResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVisitorRequestResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetVisitorRequestResponseBody Body;
-
-        public GetVisitorRequestResponse()
-        {
+        
+        public GetVisitorRequestResponse() {
         }
-
-        public GetVisitorRequestResponse(GetVisitorRequestResponseBody Body)
-        {
+        
+        public GetVisitorRequestResponse(GetVisitorRequestResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetVisitorRequestResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetVisitorRequestResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public VisitorRequest GetVisitorRequestResult;
-
-        public GetVisitorRequestResponseBody()
-        {
+        
+        public GetVisitorRequestResponseBody() {
         }
-
-        public GetVisitorRequestResponseBody(VisitorRequest GetVisitorRequestResult)
-        {
+        
+        public GetVisitorRequestResponseBody(VisitorRequest GetVisitorRequestResult) {
             this.GetVisitorRequestResult = GetVisitorRequestResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetVisitorRequestWithAuditRequest
-    {
-        [MessageBodyMember(Name = "GetVisitorRequestWithAudit", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVisitorRequestWithAuditRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVisitorRequestWithAudit", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetVisitorRequestWithAuditRequestBody Body;
-
-        public GetVisitorRequestWithAuditRequest()
-        {
+        
+        public GetVisitorRequestWithAuditRequest() {
         }
-
-        public GetVisitorRequestWithAuditRequest(GetVisitorRequestWithAuditRequestBody Body)
-        {
+        
+        public GetVisitorRequestWithAuditRequest(GetVisitorRequestWithAuditRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetVisitorRequestWithAuditRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetVisitorRequestWithAuditRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string requestID;
-
-        public GetVisitorRequestWithAuditRequestBody()
-        {
+        
+        public GetVisitorRequestWithAuditRequestBody() {
         }
-
-        public GetVisitorRequestWithAuditRequestBody(string sessionID, string requestID)
-        {
+        
+        public GetVisitorRequestWithAuditRequestBody(string sessionID, string requestID) {
             this.sessionID = sessionID;
             this.requestID = requestID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetVisitorRequestWithAuditResponse
-    {
-        [MessageBodyMember(Name = "GetVisitorRequestWithAuditResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVisitorRequestWithAuditResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVisitorRequestWithAuditResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetVisitorRequestWithAuditResponseBody Body;
-
-        public GetVisitorRequestWithAuditResponse()
-        {
+        
+        public GetVisitorRequestWithAuditResponse() {
         }
-
-        public GetVisitorRequestWithAuditResponse(GetVisitorRequestWithAuditResponseBody Body)
-        {
+        
+        public GetVisitorRequestWithAuditResponse(GetVisitorRequestWithAuditResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetVisitorRequestWithAuditResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetVisitorRequestWithAuditResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public VisitorRequestWithAudit GetVisitorRequestWithAuditResult;
-
-        public GetVisitorRequestWithAuditResponseBody()
-        {
+        
+        public GetVisitorRequestWithAuditResponseBody() {
         }
-
-        public GetVisitorRequestWithAuditResponseBody(VisitorRequestWithAudit GetVisitorRequestWithAuditResult)
-        {
+        
+        public GetVisitorRequestWithAuditResponseBody(VisitorRequestWithAudit GetVisitorRequestWithAuditResult) {
             this.GetVisitorRequestWithAuditResult = GetVisitorRequestWithAuditResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SaveVisitorRequestRequest
-    {
-        [MessageBodyMember(Name = "SaveVisitorRequest", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SaveVisitorRequestRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SaveVisitorRequest", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SaveVisitorRequestRequestBody Body;
-
-        public SaveVisitorRequestRequest()
-        {
+        
+        public SaveVisitorRequestRequest() {
         }
-
-        public SaveVisitorRequestRequest(SaveVisitorRequestRequestBody Body)
-        {
+        
+        public SaveVisitorRequestRequest(SaveVisitorRequestRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SaveVisitorRequestRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SaveVisitorRequestRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public VisitorRequest request;
-
-        public SaveVisitorRequestRequestBody()
-        {
+        
+        public SaveVisitorRequestRequestBody() {
         }
-
-        public SaveVisitorRequestRequestBody(string sessionID, VisitorRequest request)
-        {
+        
+        public SaveVisitorRequestRequestBody(string sessionID, VisitorRequest request) {
             this.sessionID = sessionID;
             this.request = request;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SaveVisitorRequestResponse
-    {
-        [MessageBodyMember(Name = "SaveVisitorRequestResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SaveVisitorRequestResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SaveVisitorRequestResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SaveVisitorRequestResponseBody Body;
-
-        public SaveVisitorRequestResponse()
-        {
+        
+        public SaveVisitorRequestResponse() {
         }
-
-        public SaveVisitorRequestResponse(SaveVisitorRequestResponseBody Body)
-        {
+        
+        public SaveVisitorRequestResponse(SaveVisitorRequestResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SaveVisitorRequestResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SaveVisitorRequestResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SaveVisitorRequestResult;
-
-        public SaveVisitorRequestResponseBody()
-        {
+        
+        public SaveVisitorRequestResponseBody() {
         }
-
-        public SaveVisitorRequestResponseBody(BaseResult SaveVisitorRequestResult)
-        {
+        
+        public SaveVisitorRequestResponseBody(BaseResult SaveVisitorRequestResult) {
             this.SaveVisitorRequestResult = SaveVisitorRequestResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class OpenEventHistorySessionRequest
-    {
-        [MessageBodyMember(Name = "OpenEventHistorySession", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class OpenEventHistorySessionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="OpenEventHistorySession", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public OpenEventHistorySessionRequestBody Body;
-
-        public OpenEventHistorySessionRequest()
-        {
+        
+        public OpenEventHistorySessionRequest() {
         }
-
-        public OpenEventHistorySessionRequest(OpenEventHistorySessionRequestBody Body)
-        {
+        
+        public OpenEventHistorySessionRequest(OpenEventHistorySessionRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class OpenEventHistorySessionRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class OpenEventHistorySessionRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public EventHistoryQueryParams parameters;
-
-        public OpenEventHistorySessionRequestBody()
-        {
+        
+        public OpenEventHistorySessionRequestBody() {
         }
-
-        public OpenEventHistorySessionRequestBody(string sessionID, EventHistoryQueryParams parameters)
-        {
+        
+        public OpenEventHistorySessionRequestBody(string sessionID, EventHistoryQueryParams parameters) {
             this.sessionID = sessionID;
             this.parameters = parameters;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class OpenEventHistorySessionResponse
-    {
-        [MessageBodyMember(Name = "OpenEventHistorySessionResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class OpenEventHistorySessionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="OpenEventHistorySessionResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public OpenEventHistorySessionResponseBody Body;
-
-        public OpenEventHistorySessionResponse()
-        {
+        
+        public OpenEventHistorySessionResponse() {
         }
-
-        public OpenEventHistorySessionResponse(OpenEventHistorySessionResponseBody Body)
-        {
+        
+        public OpenEventHistorySessionResponse(OpenEventHistorySessionResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class OpenEventHistorySessionResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class OpenEventHistorySessionResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult OpenEventHistorySessionResult;
-
-        public OpenEventHistorySessionResponseBody()
-        {
+        
+        public OpenEventHistorySessionResponseBody() {
         }
-
-        public OpenEventHistorySessionResponseBody(GuidResult OpenEventHistorySessionResult)
-        {
+        
+        public OpenEventHistorySessionResponseBody(GuidResult OpenEventHistorySessionResult) {
             this.OpenEventHistorySessionResult = OpenEventHistorySessionResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CloseEventHistorySessionRequest
-    {
-        [MessageBodyMember(Name = "CloseEventHistorySession", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CloseEventHistorySessionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CloseEventHistorySession", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CloseEventHistorySessionRequestBody Body;
-
-        public CloseEventHistorySessionRequest()
-        {
+        
+        public CloseEventHistorySessionRequest() {
         }
-
-        public CloseEventHistorySessionRequest(CloseEventHistorySessionRequestBody Body)
-        {
+        
+        public CloseEventHistorySessionRequest(CloseEventHistorySessionRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CloseEventHistorySessionRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CloseEventHistorySessionRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string eventHistorySessionID;
-
-        public CloseEventHistorySessionRequestBody()
-        {
+        
+        public CloseEventHistorySessionRequestBody() {
         }
-
-        public CloseEventHistorySessionRequestBody(string sessionID, string eventHistorySessionID)
-        {
+        
+        public CloseEventHistorySessionRequestBody(string sessionID, string eventHistorySessionID) {
             this.sessionID = sessionID;
             this.eventHistorySessionID = eventHistorySessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CloseEventHistorySessionResponse
-    {
-        [MessageBodyMember(Name = "CloseEventHistorySessionResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CloseEventHistorySessionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CloseEventHistorySessionResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CloseEventHistorySessionResponseBody Body;
-
-        public CloseEventHistorySessionResponse()
-        {
+        
+        public CloseEventHistorySessionResponse() {
         }
-
-        public CloseEventHistorySessionResponse(CloseEventHistorySessionResponseBody Body)
-        {
+        
+        public CloseEventHistorySessionResponse(CloseEventHistorySessionResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CloseEventHistorySessionResponseBody
-    {
-        public CloseEventHistorySessionResponseBody()
-        {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CloseEventHistorySessionResponseBody {
+        
+        public CloseEventHistorySessionResponseBody() {
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetEventHistoryResultCountRequest
-    {
-        [MessageBodyMember(Name = "GetEventHistoryResultCount", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetEventHistoryResultCountRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetEventHistoryResultCount", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetEventHistoryResultCountRequestBody Body;
-
-        public GetEventHistoryResultCountRequest()
-        {
+        
+        public GetEventHistoryResultCountRequest() {
         }
-
-        public GetEventHistoryResultCountRequest(GetEventHistoryResultCountRequestBody Body)
-        {
+        
+        public GetEventHistoryResultCountRequest(GetEventHistoryResultCountRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetEventHistoryResultCountRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetEventHistoryResultCountRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string eventHistorySessionID;
-
-        public GetEventHistoryResultCountRequestBody()
-        {
+        
+        public GetEventHistoryResultCountRequestBody() {
         }
-
-        public GetEventHistoryResultCountRequestBody(string sessionID, string eventHistorySessionID)
-        {
+        
+        public GetEventHistoryResultCountRequestBody(string sessionID, string eventHistorySessionID) {
             this.sessionID = sessionID;
             this.eventHistorySessionID = eventHistorySessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetEventHistoryResultCountResponse
-    {
-        [MessageBodyMember(Name = "GetEventHistoryResultCountResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetEventHistoryResultCountResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetEventHistoryResultCountResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetEventHistoryResultCountResponseBody Body;
-
-        public GetEventHistoryResultCountResponse()
-        {
+        
+        public GetEventHistoryResultCountResponse() {
         }
-
-        public GetEventHistoryResultCountResponse(GetEventHistoryResultCountResponseBody Body)
-        {
+        
+        public GetEventHistoryResultCountResponse(GetEventHistoryResultCountResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetEventHistoryResultCountResponseBody
-    {
-        [DataMember(Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetEventHistoryResultCountResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public int GetEventHistoryResultCountResult;
-
-        public GetEventHistoryResultCountResponseBody()
-        {
+        
+        public GetEventHistoryResultCountResponseBody() {
         }
-
-        public GetEventHistoryResultCountResponseBody(int GetEventHistoryResultCountResult)
-        {
+        
+        public GetEventHistoryResultCountResponseBody(int GetEventHistoryResultCountResult) {
             this.GetEventHistoryResultCountResult = GetEventHistoryResultCountResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetEventHistoryResultRequest
-    {
-        [MessageBodyMember(Name = "GetEventHistoryResult", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetEventHistoryResultRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetEventHistoryResult", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetEventHistoryResultRequestBody Body;
-
-        public GetEventHistoryResultRequest()
-        {
+        
+        public GetEventHistoryResultRequest() {
         }
-
-        public GetEventHistoryResultRequest(GetEventHistoryResultRequestBody Body)
-        {
+        
+        public GetEventHistoryResultRequest(GetEventHistoryResultRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetEventHistoryResultRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetEventHistoryResultRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string eventHistorySessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public ArrayOfGuid fields;
-
-        [DataMember(Order = 3)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
         public int offset;
-
-        [DataMember(Order = 4)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
         public int count;
-
-        public GetEventHistoryResultRequestBody()
-        {
+        
+        public GetEventHistoryResultRequestBody() {
         }
-
-        public GetEventHistoryResultRequestBody(string sessionID, string eventHistorySessionID, ArrayOfGuid fields, int offset, int count)
-        {
+        
+        public GetEventHistoryResultRequestBody(string sessionID, string eventHistorySessionID, ArrayOfGuid fields, int offset, int count) {
             this.sessionID = sessionID;
             this.eventHistorySessionID = eventHistorySessionID;
             this.fields = fields;
@@ -9728,1543 +8757,1391 @@ namespace DorveLia
             this.count = count;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetEventHistoryResultResponse
-    {
-        [MessageBodyMember(Name = "GetEventHistoryResultResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetEventHistoryResultResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetEventHistoryResultResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetEventHistoryResultResponseBody Body;
-
-        public GetEventHistoryResultResponse()
-        {
+        
+        public GetEventHistoryResultResponse() {
         }
-
-        public GetEventHistoryResultResponse(GetEventHistoryResultResponseBody Body)
-        {
+        
+        public GetEventHistoryResultResponse(GetEventHistoryResultResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetEventHistoryResultResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetEventHistoryResultResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public EventObject[] GetEventHistoryResultResult;
-
-        public GetEventHistoryResultResponseBody()
-        {
+        
+        public GetEventHistoryResultResponseBody() {
         }
-
-        public GetEventHistoryResultResponseBody(EventObject[] GetEventHistoryResultResult)
-        {
+        
+        public GetEventHistoryResultResponseBody(EventObject[] GetEventHistoryResultResult) {
             this.GetEventHistoryResultResult = GetEventHistoryResultResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class FindPersonByIdentifierRequest
-    {
-        [MessageBodyMember(Name = "FindPersonByIdentifier", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FindPersonByIdentifierRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindPersonByIdentifier", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public FindPersonByIdentifierRequestBody Body;
-
-        public FindPersonByIdentifierRequest()
-        {
+        
+        public FindPersonByIdentifierRequest() {
         }
-
-        public FindPersonByIdentifierRequest(FindPersonByIdentifierRequestBody Body)
-        {
+        
+        public FindPersonByIdentifierRequest(FindPersonByIdentifierRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class FindPersonByIdentifierRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class FindPersonByIdentifierRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string cardCode;
-
-        public FindPersonByIdentifierRequestBody()
-        {
+        
+        public FindPersonByIdentifierRequestBody() {
         }
-
-        public FindPersonByIdentifierRequestBody(string sessionID, string cardCode)
-        {
+        
+        public FindPersonByIdentifierRequestBody(string sessionID, string cardCode) {
             this.sessionID = sessionID;
             this.cardCode = cardCode;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class FindPersonByIdentifierResponse
-    {
-        [MessageBodyMember(Name = "FindPersonByIdentifierResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FindPersonByIdentifierResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindPersonByIdentifierResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public FindPersonByIdentifierResponseBody Body;
-
-        public FindPersonByIdentifierResponse()
-        {
+        
+        public FindPersonByIdentifierResponse() {
         }
-
-        public FindPersonByIdentifierResponse(FindPersonByIdentifierResponseBody Body)
-        {
+        
+        public FindPersonByIdentifierResponse(FindPersonByIdentifierResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class FindPersonByIdentifierResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class FindPersonByIdentifierResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public Person FindPersonByIdentifierResult;
-
-        public FindPersonByIdentifierResponseBody()
-        {
+        
+        public FindPersonByIdentifierResponseBody() {
         }
-
-        public FindPersonByIdentifierResponseBody(Person FindPersonByIdentifierResult)
-        {
+        
+        public FindPersonByIdentifierResponseBody(Person FindPersonByIdentifierResult) {
             this.FindPersonByIdentifierResult = FindPersonByIdentifierResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class BlockPersonRequest
-    {
-        [MessageBodyMember(Name = "BlockPerson", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class BlockPersonRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="BlockPerson", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public BlockPersonRequestBody Body;
-
-        public BlockPersonRequest()
-        {
+        
+        public BlockPersonRequest() {
         }
-
-        public BlockPersonRequest(BlockPersonRequestBody Body)
-        {
+        
+        public BlockPersonRequest(BlockPersonRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class BlockPersonRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class BlockPersonRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string personEditSessionID;
-
-        [DataMember(Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         public int typeBlock;
-
-        public BlockPersonRequestBody()
-        {
+        
+        public BlockPersonRequestBody() {
         }
-
-        public BlockPersonRequestBody(string personEditSessionID, int typeBlock)
-        {
+        
+        public BlockPersonRequestBody(string personEditSessionID, int typeBlock) {
             this.personEditSessionID = personEditSessionID;
             this.typeBlock = typeBlock;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class BlockPersonResponse
-    {
-        [MessageBodyMember(Name = "BlockPersonResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class BlockPersonResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="BlockPersonResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public BlockPersonResponseBody Body;
-
-        public BlockPersonResponse()
-        {
+        
+        public BlockPersonResponse() {
         }
-
-        public BlockPersonResponse(BlockPersonResponseBody Body)
-        {
+        
+        public BlockPersonResponse(BlockPersonResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class BlockPersonResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class BlockPersonResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult BlockPersonResult;
-
-        public BlockPersonResponseBody()
-        {
+        
+        public BlockPersonResponseBody() {
         }
-
-        public BlockPersonResponseBody(BaseResult BlockPersonResult)
-        {
+        
+        public BlockPersonResponseBody(BaseResult BlockPersonResult) {
             this.BlockPersonResult = BlockPersonResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class UnblockPersonRequest
-    {
-        [MessageBodyMember(Name = "UnblockPerson", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class UnblockPersonRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UnblockPerson", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public UnblockPersonRequestBody Body;
-
-        public UnblockPersonRequest()
-        {
+        
+        public UnblockPersonRequest() {
         }
-
-        public UnblockPersonRequest(UnblockPersonRequestBody Body)
-        {
+        
+        public UnblockPersonRequest(UnblockPersonRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class UnblockPersonRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class UnblockPersonRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string personEditSessionID;
-
-        public UnblockPersonRequestBody()
-        {
+        
+        public UnblockPersonRequestBody() {
         }
-
-        public UnblockPersonRequestBody(string personEditSessionID)
-        {
+        
+        public UnblockPersonRequestBody(string personEditSessionID) {
             this.personEditSessionID = personEditSessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class UnblockPersonResponse
-    {
-        [MessageBodyMember(Name = "UnblockPersonResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class UnblockPersonResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UnblockPersonResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public UnblockPersonResponseBody Body;
-
-        public UnblockPersonResponse()
-        {
+        
+        public UnblockPersonResponse() {
         }
-
-        public UnblockPersonResponse(UnblockPersonResponseBody Body)
-        {
+        
+        public UnblockPersonResponse(UnblockPersonResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class UnblockPersonResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class UnblockPersonResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult UnblockPersonResult;
-
-        public UnblockPersonResponseBody()
-        {
+        
+        public UnblockPersonResponseBody() {
         }
-
-        public UnblockPersonResponseBody(BaseResult UnblockPersonResult)
-        {
+        
+        public UnblockPersonResponseBody(BaseResult UnblockPersonResult) {
             this.UnblockPersonResult = UnblockPersonResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CheckRoleRequest
-    {
-        [MessageBodyMember(Name = "CheckRole", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CheckRoleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckRole", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CheckRoleRequestBody Body;
-
-        public CheckRoleRequest()
-        {
+        
+        public CheckRoleRequest() {
         }
-
-        public CheckRoleRequest(CheckRoleRequestBody Body)
-        {
+        
+        public CheckRoleRequest(CheckRoleRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CheckRoleRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CheckRoleRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string roleName;
-
-        public CheckRoleRequestBody()
-        {
+        
+        public CheckRoleRequestBody() {
         }
-
-        public CheckRoleRequestBody(string sessionID, string roleName)
-        {
+        
+        public CheckRoleRequestBody(string sessionID, string roleName) {
             this.sessionID = sessionID;
             this.roleName = roleName;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class CheckRoleResponse
-    {
-        [MessageBodyMember(Name = "CheckRoleResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CheckRoleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckRoleResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public CheckRoleResponseBody Body;
-
-        public CheckRoleResponse()
-        {
+        
+        public CheckRoleResponse() {
         }
-
-        public CheckRoleResponse(CheckRoleResponseBody Body)
-        {
+        
+        public CheckRoleResponse(CheckRoleResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class CheckRoleResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class CheckRoleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult CheckRoleResult;
-
-        public CheckRoleResponseBody()
-        {
+        
+        public CheckRoleResponseBody() {
         }
-
-        public CheckRoleResponseBody(BaseResult CheckRoleResult)
-        {
+        
+        public CheckRoleResponseBody(BaseResult CheckRoleResult) {
             this.CheckRoleResult = CheckRoleResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonScheduleFixesRequest
-    {
-        [MessageBodyMember(Name = "GetPersonScheduleFixes", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonScheduleFixesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonScheduleFixes", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonScheduleFixesRequestBody Body;
-
-        public GetPersonScheduleFixesRequest()
-        {
+        
+        public GetPersonScheduleFixesRequest() {
         }
-
-        public GetPersonScheduleFixesRequest(GetPersonScheduleFixesRequestBody Body)
-        {
+        
+        public GetPersonScheduleFixesRequest(GetPersonScheduleFixesRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonScheduleFixesRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonScheduleFixesRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string personID;
-
-        public GetPersonScheduleFixesRequestBody()
-        {
+        
+        public GetPersonScheduleFixesRequestBody() {
         }
-
-        public GetPersonScheduleFixesRequestBody(string sessionID, string personID)
-        {
+        
+        public GetPersonScheduleFixesRequestBody(string sessionID, string personID) {
             this.sessionID = sessionID;
             this.personID = personID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonScheduleFixesResponse
-    {
-        [MessageBodyMember(Name = "GetPersonScheduleFixesResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonScheduleFixesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonScheduleFixesResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonScheduleFixesResponseBody Body;
-
-        public GetPersonScheduleFixesResponse()
-        {
+        
+        public GetPersonScheduleFixesResponse() {
         }
-
-        public GetPersonScheduleFixesResponse(GetPersonScheduleFixesResponseBody Body)
-        {
+        
+        public GetPersonScheduleFixesResponse(GetPersonScheduleFixesResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonScheduleFixesResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonScheduleFixesResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public PersonScheduleFix[] GetPersonScheduleFixesResult;
-
-        public GetPersonScheduleFixesResponseBody()
-        {
+        
+        public GetPersonScheduleFixesResponseBody() {
         }
-
-        public GetPersonScheduleFixesResponseBody(PersonScheduleFix[] GetPersonScheduleFixesResult)
-        {
+        
+        public GetPersonScheduleFixesResponseBody(PersonScheduleFix[] GetPersonScheduleFixesResult) {
             this.GetPersonScheduleFixesResult = GetPersonScheduleFixesResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class AddPersonScheduleFixRequest
-    {
-        [MessageBodyMember(Name = "AddPersonScheduleFix", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class AddPersonScheduleFixRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddPersonScheduleFix", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public AddPersonScheduleFixRequestBody Body;
-
-        public AddPersonScheduleFixRequest()
-        {
+        
+        public AddPersonScheduleFixRequest() {
         }
-
-        public AddPersonScheduleFixRequest(AddPersonScheduleFixRequestBody Body)
-        {
+        
+        public AddPersonScheduleFixRequest(AddPersonScheduleFixRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class AddPersonScheduleFixRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class AddPersonScheduleFixRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public PersonScheduleFix fix;
-
-        public AddPersonScheduleFixRequestBody()
-        {
+        
+        public AddPersonScheduleFixRequestBody() {
         }
-
-        public AddPersonScheduleFixRequestBody(string sessionID, PersonScheduleFix fix)
-        {
+        
+        public AddPersonScheduleFixRequestBody(string sessionID, PersonScheduleFix fix) {
             this.sessionID = sessionID;
             this.fix = fix;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class AddPersonScheduleFixResponse
-    {
-        [MessageBodyMember(Name = "AddPersonScheduleFixResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class AddPersonScheduleFixResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddPersonScheduleFixResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public AddPersonScheduleFixResponseBody Body;
-
-        public AddPersonScheduleFixResponse()
-        {
+        
+        public AddPersonScheduleFixResponse() {
         }
-
-        public AddPersonScheduleFixResponse(AddPersonScheduleFixResponseBody Body)
-        {
+        
+        public AddPersonScheduleFixResponse(AddPersonScheduleFixResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class AddPersonScheduleFixResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class AddPersonScheduleFixResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult AddPersonScheduleFixResult;
-
-        public AddPersonScheduleFixResponseBody()
-        {
+        
+        public AddPersonScheduleFixResponseBody() {
         }
-
-        public AddPersonScheduleFixResponseBody(GuidResult AddPersonScheduleFixResult)
-        {
+        
+        public AddPersonScheduleFixResponseBody(GuidResult AddPersonScheduleFixResult) {
             this.AddPersonScheduleFixResult = AddPersonScheduleFixResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SavePersonScheduleFixRequest
-    {
-        [MessageBodyMember(Name = "SavePersonScheduleFix", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SavePersonScheduleFixRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SavePersonScheduleFix", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SavePersonScheduleFixRequestBody Body;
-
-        public SavePersonScheduleFixRequest()
-        {
+        
+        public SavePersonScheduleFixRequest() {
         }
-
-        public SavePersonScheduleFixRequest(SavePersonScheduleFixRequestBody Body)
-        {
+        
+        public SavePersonScheduleFixRequest(SavePersonScheduleFixRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SavePersonScheduleFixRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SavePersonScheduleFixRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public PersonScheduleFix fix;
-
-        public SavePersonScheduleFixRequestBody()
-        {
+        
+        public SavePersonScheduleFixRequestBody() {
         }
-
-        public SavePersonScheduleFixRequestBody(string sessionID, PersonScheduleFix fix)
-        {
+        
+        public SavePersonScheduleFixRequestBody(string sessionID, PersonScheduleFix fix) {
             this.sessionID = sessionID;
             this.fix = fix;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SavePersonScheduleFixResponse
-    {
-        [MessageBodyMember(Name = "SavePersonScheduleFixResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SavePersonScheduleFixResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SavePersonScheduleFixResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SavePersonScheduleFixResponseBody Body;
-
-        public SavePersonScheduleFixResponse()
-        {
+        
+        public SavePersonScheduleFixResponse() {
         }
-
-        public SavePersonScheduleFixResponse(SavePersonScheduleFixResponseBody Body)
-        {
+        
+        public SavePersonScheduleFixResponse(SavePersonScheduleFixResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SavePersonScheduleFixResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SavePersonScheduleFixResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SavePersonScheduleFixResult;
-
-        public SavePersonScheduleFixResponseBody()
-        {
+        
+        public SavePersonScheduleFixResponseBody() {
         }
-
-        public SavePersonScheduleFixResponseBody(BaseResult SavePersonScheduleFixResult)
-        {
+        
+        public SavePersonScheduleFixResponseBody(BaseResult SavePersonScheduleFixResult) {
             this.SavePersonScheduleFixResult = SavePersonScheduleFixResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeletePersonScheduleFixRequest
-    {
-        [MessageBodyMember(Name = "DeletePersonScheduleFix", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeletePersonScheduleFixRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeletePersonScheduleFix", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeletePersonScheduleFixRequestBody Body;
-
-        public DeletePersonScheduleFixRequest()
-        {
+        
+        public DeletePersonScheduleFixRequest() {
         }
-
-        public DeletePersonScheduleFixRequest(DeletePersonScheduleFixRequestBody Body)
-        {
+        
+        public DeletePersonScheduleFixRequest(DeletePersonScheduleFixRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeletePersonScheduleFixRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeletePersonScheduleFixRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string personID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string fixID;
-
-        public DeletePersonScheduleFixRequestBody()
-        {
+        
+        public DeletePersonScheduleFixRequestBody() {
         }
-
-        public DeletePersonScheduleFixRequestBody(string sessionID, string personID, string fixID)
-        {
+        
+        public DeletePersonScheduleFixRequestBody(string sessionID, string personID, string fixID) {
             this.sessionID = sessionID;
             this.personID = personID;
             this.fixID = fixID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeletePersonScheduleFixResponse
-    {
-        [MessageBodyMember(Name = "DeletePersonScheduleFixResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeletePersonScheduleFixResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeletePersonScheduleFixResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeletePersonScheduleFixResponseBody Body;
-
-        public DeletePersonScheduleFixResponse()
-        {
+        
+        public DeletePersonScheduleFixResponse() {
         }
-
-        public DeletePersonScheduleFixResponse(DeletePersonScheduleFixResponseBody Body)
-        {
+        
+        public DeletePersonScheduleFixResponse(DeletePersonScheduleFixResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeletePersonScheduleFixResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeletePersonScheduleFixResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult DeletePersonScheduleFixResult;
-
-        public DeletePersonScheduleFixResponseBody()
-        {
+        
+        public DeletePersonScheduleFixResponseBody() {
         }
-
-        public DeletePersonScheduleFixResponseBody(BaseResult DeletePersonScheduleFixResult)
-        {
+        
+        public DeletePersonScheduleFixResponseBody(BaseResult DeletePersonScheduleFixResult) {
             this.DeletePersonScheduleFixResult = DeletePersonScheduleFixResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SendHardwareCommandRequest
-    {
-        [MessageBodyMember(Name = "SendHardwareCommand", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SendHardwareCommandRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SendHardwareCommand", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SendHardwareCommandRequestBody Body;
-
-        public SendHardwareCommandRequest()
-        {
+        
+        public SendHardwareCommandRequest() {
         }
-
-        public SendHardwareCommandRequest(SendHardwareCommandRequestBody Body)
-        {
+        
+        public SendHardwareCommandRequest(SendHardwareCommandRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SendHardwareCommandRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SendHardwareCommandRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string territoryID;
-
-        [DataMember(Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
         public int command;
-
-        public SendHardwareCommandRequestBody()
-        {
+        
+        public SendHardwareCommandRequestBody() {
         }
-
-        public SendHardwareCommandRequestBody(string sessionID, string territoryID, int command)
-        {
+        
+        public SendHardwareCommandRequestBody(string sessionID, string territoryID, int command) {
             this.sessionID = sessionID;
             this.territoryID = territoryID;
             this.command = command;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SendHardwareCommandResponse
-    {
-        [MessageBodyMember(Name = "SendHardwareCommandResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SendHardwareCommandResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SendHardwareCommandResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SendHardwareCommandResponseBody Body;
-
-        public SendHardwareCommandResponse()
-        {
+        
+        public SendHardwareCommandResponse() {
         }
-
-        public SendHardwareCommandResponse(SendHardwareCommandResponseBody Body)
-        {
+        
+        public SendHardwareCommandResponse(SendHardwareCommandResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SendHardwareCommandResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SendHardwareCommandResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SendHardwareCommandResult;
-
-        public SendHardwareCommandResponseBody()
-        {
+        
+        public SendHardwareCommandResponseBody() {
         }
-
-        public SendHardwareCommandResponseBody(BaseResult SendHardwareCommandResult)
-        {
+        
+        public SendHardwareCommandResponseBody(BaseResult SendHardwareCommandResult) {
             this.SendHardwareCommandResult = SendHardwareCommandResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetHardwareStateRequest
-    {
-        [MessageBodyMember(Name = "GetHardwareState", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetHardwareStateRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetHardwareState", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetHardwareStateRequestBody Body;
-
-        public GetHardwareStateRequest()
-        {
+        
+        public GetHardwareStateRequest() {
         }
-
-        public GetHardwareStateRequest(GetHardwareStateRequestBody Body)
-        {
+        
+        public GetHardwareStateRequest(GetHardwareStateRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetHardwareStateRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetHardwareStateRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public ArrayOfGuid territoryIDs;
-
-        public GetHardwareStateRequestBody()
-        {
+        
+        public GetHardwareStateRequestBody() {
         }
-
-        public GetHardwareStateRequestBody(string sessionID, ArrayOfGuid territoryIDs)
-        {
+        
+        public GetHardwareStateRequestBody(string sessionID, ArrayOfGuid territoryIDs) {
             this.sessionID = sessionID;
             this.territoryIDs = territoryIDs;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetHardwareStateResponse
-    {
-        [MessageBodyMember(Name = "GetHardwareStateResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetHardwareStateResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetHardwareStateResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetHardwareStateResponseBody Body;
-
-        public GetHardwareStateResponse()
-        {
+        
+        public GetHardwareStateResponse() {
         }
-
-        public GetHardwareStateResponse(GetHardwareStateResponseBody Body)
-        {
+        
+        public GetHardwareStateResponse(GetHardwareStateResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetHardwareStateResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetHardwareStateResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public HardwareState[] GetHardwareStateResult;
-
-        public GetHardwareStateResponseBody()
-        {
+        
+        public GetHardwareStateResponseBody() {
         }
-
-        public GetHardwareStateResponseBody(HardwareState[] GetHardwareStateResult)
-        {
+        
+        public GetHardwareStateResponseBody(HardwareState[] GetHardwareStateResult) {
             this.GetHardwareStateResult = GetHardwareStateResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetHardwareEventsRequest
-    {
-        [MessageBodyMember(Name = "GetHardwareEvents", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetHardwareEventsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetHardwareEvents", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetHardwareEventsRequestBody Body;
-
-        public GetHardwareEventsRequest()
-        {
+        
+        public GetHardwareEventsRequest() {
         }
-
-        public GetHardwareEventsRequest(GetHardwareEventsRequestBody Body)
-        {
+        
+        public GetHardwareEventsRequest(GetHardwareEventsRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetHardwareEventsRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetHardwareEventsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         public int fromIndex;
-
-        public GetHardwareEventsRequestBody()
-        {
+        
+        public GetHardwareEventsRequestBody() {
         }
-
-        public GetHardwareEventsRequestBody(string sessionID, int fromIndex)
-        {
+        
+        public GetHardwareEventsRequestBody(string sessionID, int fromIndex) {
             this.sessionID = sessionID;
             this.fromIndex = fromIndex;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetHardwareEventsResponse
-    {
-        [MessageBodyMember(Name = "GetHardwareEventsResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetHardwareEventsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetHardwareEventsResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetHardwareEventsResponseBody Body;
-
-        public GetHardwareEventsResponse()
-        {
+        
+        public GetHardwareEventsResponse() {
         }
-
-        public GetHardwareEventsResponse(GetHardwareEventsResponseBody Body)
-        {
+        
+        public GetHardwareEventsResponse(GetHardwareEventsResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetHardwareEventsResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetHardwareEventsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public ArrayOfString GetHardwareEventsResult;
-
-        public GetHardwareEventsResponseBody()
-        {
+        
+        public GetHardwareEventsResponseBody() {
         }
-
-        public GetHardwareEventsResponseBody(ArrayOfString GetHardwareEventsResult)
-        {
+        
+        public GetHardwareEventsResponseBody(ArrayOfString GetHardwareEventsResult) {
             this.GetHardwareEventsResult = GetHardwareEventsResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetHardwareEventsResolvedRequest
-    {
-        [MessageBodyMember(Name = "GetHardwareEventsResolved", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetHardwareEventsResolvedRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetHardwareEventsResolved", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetHardwareEventsResolvedRequestBody Body;
-
-        public GetHardwareEventsResolvedRequest()
-        {
+        
+        public GetHardwareEventsResolvedRequest() {
         }
-
-        public GetHardwareEventsResolvedRequest(GetHardwareEventsResolvedRequestBody Body)
-        {
+        
+        public GetHardwareEventsResolvedRequest(GetHardwareEventsResolvedRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetHardwareEventsResolvedRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetHardwareEventsResolvedRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         public int fromIndex;
-
-        public GetHardwareEventsResolvedRequestBody()
-        {
+        
+        public GetHardwareEventsResolvedRequestBody() {
         }
-
-        public GetHardwareEventsResolvedRequestBody(string sessionID, int fromIndex)
-        {
+        
+        public GetHardwareEventsResolvedRequestBody(string sessionID, int fromIndex) {
             this.sessionID = sessionID;
             this.fromIndex = fromIndex;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetHardwareEventsResolvedResponse
-    {
-        [MessageBodyMember(Name = "GetHardwareEventsResolvedResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetHardwareEventsResolvedResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetHardwareEventsResolvedResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetHardwareEventsResolvedResponseBody Body;
-
-        public GetHardwareEventsResolvedResponse()
-        {
+        
+        public GetHardwareEventsResolvedResponse() {
         }
-
-        public GetHardwareEventsResolvedResponse(GetHardwareEventsResolvedResponseBody Body)
-        {
+        
+        public GetHardwareEventsResolvedResponse(GetHardwareEventsResolvedResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetHardwareEventsResolvedResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetHardwareEventsResolvedResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public ArrayOfString GetHardwareEventsResolvedResult;
-
-        public GetHardwareEventsResolvedResponseBody()
-        {
+        
+        public GetHardwareEventsResolvedResponseBody() {
         }
-
-        public GetHardwareEventsResolvedResponseBody(ArrayOfString GetHardwareEventsResolvedResult)
-        {
+        
+        public GetHardwareEventsResolvedResponseBody(ArrayOfString GetHardwareEventsResolvedResult) {
             this.GetHardwareEventsResolvedResult = GetHardwareEventsResolvedResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class AddBioIdentifierRequest
-    {
-        [MessageBodyMember(Name = "AddBioIdentifier", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class AddBioIdentifierRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddBioIdentifier", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public AddBioIdentifierRequestBody Body;
-
-        public AddBioIdentifierRequest()
-        {
+        
+        public AddBioIdentifierRequest() {
         }
-
-        public AddBioIdentifierRequest(AddBioIdentifierRequestBody Body)
-        {
+        
+        public AddBioIdentifierRequest(AddBioIdentifierRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class AddBioIdentifierRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class AddBioIdentifierRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public BioIdentifier bioIdentifier;
-
-        public AddBioIdentifierRequestBody()
-        {
+        
+        public AddBioIdentifierRequestBody() {
         }
-
-        public AddBioIdentifierRequestBody(string sessionID, BioIdentifier bioIdentifier)
-        {
+        
+        public AddBioIdentifierRequestBody(string sessionID, BioIdentifier bioIdentifier) {
             this.sessionID = sessionID;
             this.bioIdentifier = bioIdentifier;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class AddBioIdentifierResponse
-    {
-        [MessageBodyMember(Name = "AddBioIdentifierResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class AddBioIdentifierResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddBioIdentifierResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public AddBioIdentifierResponseBody Body;
-
-        public AddBioIdentifierResponse()
-        {
+        
+        public AddBioIdentifierResponse() {
         }
-
-        public AddBioIdentifierResponse(AddBioIdentifierResponseBody Body)
-        {
+        
+        public AddBioIdentifierResponse(AddBioIdentifierResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class AddBioIdentifierResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class AddBioIdentifierResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult AddBioIdentifierResult;
-
-        public AddBioIdentifierResponseBody()
-        {
+        
+        public AddBioIdentifierResponseBody() {
         }
-
-        public AddBioIdentifierResponseBody(GuidResult AddBioIdentifierResult)
-        {
+        
+        public AddBioIdentifierResponseBody(GuidResult AddBioIdentifierResult) {
             this.AddBioIdentifierResult = AddBioIdentifierResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SaveBioIdentifierRequest
-    {
-        [MessageBodyMember(Name = "SaveBioIdentifier", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SaveBioIdentifierRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SaveBioIdentifier", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SaveBioIdentifierRequestBody Body;
-
-        public SaveBioIdentifierRequest()
-        {
+        
+        public SaveBioIdentifierRequest() {
         }
-
-        public SaveBioIdentifierRequest(SaveBioIdentifierRequestBody Body)
-        {
+        
+        public SaveBioIdentifierRequest(SaveBioIdentifierRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SaveBioIdentifierRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SaveBioIdentifierRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public BioIdentifier bioIdentifier;
-
-        public SaveBioIdentifierRequestBody()
-        {
+        
+        public SaveBioIdentifierRequestBody() {
         }
-
-        public SaveBioIdentifierRequestBody(string sessionID, BioIdentifier bioIdentifier)
-        {
+        
+        public SaveBioIdentifierRequestBody(string sessionID, BioIdentifier bioIdentifier) {
             this.sessionID = sessionID;
             this.bioIdentifier = bioIdentifier;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class SaveBioIdentifierResponse
-    {
-        [MessageBodyMember(Name = "SaveBioIdentifierResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SaveBioIdentifierResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SaveBioIdentifierResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public SaveBioIdentifierResponseBody Body;
-
-        public SaveBioIdentifierResponse()
-        {
+        
+        public SaveBioIdentifierResponse() {
         }
-
-        public SaveBioIdentifierResponse(SaveBioIdentifierResponseBody Body)
-        {
+        
+        public SaveBioIdentifierResponse(SaveBioIdentifierResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class SaveBioIdentifierResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class SaveBioIdentifierResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult SaveBioIdentifierResult;
-
-        public SaveBioIdentifierResponseBody()
-        {
+        
+        public SaveBioIdentifierResponseBody() {
         }
-
-        public SaveBioIdentifierResponseBody(BaseResult SaveBioIdentifierResult)
-        {
+        
+        public SaveBioIdentifierResponseBody(BaseResult SaveBioIdentifierResult) {
             this.SaveBioIdentifierResult = SaveBioIdentifierResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteBioIdentifierRequest
-    {
-        [MessageBodyMember(Name = "DeleteBioIdentifier", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteBioIdentifierRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteBioIdentifier", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteBioIdentifierRequestBody Body;
-
-        public DeleteBioIdentifierRequest()
-        {
+        
+        public DeleteBioIdentifierRequest() {
         }
-
-        public DeleteBioIdentifierRequest(DeleteBioIdentifierRequestBody Body)
-        {
+        
+        public DeleteBioIdentifierRequest(DeleteBioIdentifierRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteBioIdentifierRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteBioIdentifierRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string identifierID;
-
-        public DeleteBioIdentifierRequestBody()
-        {
+        
+        public DeleteBioIdentifierRequestBody() {
         }
-
-        public DeleteBioIdentifierRequestBody(string sessionID, string identifierID)
-        {
+        
+        public DeleteBioIdentifierRequestBody(string sessionID, string identifierID) {
             this.sessionID = sessionID;
             this.identifierID = identifierID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeleteBioIdentifierResponse
-    {
-        [MessageBodyMember(Name = "DeleteBioIdentifierResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeleteBioIdentifierResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteBioIdentifierResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeleteBioIdentifierResponseBody Body;
-
-        public DeleteBioIdentifierResponse()
-        {
+        
+        public DeleteBioIdentifierResponse() {
         }
-
-        public DeleteBioIdentifierResponse(DeleteBioIdentifierResponseBody Body)
-        {
+        
+        public DeleteBioIdentifierResponse(DeleteBioIdentifierResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeleteBioIdentifierResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeleteBioIdentifierResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult DeleteBioIdentifierResult;
-
-        public DeleteBioIdentifierResponseBody()
-        {
+        
+        public DeleteBioIdentifierResponseBody() {
         }
-
-        public DeleteBioIdentifierResponseBody(BaseResult DeleteBioIdentifierResult)
-        {
+        
+        public DeleteBioIdentifierResponseBody(BaseResult DeleteBioIdentifierResult) {
             this.DeleteBioIdentifierResult = DeleteBioIdentifierResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeletePersonBioIdentifierRequest
-    {
-        [MessageBodyMember(Name = "DeletePersonBioIdentifier", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeletePersonBioIdentifierRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeletePersonBioIdentifier", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeletePersonBioIdentifierRequestBody Body;
-
-        public DeletePersonBioIdentifierRequest()
-        {
+        
+        public DeletePersonBioIdentifierRequest() {
         }
-
-        public DeletePersonBioIdentifierRequest(DeletePersonBioIdentifierRequestBody Body)
-        {
+        
+        public DeletePersonBioIdentifierRequest(DeletePersonBioIdentifierRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeletePersonBioIdentifierRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeletePersonBioIdentifierRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string personID;
-
-        [DataMember(EmitDefaultValue = false, Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string systemID;
-
-        [DataMember(EmitDefaultValue = false, Order = 3)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string bioID;
-
-        public DeletePersonBioIdentifierRequestBody()
-        {
+        
+        public DeletePersonBioIdentifierRequestBody() {
         }
-
-        public DeletePersonBioIdentifierRequestBody(string sessionID, string personID, string systemID, string bioID)
-        {
+        
+        public DeletePersonBioIdentifierRequestBody(string sessionID, string personID, string systemID, string bioID) {
             this.sessionID = sessionID;
             this.personID = personID;
             this.systemID = systemID;
             this.bioID = bioID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class DeletePersonBioIdentifierResponse
-    {
-        [MessageBodyMember(Name = "DeletePersonBioIdentifierResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DeletePersonBioIdentifierResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeletePersonBioIdentifierResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public DeletePersonBioIdentifierResponseBody Body;
-
-        public DeletePersonBioIdentifierResponse()
-        {
+        
+        public DeletePersonBioIdentifierResponse() {
         }
-
-        public DeletePersonBioIdentifierResponse(DeletePersonBioIdentifierResponseBody Body)
-        {
+        
+        public DeletePersonBioIdentifierResponse(DeletePersonBioIdentifierResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class DeletePersonBioIdentifierResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class DeletePersonBioIdentifierResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult DeletePersonBioIdentifierResult;
-
-        public DeletePersonBioIdentifierResponseBody()
-        {
+        
+        public DeletePersonBioIdentifierResponseBody() {
         }
-
-        public DeletePersonBioIdentifierResponseBody(BaseResult DeletePersonBioIdentifierResult)
-        {
+        
+        public DeletePersonBioIdentifierResponseBody(BaseResult DeletePersonBioIdentifierResult) {
             this.DeletePersonBioIdentifierResult = DeletePersonBioIdentifierResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonBioIdentifiersRequest
-    {
-        [MessageBodyMember(Name = "GetPersonBioIdentifiers", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonBioIdentifiersRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonBioIdentifiers", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonBioIdentifiersRequestBody Body;
-
-        public GetPersonBioIdentifiersRequest()
-        {
+        
+        public GetPersonBioIdentifiersRequest() {
         }
-
-        public GetPersonBioIdentifiersRequest(GetPersonBioIdentifiersRequestBody Body)
-        {
+        
+        public GetPersonBioIdentifiersRequest(GetPersonBioIdentifiersRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonBioIdentifiersRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonBioIdentifiersRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string personID;
-
-        public GetPersonBioIdentifiersRequestBody()
-        {
+        
+        public GetPersonBioIdentifiersRequestBody() {
         }
-
-        public GetPersonBioIdentifiersRequestBody(string sessionID, string personID)
-        {
+        
+        public GetPersonBioIdentifiersRequestBody(string sessionID, string personID) {
             this.sessionID = sessionID;
             this.personID = personID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPersonBioIdentifiersResponse
-    {
-        [MessageBodyMember(Name = "GetPersonBioIdentifiersResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPersonBioIdentifiersResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPersonBioIdentifiersResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPersonBioIdentifiersResponseBody Body;
-
-        public GetPersonBioIdentifiersResponse()
-        {
+        
+        public GetPersonBioIdentifiersResponse() {
         }
-
-        public GetPersonBioIdentifiersResponse(GetPersonBioIdentifiersResponseBody Body)
-        {
+        
+        public GetPersonBioIdentifiersResponse(GetPersonBioIdentifiersResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPersonBioIdentifiersResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPersonBioIdentifiersResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BioIdentifier[] GetPersonBioIdentifiersResult;
-
-        public GetPersonBioIdentifiersResponseBody()
-        {
+        
+        public GetPersonBioIdentifiersResponseBody() {
         }
-
-        public GetPersonBioIdentifiersResponseBody(BioIdentifier[] GetPersonBioIdentifiersResult)
-        {
+        
+        public GetPersonBioIdentifiersResponseBody(BioIdentifier[] GetPersonBioIdentifiersResult) {
             this.GetPersonBioIdentifiersResult = GetPersonBioIdentifiersResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetAllBioIdentifiersRequest
-    {
-        [MessageBodyMember(Name = "GetAllBioIdentifiers", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetAllBioIdentifiersRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAllBioIdentifiers", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetAllBioIdentifiersRequestBody Body;
-
-        public GetAllBioIdentifiersRequest()
-        {
+        
+        public GetAllBioIdentifiersRequest() {
         }
-
-        public GetAllBioIdentifiersRequest(GetAllBioIdentifiersRequestBody Body)
-        {
+        
+        public GetAllBioIdentifiersRequest(GetAllBioIdentifiersRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetAllBioIdentifiersRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetAllBioIdentifiersRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string systemID;
-
-        public GetAllBioIdentifiersRequestBody()
-        {
+        
+        public GetAllBioIdentifiersRequestBody() {
         }
-
-        public GetAllBioIdentifiersRequestBody(string sessionID, string systemID)
-        {
+        
+        public GetAllBioIdentifiersRequestBody(string sessionID, string systemID) {
             this.sessionID = sessionID;
             this.systemID = systemID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetAllBioIdentifiersResponse
-    {
-        [MessageBodyMember(Name = "GetAllBioIdentifiersResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetAllBioIdentifiersResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAllBioIdentifiersResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetAllBioIdentifiersResponseBody Body;
-
-        public GetAllBioIdentifiersResponse()
-        {
+        
+        public GetAllBioIdentifiersResponse() {
         }
-
-        public GetAllBioIdentifiersResponse(GetAllBioIdentifiersResponseBody Body)
-        {
+        
+        public GetAllBioIdentifiersResponse(GetAllBioIdentifiersResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetAllBioIdentifiersResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetAllBioIdentifiersResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BioIdentifier[] GetAllBioIdentifiersResult;
-
-        public GetAllBioIdentifiersResponseBody()
-        {
+        
+        public GetAllBioIdentifiersResponseBody() {
         }
-
-        public GetAllBioIdentifiersResponseBody(BioIdentifier[] GetAllBioIdentifiersResult)
-        {
+        
+        public GetAllBioIdentifiersResponseBody(BioIdentifier[] GetAllBioIdentifiersResult) {
             this.GetAllBioIdentifiersResult = GetAllBioIdentifiersResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class EventsSubscribeRequest
-    {
-        [MessageBodyMember(Name = "EventsSubscribe", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class EventsSubscribeRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="EventsSubscribe", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public EventsSubscribeRequestBody Body;
-
-        public EventsSubscribeRequest()
-        {
+        
+        public EventsSubscribeRequest() {
         }
-
-        public EventsSubscribeRequest(EventsSubscribeRequestBody Body)
-        {
+        
+        public EventsSubscribeRequest(EventsSubscribeRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class EventsSubscribeRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class EventsSubscribeRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public EventFilter eventFilter;
-
-        [DataMember(Order = 2)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
         public int eventFormat;
-
-        [DataMember(Order = 3)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
         public int httpMethod;
-
-        [DataMember(EmitDefaultValue = false, Order = 4)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public string urlDestination;
-
-        public EventsSubscribeRequestBody()
-        {
+        
+        public EventsSubscribeRequestBody() {
         }
-
-        public EventsSubscribeRequestBody(string sessionID, EventFilter eventFilter, int eventFormat, int httpMethod, string urlDestination)
-        {
+        
+        public EventsSubscribeRequestBody(string sessionID, EventFilter eventFilter, int eventFormat, int httpMethod, string urlDestination) {
             this.sessionID = sessionID;
             this.eventFilter = eventFilter;
             this.eventFormat = eventFormat;
@@ -11272,513 +10149,461 @@ namespace DorveLia
             this.urlDestination = urlDestination;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class EventsSubscribeResponse
-    {
-        [MessageBodyMember(Name = "EventsSubscribeResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class EventsSubscribeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="EventsSubscribeResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public EventsSubscribeResponseBody Body;
-
-        public EventsSubscribeResponse()
-        {
+        
+        public EventsSubscribeResponse() {
         }
-
-        public EventsSubscribeResponse(EventsSubscribeResponseBody Body)
-        {
+        
+        public EventsSubscribeResponse(EventsSubscribeResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class EventsSubscribeResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class EventsSubscribeResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public GuidResult EventsSubscribeResult;
-
-        public EventsSubscribeResponseBody()
-        {
+        
+        public EventsSubscribeResponseBody() {
         }
-
-        public EventsSubscribeResponseBody(GuidResult EventsSubscribeResult)
-        {
+        
+        public EventsSubscribeResponseBody(GuidResult EventsSubscribeResult) {
             this.EventsSubscribeResult = EventsSubscribeResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class EventsUnsubscribeRequest
-    {
-        [MessageBodyMember(Name = "EventsUnsubscribe", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class EventsUnsubscribeRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="EventsUnsubscribe", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public EventsUnsubscribeRequestBody Body;
-
-        public EventsUnsubscribeRequest()
-        {
+        
+        public EventsUnsubscribeRequest() {
         }
-
-        public EventsUnsubscribeRequest(EventsUnsubscribeRequestBody Body)
-        {
+        
+        public EventsUnsubscribeRequest(EventsUnsubscribeRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class EventsUnsubscribeRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class EventsUnsubscribeRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string subscriptionID;
-
-        public EventsUnsubscribeRequestBody()
-        {
+        
+        public EventsUnsubscribeRequestBody() {
         }
-
-        public EventsUnsubscribeRequestBody(string sessionID, string subscriptionID)
-        {
+        
+        public EventsUnsubscribeRequestBody(string sessionID, string subscriptionID) {
             this.sessionID = sessionID;
             this.subscriptionID = subscriptionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class EventsUnsubscribeResponse
-    {
-        [MessageBodyMember(Name = "EventsUnsubscribeResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class EventsUnsubscribeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="EventsUnsubscribeResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public EventsUnsubscribeResponseBody Body;
-
-        public EventsUnsubscribeResponse()
-        {
+        
+        public EventsUnsubscribeResponse() {
         }
-
-        public EventsUnsubscribeResponse(EventsUnsubscribeResponseBody Body)
-        {
+        
+        public EventsUnsubscribeResponse(EventsUnsubscribeResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class EventsUnsubscribeResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class EventsUnsubscribeResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult EventsUnsubscribeResult;
-
-        public EventsUnsubscribeResponseBody()
-        {
+        
+        public EventsUnsubscribeResponseBody() {
         }
-
-        public EventsUnsubscribeResponseBody(BaseResult EventsUnsubscribeResult)
-        {
+        
+        public EventsUnsubscribeResponseBody(BaseResult EventsUnsubscribeResult) {
             this.EventsUnsubscribeResult = EventsUnsubscribeResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class EventsSubscribeCheckRequest
-    {
-        [MessageBodyMember(Name = "EventsSubscribeCheck", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class EventsSubscribeCheckRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="EventsSubscribeCheck", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public EventsSubscribeCheckRequestBody Body;
-
-        public EventsSubscribeCheckRequest()
-        {
+        
+        public EventsSubscribeCheckRequest() {
         }
-
-        public EventsSubscribeCheckRequest(EventsSubscribeCheckRequestBody Body)
-        {
+        
+        public EventsSubscribeCheckRequest(EventsSubscribeCheckRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class EventsSubscribeCheckRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class EventsSubscribeCheckRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string subscriptionID;
-
-        public EventsSubscribeCheckRequestBody()
-        {
+        
+        public EventsSubscribeCheckRequestBody() {
         }
-
-        public EventsSubscribeCheckRequestBody(string sessionID, string subscriptionID)
-        {
+        
+        public EventsSubscribeCheckRequestBody(string sessionID, string subscriptionID) {
             this.sessionID = sessionID;
             this.subscriptionID = subscriptionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class EventsSubscribeCheckResponse
-    {
-        [MessageBodyMember(Name = "EventsSubscribeCheckResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class EventsSubscribeCheckResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="EventsSubscribeCheckResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public EventsSubscribeCheckResponseBody Body;
-
-        public EventsSubscribeCheckResponse()
-        {
+        
+        public EventsSubscribeCheckResponse() {
         }
-
-        public EventsSubscribeCheckResponse(EventsSubscribeCheckResponseBody Body)
-        {
+        
+        public EventsSubscribeCheckResponse(EventsSubscribeCheckResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class EventsSubscribeCheckResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class EventsSubscribeCheckResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult EventsSubscribeCheckResult;
-
-        public EventsSubscribeCheckResponseBody()
-        {
+        
+        public EventsSubscribeCheckResponseBody() {
         }
-
-        public EventsSubscribeCheckResponseBody(BaseResult EventsSubscribeCheckResult)
-        {
+        
+        public EventsSubscribeCheckResponseBody(BaseResult EventsSubscribeCheckResult) {
             this.EventsSubscribeCheckResult = EventsSubscribeCheckResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class EventsUnsubscribeUrlRequest
-    {
-        [MessageBodyMember(Name = "EventsUnsubscribeUrl", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class EventsUnsubscribeUrlRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="EventsUnsubscribeUrl", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public EventsUnsubscribeUrlRequestBody Body;
-
-        public EventsUnsubscribeUrlRequest()
-        {
+        
+        public EventsUnsubscribeUrlRequest() {
         }
-
-        public EventsUnsubscribeUrlRequest(EventsUnsubscribeUrlRequestBody Body)
-        {
+        
+        public EventsUnsubscribeUrlRequest(EventsUnsubscribeUrlRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class EventsUnsubscribeUrlRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class EventsUnsubscribeUrlRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(EmitDefaultValue = false, Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string urlDestination;
-
-        public EventsUnsubscribeUrlRequestBody()
-        {
+        
+        public EventsUnsubscribeUrlRequestBody() {
         }
-
-        public EventsUnsubscribeUrlRequestBody(string sessionID, string urlDestination)
-        {
+        
+        public EventsUnsubscribeUrlRequestBody(string sessionID, string urlDestination) {
             this.sessionID = sessionID;
             this.urlDestination = urlDestination;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class EventsUnsubscribeUrlResponse
-    {
-        [MessageBodyMember(Name = "EventsUnsubscribeUrlResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class EventsUnsubscribeUrlResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="EventsUnsubscribeUrlResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public EventsUnsubscribeUrlResponseBody Body;
-
-        public EventsUnsubscribeUrlResponse()
-        {
+        
+        public EventsUnsubscribeUrlResponse() {
         }
-
-        public EventsUnsubscribeUrlResponse(EventsUnsubscribeUrlResponseBody Body)
-        {
+        
+        public EventsUnsubscribeUrlResponse(EventsUnsubscribeUrlResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class EventsUnsubscribeUrlResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class EventsUnsubscribeUrlResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public BaseResult EventsUnsubscribeUrlResult;
-
-        public EventsUnsubscribeUrlResponseBody()
-        {
+        
+        public EventsUnsubscribeUrlResponseBody() {
         }
-
-        public EventsUnsubscribeUrlResponseBody(BaseResult EventsUnsubscribeUrlResult)
-        {
+        
+        public EventsUnsubscribeUrlResponseBody(BaseResult EventsUnsubscribeUrlResult) {
             this.EventsUnsubscribeUrlResult = EventsUnsubscribeUrlResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetTransactionClassesRequest
-    {
-        [MessageBodyMember(Name = "GetTransactionClasses", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetTransactionClassesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTransactionClasses", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetTransactionClassesRequestBody Body;
-
-        public GetTransactionClassesRequest()
-        {
+        
+        public GetTransactionClassesRequest() {
         }
-
-        public GetTransactionClassesRequest(GetTransactionClassesRequestBody Body)
-        {
+        
+        public GetTransactionClassesRequest(GetTransactionClassesRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetTransactionClassesRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetTransactionClassesRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetTransactionClassesRequestBody()
-        {
+        
+        public GetTransactionClassesRequestBody() {
         }
-
-        public GetTransactionClassesRequestBody(string sessionID)
-        {
+        
+        public GetTransactionClassesRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetTransactionClassesResponse
-    {
-        [MessageBodyMember(Name = "GetTransactionClassesResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetTransactionClassesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTransactionClassesResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetTransactionClassesResponseBody Body;
-
-        public GetTransactionClassesResponse()
-        {
+        
+        public GetTransactionClassesResponse() {
         }
-
-        public GetTransactionClassesResponse(GetTransactionClassesResponseBody Body)
-        {
+        
+        public GetTransactionClassesResponse(GetTransactionClassesResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetTransactionClassesResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetTransactionClassesResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public TransactionClass[] GetTransactionClassesResult;
-
-        public GetTransactionClassesResponseBody()
-        {
+        
+        public GetTransactionClassesResponseBody() {
         }
-
-        public GetTransactionClassesResponseBody(TransactionClass[] GetTransactionClassesResult)
-        {
+        
+        public GetTransactionClassesResponseBody(TransactionClass[] GetTransactionClassesResult) {
             this.GetTransactionClassesResult = GetTransactionClassesResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetTransactionTypesRequest
-    {
-        [MessageBodyMember(Name = "GetTransactionTypes", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetTransactionTypesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTransactionTypes", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetTransactionTypesRequestBody Body;
-
-        public GetTransactionTypesRequest()
-        {
+        
+        public GetTransactionTypesRequest() {
         }
-
-        public GetTransactionTypesRequest(GetTransactionTypesRequestBody Body)
-        {
+        
+        public GetTransactionTypesRequest(GetTransactionTypesRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetTransactionTypesRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetTransactionTypesRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        [DataMember(Order = 1)]
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         public long classMask;
-
-        public GetTransactionTypesRequestBody()
-        {
+        
+        public GetTransactionTypesRequestBody() {
         }
-
-        public GetTransactionTypesRequestBody(string sessionID, long classMask)
-        {
+        
+        public GetTransactionTypesRequestBody(string sessionID, long classMask) {
             this.sessionID = sessionID;
             this.classMask = classMask;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetTransactionTypesResponse
-    {
-        [MessageBodyMember(Name = "GetTransactionTypesResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetTransactionTypesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetTransactionTypesResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetTransactionTypesResponseBody Body;
-
-        public GetTransactionTypesResponse()
-        {
+        
+        public GetTransactionTypesResponse() {
         }
-
-        public GetTransactionTypesResponse(GetTransactionTypesResponseBody Body)
-        {
+        
+        public GetTransactionTypesResponse(GetTransactionTypesResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetTransactionTypesResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetTransactionTypesResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public TransactionType[] GetTransactionTypesResult;
-
-        public GetTransactionTypesResponseBody()
-        {
+        
+        public GetTransactionTypesResponseBody() {
         }
-
-        public GetTransactionTypesResponseBody(TransactionType[] GetTransactionTypesResult)
-        {
+        
+        public GetTransactionTypesResponseBody(TransactionType[] GetTransactionTypesResult) {
             this.GetTransactionTypesResult = GetTransactionTypesResult;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPassageRolesRequest
-    {
-        [MessageBodyMember(Name = "GetPassageRoles", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPassageRolesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPassageRoles", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPassageRolesRequestBody Body;
-
-        public GetPassageRolesRequest()
-        {
+        
+        public GetPassageRolesRequest() {
         }
-
-        public GetPassageRolesRequest(GetPassageRolesRequestBody Body)
-        {
+        
+        public GetPassageRolesRequest(GetPassageRolesRequestBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPassageRolesRequestBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPassageRolesRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string sessionID;
-
-        public GetPassageRolesRequestBody()
-        {
+        
+        public GetPassageRolesRequestBody() {
         }
-
-        public GetPassageRolesRequestBody(string sessionID)
-        {
+        
+        public GetPassageRolesRequestBody(string sessionID) {
             this.sessionID = sessionID;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(IsWrapped = false)]
-    public partial class GetPassageRolesResponse
-    {
-        [MessageBodyMember(Name = "GetPassageRolesResponse", Namespace = "http://brivimex.ru/Brivimex3IntergationService", Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPassageRolesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPassageRolesResponse", Namespace="http://brivimex.ru/Brivimex3IntergationService", Order=0)]
         public GetPassageRolesResponseBody Body;
-
-        public GetPassageRolesResponse()
-        {
+        
+        public GetPassageRolesResponse() {
         }
-
-        public GetPassageRolesResponse(GetPassageRolesResponseBody Body)
-        {
+        
+        public GetPassageRolesResponse(GetPassageRolesResponseBody Body) {
             this.Body = Body;
         }
     }
-
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://brivimex.ru/Brivimex3IntergationService")]
-    public partial class GetPassageRolesResponseBody
-    {
-        [DataMember(EmitDefaultValue = false, Order = 0)]
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivimex.ru/Brivimex3IntergationService")]
+    public partial class GetPassageRolesResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public PassageRole[] GetPassageRolesResult;
-
-        public GetPassageRolesResponseBody()
-        {
+        
+        public GetPassageRolesResponseBody() {
         }
-
-        public GetPassageRolesResponseBody(PassageRole[] GetPassageRolesResult)
-        {
+        
+        public GetPassageRolesResponseBody(PassageRole[] GetPassageRolesResult) {
             this.GetPassageRolesResult = GetPassageRolesResult;
         }
     }

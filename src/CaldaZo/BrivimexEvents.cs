@@ -23,6 +23,11 @@ namespace CaldaZo
 			try
 			{
 				database = db;
+				// The flags are set before the threads start, so a Stop right after Start is not lost.
+				runEvents = true;
+				stoppedEvents = false;
+				runLatecomersNotifications = true;
+				stoppedLatecomersNotifications = false;
 				Thread thread = new Thread(new ThreadStart(ProcessEvents));
 				thread.Start();
 				Thread latecomersThread = new Thread(new ThreadStart(ProcessLatecomersNotifications));
@@ -64,14 +69,11 @@ namespace CaldaZo
 		// Опрос ПарсекС на предмет событий
 		public static void ProcessEvents()
 		{
+			BrivimexIntegration brivimexIntegration = new BrivimexIntegration(Server.BrivimexAddress);
 			try
 			{
 				Log.Info("Brivimex events polling started...", 2);
 
-				runEvents = true;
-				stoppedEvents = false;
-
-				BrivimexIntegration brivimexIntegration = new BrivimexIntegration(Server.BrivimexAddress);
 				bool sessionOpened = false;
 				// Passed by ref to GetEvents, which advances it so each poll asks only for events
 				// after the last one read.
@@ -108,122 +110,130 @@ namespace CaldaZo
 						{
 							foreach(BrivimexIntegration.HardwareEventResolved brivimexEvent in brivimexEvents)
 							{
-								// Events without a code can be neither a request status change nor
-								// an entrance or exit.
-								if (brivimexEvent.Code == null) continue;
-
-								// Обработка событий изменения статуса заявки на посещение
-								if (brivimexEvent.Code.Raw == 394573 && brivimexEvent.Details != null)
+								try
 								{
-									string requestId = brivimexEvent.Details.Raw;
-									Log.Debug(string.Format("Pass request status change event {0}, id: {1}", brivimexEvent.Code.Raw, requestId), 2);
-									BrivimexIntegration.PassRequest request;
-									status = brivimexIntegration.GetVisitorRequest(requestId, out request);
-									if (status == 0)
+									// Events without a code can be neither a request status change nor
+									// an entrance or exit.
+									if (brivimexEvent.Code == null) continue;
+
+									// Обработка событий изменения статуса заявки на посещение
+									if (brivimexEvent.Code.Raw == 394573 && brivimexEvent.Details != null)
 									{
-										PassRequests.ChangeStatus(database, request);
-									}
-								}
-
-								// Entrance and exit codes are configured as strings, so the raw
-								// code is compared in its decimal text form.
-								string eventNumber = brivimexEvent.Code.Raw.ToString();
-
-								bool isEntraceEvent = Server.EntranceEventsNumbers.Contains(eventNumber);
-								bool isExitEvent = Server.ExitEventsNumbers.Contains(eventNumber);
-
-								// A request status event with a code outside both lists ends here
-								// after its request is updated.
-								if (!(isEntraceEvent || isExitEvent)) continue;
-
-								Log.Debug((isEntraceEvent ? "Entrance" : "Exit") + " event " + eventNumber + ", user: " + brivimexEvent.User?.Resolved + ", component: " + brivimexEvent.Component?.Resolved, 2);
-
-								// Если событие создано пользователем
-								if (brivimexEvent.User != null)
-								{
-									string userEmployeeId = brivimexEvent.User.Raw;
-									// A missing date becomes DateTime.MinValue, so the age check
-									// below makes such events too old to notify about.
-									DateTime eventTime = brivimexEvent.Date.HasValue ? brivimexEvent.Date.Value.ToLocalTime() : DateTime.MinValue;
-
-									// Получаем временную разницу между текущим временем и временем события и если она невелика (меньше минуты), то обрабатываем
-									// Временной сдвиг связан с тем, что мы обрабатываем только новые события регистрации посещения, а не старые
-									// Также для корректности добавляем интервал опроса ПарсекС, чтобы избежать пропуска обработки некоторых событий
-									double timeDiff = Math.Abs((DateTime.Now - eventTime).TotalSeconds) + Server.BrivimexEventPollingInterval/1000;
-
-									if (timeDiff < 60 && brivimexEvent.Territories != null)
-									{
-										if (isEntraceEvent)
+										string requestId = brivimexEvent.Details.Raw;
+										Log.Debug(string.Format("Pass request status change event {0}, id: {1}", brivimexEvent.Code.Raw, requestId), 2);
+										BrivimexIntegration.PassRequest request;
+										status = brivimexIntegration.GetVisitorRequest(requestId, out request);
+										if (status == 0)
 										{
-											// Получаем всех подписчиков на сообщения о присутствии (в том числе тех, кто подписался на присутствие в дочерних и родительских локациях)
-											List<Database.User> usersList;
-											// The user list and both hierarchies are fetched again
-											// for every entrance event, so they reflect the access
-											// system at that moment.
-											database.GetUsersList(out usersList);
+											PassRequests.ChangeStatus(database, request);
+										}
+									}
 
-											BrivimexIntegration.OrgHierarchy orgHierarchy;
-											OrgUnit[] brivimexOrgUnits;
-											Person[] brivimexPersons;
-											brivimexIntegration.GetOrganizationsHierarchy(out orgHierarchy, out brivimexOrgUnits, out brivimexPersons);
+									// Entrance and exit codes are configured as strings, so the raw
+									// code is compared in its decimal text form.
+									string eventNumber = brivimexEvent.Code.Raw.ToString();
 
-											BrivimexIntegration.TerritoryHierarchy territoryHierarchy;
-											Territory[] brivimexTerritories;
-											brivimexIntegration.GetTerritoriesHierarchy(out territoryHierarchy, out brivimexTerritories);
+									bool isEntraceEvent = Server.EntranceEventsNumbers.Contains(eventNumber);
+									bool isExitEvent = Server.ExitEventsNumbers.Contains(eventNumber);
 
-											List<(Database.User user, BrivimexIntegration.User person)> subscribers;
-											Presence.GetPersonsInTerritoryFromEvent(
-												brivimexIntegration, database, orgHierarchy, brivimexOrgUnits, brivimexPersons, brivimexTerritories,
-												userEmployeeId, brivimexEvent.Territories.Select(x => x.Raw).ToList(), usersList, out subscribers);
+									// A request status event with a code outside both lists ends here
+									// after its request is updated.
+									if (!(isEntraceEvent || isExitEvent)) continue;
 
-											foreach (var subscriber in subscribers)
+									Log.Debug((isEntraceEvent ? "Entrance" : "Exit") + " event " + eventNumber + ", user: " + brivimexEvent.User?.Resolved + ", component: " + brivimexEvent.Component?.Resolved, 2);
+
+									// Если событие создано пользователем
+									if (brivimexEvent.User != null)
+									{
+										string userEmployeeId = brivimexEvent.User.Raw;
+										// A missing date becomes DateTime.MinValue, so the age check
+										// below makes such events too old to notify about.
+										DateTime eventTime = brivimexEvent.Date.HasValue ? brivimexEvent.Date.Value.ToLocalTime() : DateTime.MinValue;
+
+										// Получаем временную разницу между текущим временем и временем события и если она невелика (меньше минуты), то обрабатываем
+										// Временной сдвиг связан с тем, что мы обрабатываем только новые события регистрации посещения, а не старые
+										// Также для корректности добавляем интервал опроса ПарсекС, чтобы избежать пропуска обработки некоторых событий
+										double timeDiff = Math.Abs((DateTime.Now - eventTime).TotalSeconds) + Server.BrivimexEventPollingInterval/1000;
+
+										if (timeDiff < 60 && brivimexEvent.Territories != null)
+										{
+											if (isEntraceEvent)
 											{
-												Database.Subscription subscription;
-												if (database.GetPresenceSubscription(subscriber.user.Id, userEmployeeId, out subscription))
+												// Получаем всех подписчиков на сообщения о присутствии (в том числе тех, кто подписался на присутствие в дочерних и родительских локациях)
+												List<Database.User> usersList;
+												// The user list and both hierarchies are fetched again
+												// for every entrance event, so they reflect the access
+												// system at that moment.
+												database.GetUsersList(out usersList);
+
+												BrivimexIntegration.OrgHierarchy orgHierarchy;
+												OrgUnit[] brivimexOrgUnits;
+												Person[] brivimexPersons;
+												brivimexIntegration.GetOrganizationsHierarchy(out orgHierarchy, out brivimexOrgUnits, out brivimexPersons);
+
+												BrivimexIntegration.TerritoryHierarchy territoryHierarchy;
+												Territory[] brivimexTerritories;
+												brivimexIntegration.GetTerritoriesHierarchy(out territoryHierarchy, out brivimexTerritories);
+
+												List<(Database.User user, BrivimexIntegration.User person)> subscribers;
+												Presence.GetPersonsInTerritoryFromEvent(
+													brivimexIntegration, database, orgHierarchy, brivimexOrgUnits, brivimexPersons, brivimexTerritories,
+													userEmployeeId, brivimexEvent.Territories.Select(x => x.Raw).ToList(), usersList, out subscribers);
+
+												foreach (var subscriber in subscribers)
 												{
-													// A subscription lookup that fails or finds None
-													// sends nothing and leaves the subscription as it
-													// is.
-													if (subscription != Database.Subscription.None)
+													Database.Subscription subscription;
+													if (database.GetPresenceSubscription(subscriber.user.Id, userEmployeeId, out subscription))
 													{
-														string title = subscriber.person.LastName + " " + subscriber.person.FirstName + " " + subscriber.person.MiddleName + ". Вход";
-														string body = subscriber.person.OrgName + ". " + subscriber.person.TerritoryName + ". Время: " + eventTime.ToString("dd.MM.yyyy HH:mm:ss");
-														string personInfo = String.Format("user #{0} {1} {2}", subscriber.user.Id, subscriber.user.Phone, subscriber.user.Email);
-
-														Log.Info("Send presence FCM notification to " + personInfo + " (Title: " + title + ", Body: " + body + ")", 2);
-
-														bool appInstalled = CommonFunctions.IsAppInstalled(database, subscriber.person.Id);
-
-														List<Database.Device> devices;
-														if (database.GetUserDevices(subscriber.user.Id, out devices))
+														// A subscription lookup that fails or finds None
+														// sends nothing and leaves the subscription as it
+														// is.
+														if (subscription != Database.Subscription.None)
 														{
-															foreach (Database.Device device in devices)
+															string title = subscriber.person.LastName + " " + subscriber.person.FirstName + " " + subscriber.person.MiddleName + ". Вход";
+															string body = subscriber.person.OrgName + ". " + subscriber.person.TerritoryName + ". Время: " + eventTime.ToString("dd.MM.yyyy HH:mm:ss");
+															string personInfo = String.Format("user #{0} {1} {2}", subscriber.user.Id, subscriber.user.Phone, subscriber.user.Email);
+
+															Log.Info("Send presence FCM notification to " + personInfo + " (Title: " + title + ", Body: " + body + ")", 2);
+
+															bool appInstalled = CommonFunctions.IsAppInstalled(database, subscriber.person.Id);
+
+															List<Database.Device> devices;
+															if (database.GetUserDevices(subscriber.user.Id, out devices))
 															{
-																Presence.SendNotification(device.FcmId, title, body, appInstalled,
-																	subscriber.person.Id,
-																	subscriber.person.LastName,
-																	subscriber.person.FirstName,
-																	subscriber.person.MiddleName,
-																	eventTime,
-																	subscriber.person.TerritoryName,
-																	subscriber.person.TerritoryDesc,
-																	personInfo);
+																foreach (Database.Device device in devices)
+																{
+																	Presence.SendNotification(device.FcmId, title, body, appInstalled,
+																		subscriber.person.Id,
+																		subscriber.person.LastName,
+																		subscriber.person.FirstName,
+																		subscriber.person.MiddleName,
+																		eventTime,
+																		subscriber.person.TerritoryName,
+																		subscriber.person.TerritoryDesc,
+																		personInfo);
+																}
 															}
-														}
 
-														// Для подписки на " только разочек" мы отменяем подписку в любом случае
-														if (subscription == Database.Subscription.Once)
-														{
-															// Reset even when the user has no devices or sending
-															// fails, so a one-time subscription fires at most
-															// once.
-															database.SetPresenceSubscription(subscriber.user.Id, userEmployeeId, Database.Subscription.None);
+															// Для подписки на " только разочек" мы отменяем подписку в любом случае
+															if (subscription == Database.Subscription.Once)
+															{
+																// Reset even when the user has no devices or sending
+																// fails, so a one-time subscription fires at most
+																// once.
+																database.SetPresenceSubscription(subscriber.user.Id, userEmployeeId, Database.Subscription.None);
+															}
 														}
 													}
 												}
 											}
 										}
 									}
+								}
+								catch (Exception ex)
+								{
+									// One event that fails is logged and skipped; polling goes on with the next.
+									Log.Error(ex.Message, 2);
 								}
 							}
 						}
@@ -248,6 +258,7 @@ namespace CaldaZo
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message, 2);
+				brivimexIntegration.CloseSession();
 				// Set after an error too, so Stop does not wait out its full five seconds for a
 				// thread that already ended.
 				stoppedEvents = true;
@@ -264,9 +275,6 @@ namespace CaldaZo
 			{
 				Log.Info("Latecomers notifications reporter started...", 2);
 
-				runLatecomersNotifications = true;
-				stoppedLatecomersNotifications = false;
-
 				// Starts at the current time, so the first report runs one full interval after
 				// startup and covers only that interval.
 				DateTime previousCheckTime = DateTime.Now;
@@ -279,12 +287,12 @@ namespace CaldaZo
 						continue;
 					}
 
-					// Both ends of the range are read from the clock, and previousCheckTime is
-					// taken again afterwards, so the time spent building reports falls outside
-					// both this range and the next.
-					Latecomers.SendLatecomersReports(database, previousCheckTime, DateTime.Now);
+					// The end of this range is the start of the next, so the time spent building
+					// reports falls into the next range.
+					DateTime checkTime = DateTime.Now;
+					Latecomers.SendLatecomersReports(database, previousCheckTime, checkTime);
 
-					previousCheckTime = DateTime.Now;
+					previousCheckTime = checkTime;
 				}
 
 				stoppedLatecomersNotifications = true;

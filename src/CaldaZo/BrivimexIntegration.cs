@@ -919,9 +919,12 @@ namespace CaldaZo
 				}
 				else
 				{
-					OrgHierarchy res = FindOrganizationInHierarchy(child, orgId, out level);
+					OrgHierarchy res = FindOrganizationInHierarchy(child, orgId, out int childLevel);
 					if (res != null)
+					{
+						level += childLevel;
 						return res;
+					}
 				}
 			}
 
@@ -1075,7 +1078,7 @@ namespace CaldaZo
 						bool bOk = true;
 						if (!includeChildTerritory)
 						{
-							if (childTerritoryId != terr.ID)
+							if (childTerritoryId == terr.ID)
 							{
 								bOk = false;
 							}

@@ -463,6 +463,7 @@ namespace CaldaZo
             // The second step fills brivimex_id for users that have none. The column is added with
             // DEFAULT '', so users that existed before it hold an empty string, and the
             // IsNullOrWhiteSpace test below picks them up.
+            BrivimexIntegration brivimexIntegration = null;
             try
             {
                 List<(long Id, string Email, string BrivimexId)> info = new List<(long Id, string Email, string BrivimexId)>();
@@ -487,7 +488,6 @@ namespace CaldaZo
                     // connection.
                     selectStatement.Close();
 
-                    BrivimexIntegration brivimexIntegration = null;
                     foreach (var inf in info)
                     {
                         var userid = inf.Id;
@@ -529,6 +529,7 @@ namespace CaldaZo
             catch (Exception ex)
             {
                 Log.Error(ex.Message);
+                brivimexIntegration?.CloseSession();
             }
         }
 
@@ -610,7 +611,7 @@ namespace CaldaZo
                     string commandText = @"SELECT predefined FROM pa_role WHERE id = @id";
                     SqliteCommand cmd = new SqliteCommand(commandText, connection, transaction);
                     cmd.Parameters.Add(new SqliteParameter("id", id));
-                    var predefined = (long)cmd.ExecuteScalar();
+                    var predefined = (long?)cmd.ExecuteScalar();
                     // Predefined roles are refused first. errorMessage carries a text meant for
                     // the user, while the log gets an English line.
                     if (predefined > 0)

@@ -121,11 +121,10 @@ namespace CaldaZo
                                 break;
                             }
 
-                            // Continuous illness excludes the person only for dates before its
-                            // start.
+                            // Continuous illness excludes the person from its start date onwards.
                             if (sch.Type == (double)BrivimexIntegration.ScheduleType.ContinuousIllness)
                             {
-                                if (date < sch.Start)
+                                if (date >= sch.Start)
                                 {
                                     isSpecialSchedule = true;
                                     break;
@@ -189,9 +188,8 @@ namespace CaldaZo
 
             ticks = Environment.TickCount;
             DorveLia.EventObject[] events;
-            // The window runs from 00:00 to 23:59:00, so events in the last minute of the day are
-            // not fetched.
-            if (brivimex.GetEventsHistory(eventNumbers, latePersons.Select(x => x.Id).ToList(), null/*users*/, checkedTerritories, eventGUIDs, new DateTime(date.Year, date.Month, date.Day, 0, 0, 0), new DateTime(date.Year, date.Month, date.Day, 23, 59, 0), out events, 
+            // The window runs from 00:00 to 23:59:59.
+            if (brivimex.GetEventsHistory(eventNumbers, latePersons.Select(x => x.Id).ToList(), null/*users*/, checkedTerritories, eventGUIDs, new DateTime(date.Year, date.Month, date.Day, 0, 0, 0), new DateTime(date.Year, date.Month, date.Day, 23, 59, 59), out events, 
                 false/*onlyNoRestored*/
                 ) == 0)
             {
@@ -300,6 +298,11 @@ namespace CaldaZo
 
                 // Убираем записи с LateTime == 0, так как бывают опоздания 12:59
                 latePersons = latePersons.Where(x => x.UserData != null && ((LateData)x.UserData).LateTime > TimeSpan.Zero).ToList();
+            }
+            else
+            {
+                // Without the entrances nobody can be told late.
+                latePersons.Clear();
             }
         }
 

@@ -91,7 +91,15 @@ namespace CaldaZo
 
                         string fileName = Path.GetFileNameWithoutExtension(logName);
                         string extension = Path.GetExtension(logName);
-                        File.Delete(filePath);
+                        try
+                        {
+                            File.Delete(filePath);
+                        }
+                        catch (Exception ex)
+                        {
+                            // The file is kept while another process holds it; writing goes on in it.
+                            _logger.LogError(GetCallerName(1) + ": " + ex.Message);
+                        }
 
                         fileStream = File.Open(filePath, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.Read);
                         writer = new StreamWriter(fileStream, Encoding.UTF8);

@@ -86,20 +86,20 @@ namespace CaldaZo
             }
         }
 
-        /// <summary>
-        /// This runs without taking the sync lock, unlike every other member.
-        /// </summary>
         public static void RemoveUser(string userId, string fcmId)
         {
-            var user = userList.FirstOrDefault(x => x.UserId == userId && x.FcmId == fcmId);
-            if (user == null)
+            lock (sync)
             {
-                Log.Error("User with ID " + userId + " and token " + CommonFunctions.MiddleEllipsis(fcmId, 30) + " is not found in register list!");
-                return;
-            }
+                var user = userList.FirstOrDefault(x => x.UserId == userId && x.FcmId == fcmId);
+                if (user == null)
+                {
+                    Log.Error("User with ID " + userId + " and token " + CommonFunctions.MiddleEllipsis(fcmId, 30) + " is not found in register list!");
+                    return;
+                }
 
-            userList.Remove(user);
-            Log.Info("User with ID " + userId + " and token " + CommonFunctions.MiddleEllipsis(fcmId, 30) + " removed from register list!");
+                userList.Remove(user);
+                Log.Info("User with ID " + userId + " and token " + CommonFunctions.MiddleEllipsis(fcmId, 30) + " removed from register list!");
+            }
         }
 
         public static bool ConfirmUser(string fcmId, string confirmCode, ref string userId, ref string personId, ref string personOrgId, ref string authId)

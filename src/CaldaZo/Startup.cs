@@ -56,8 +56,10 @@ namespace CaldaZo
             {
                 app.UseExceptionHandler(c => c.Run(async context =>
                 {
+                    // The details go to the log only, not to the client.
                     var exception = context.Features.Get<IExceptionHandlerPathFeature>().Error;
-                    await context.Response.WriteAsync("Runtime error: " + exception.Message + "\n\n" + exception.StackTrace);
+                    Log.Error("Runtime error: " + exception.Message + "\n\n" + exception.StackTrace);
+                    await context.Response.WriteAsync("Runtime error");
                 }));
 
                 if (Server.UseSwagger) {
@@ -114,9 +116,9 @@ namespace CaldaZo
             if (Server.EntranceEventsNumbers.Any() && Server.ExitEventsNumbers.Any())
                 return;
 
+            var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
             try
             {
-                var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
                 int res = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
                 if (res == 0)
                 {
@@ -132,6 +134,7 @@ namespace CaldaZo
             catch (Exception ex)
             {
                 Log.Error(ex.Message);
+                brivimex.CloseSession();
             }
         }
     }

@@ -112,6 +112,17 @@ namespace CaldaZo.Tests
                 Assert.Contains("<span id=\"user\"></span>", browser.Get("/Admin?authId=" + app.Ivanov + "&theme=dark").text);
                 Assert.Equal(200, browser.Admin(("mode", "continue")).status);
                 Assert.Equal(200, browser.Admin(("mode", "load"), ("section", "license")).status);
+
+                Server.LicenseInfo = new LicenseInfo { IsValid = true, Type = LicenseInfo.LicenseType.Lifetime, Status = LicenseInfo.LicenseStatus.Success, PassOfficeRequestsAvailable = false };
+                string name = "Бюро " + Guid.NewGuid();
+                Assert.Equal((500, "Доступ к бюро пропусков не установлен. Отсутствует лицензия модуля на сервере BrivimexNET."), browser.Admin(("mode", "addRole"), ("name", name), ("permissionCodes", "bureau")));
+                Assert.DoesNotContain(browser.Load("roles"), x => (string)x["name"] == name);
+                long lateRole = db.AddRole(name, false, out _);
+                db.SetRolePermission(lateRole, Database.Permission.Latecomers, 1);
+                Assert.Equal(500, browser.Admin(("mode", "setRolePermission"), ("id", lateRole.ToString()), ("permissionCodes", "present,bureau")).status);
+                Assert.Equal(new[] { "late" }, browser.Load("roles").Single(x => (long)x["id"] == lateRole)["roleGroupSettings"].Select(x => (string)x));
+                Server.LicenseInfo = new LicenseInfo();
+                db.DeleteRole(lateRole, out _);
                 db.SetUserRole(ivanov, db.GetRoleId("Сотрудник"));
                 db.DeleteRole(adminRole, out _);
             }
@@ -142,6 +153,7 @@ namespace CaldaZo.Tests
                 Assert.Equal(200, browser.Admin(("mode", "setUserRole"), ("user", petrov), ("id", db.GetRoleId("Сотрудник").ToString())).status);
             Assert.Equal(200, browser.Admin(("mode", "deleteRole"), ("id", roleId)).status);
             Assert.DoesNotContain(browser.Load("roles"), x => (string)x["name"] == name);
+            Assert.Equal((500, "Runtime error"), browser.Admin(("mode", "setUserRole")));
         }
 
         [Fact]
@@ -168,7 +180,9 @@ namespace CaldaZo.Tests
             (status, text) = browser.Admin(("mode", "addTerritories"), ("brivimexOrgId", Data.Warehouse), ("terrs", Data.Office));
             Assert.Equal(200, status);
             Assert.Equal(0, smirnovaState());
-            Assert.Contains(Data.Office, browser.Load("territories")["orgs"].ToString());
+            JToken territories = browser.Load("territories");
+            Assert.Contains(Data.Office, territories["orgs"].ToString());
+            Assert.Contains(Data.ParkingTerritory, territories["terrs"].ToString());
             Assert.Equal(200, browser.Admin(("mode", "deleteTerritory"), ("id", (string)JArray.Parse(text)[0]["id"])).status);
             Assert.Equal(1, smirnovaState());
 
@@ -230,7 +244,9 @@ namespace CaldaZo.Tests
             Assert.Equal(302, status);
             Assert.Contains("Руководитель", browser.Get("/Admin/IndexOld?section=roles").text);
             Assert.Contains("+79990000001", browser.Get("/Admin/IndexOld?section=users").text);
-            Assert.Contains(Data.WarehouseTerritory, browser.Get("/Admin/IndexOld?section=territory").text);
+            string territoryPage = browser.Get("/Admin/IndexOld?section=territory").text;
+            Assert.Contains(Data.WarehouseTerritory, territoryPage);
+            Assert.Contains(Data.ParkingTerritory, territoryPage);
             Assert.Contains("Главный офис", browser.Get("/Admin/IndexOld?section=visibility").text);
             Assert.Equal(200, browser.Get("/Admin/IndexOld?section=pass_requests").status);
 

@@ -17,8 +17,10 @@ namespace CaldaZo.Tests
         public const string Smirnova = "20000000-0000-0000-0000-000000000005";
         public const string Volkov = "20000000-0000-0000-0000-000000000006";
         public const string VisitorOrlov = "20000000-0000-0000-0000-000000000007";
+        public const string VisitorBelova = "20000000-0000-0000-0000-000000000008";
         public const string Checkpoint = "30000000-0000-0000-0000-000000000003";
         public const string Office = "30000000-0000-0000-0000-000000000004";
         public const string WarehouseTerritory = "30000000-0000-0000-0000-000000000005";
+        public const string ParkingTerritory = "30000000-0000-0000-0000-000000000007";
     }
 }

@@ -1,4 +1,7 @@
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Http;
 using CaldaZo.API;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -54,9 +57,16 @@ namespace CaldaZo.Tests
 
             byte[] photo = app.Client.GetByteArrayAsync($"/api/GetPhoto?authId={app.Ivanov}&brivimexId={Data.Petrov}").Result;
             Assert.Equal(new byte[] { 0xFF, 0xD8 }, photo.Take(2));
-            Assert.Empty(app.Client.GetByteArrayAsync($"/api/GetPhoto?authId=unknown&brivimexId={Data.Petrov}").Result);
-            byte[] empty = app.Client.GetByteArrayAsync("/api/GetImage?id=none.jpg").Result;
+            HttpResponseMessage denied = app.Client.GetAsync($"/api/GetPhoto?authId=unknown&brivimexId={Data.Petrov}").Result;
+            Assert.Equal(HttpStatusCode.Unauthorized, denied.StatusCode);
+            Assert.Empty(denied.Content.ReadAsByteArrayAsync().Result);
+
+            string image = Path.Combine(Path.GetTempPath(), "caldazo-test-image.jpg");
+            File.WriteAllBytes(image, new byte[] { 1, 2, 3 });
+            byte[] empty = app.Client.GetByteArrayAsync("/api/GetImage?id=caldazo-test-image.jpg").Result;
             Assert.Equal(new byte[] { 0xFF, 0xD8 }, empty.Take(2));
+            Assert.Equal(new byte[] { 1, 2, 3 }, app.Client.GetByteArrayAsync($"/api/GetImage?authId={app.Ivanov}&id=caldazo-test-image.jpg").Result);
+            Assert.False(File.Exists(image));
         }
     }
 }

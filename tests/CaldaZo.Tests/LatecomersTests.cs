@@ -25,6 +25,7 @@ namespace CaldaZo.Tests
         {
             App.Licensed();
             Server.LatecomersShowSelf = true;
+            string[] exits = Server.ExitEventsNumbers;
             try
             {
                 JObject list = app.Get("/api/GetLateComersList?authId=" + app.Petrov, "petrov", "fcm-petrov");
@@ -39,10 +40,14 @@ namespace CaldaZo.Tests
                 Assert.Equal((int)TimeSpan.FromMinutes(20).TotalMilliseconds, (int)petrov["lateTime"]);
                 Assert.Equal(5, (int)petrov["presenceState"]);
                 Assert.Equal("Проходная", (string)petrov["presenceLocation"]);
+
+                Server.ExitEventsNumbers = new[] { "exit" };
+                Assert.Empty(app.Get("/api/GetLateComersList?authId=" + app.Petrov, "petrov", "fcm-petrov")["contacts"]);
             }
             finally
             {
                 Server.LatecomersShowSelf = false;
+                Server.ExitEventsNumbers = exits;
             }
         }
 

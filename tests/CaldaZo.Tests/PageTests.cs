@@ -59,6 +59,8 @@ namespace CaldaZo.Tests
             Assert.DoesNotContain("Посетителев", app.Page($"/PassRequests?authId={auth}&mode=list&view=all"));
 
             Assert.Equal((500, "Ошибка! Organization not found!"), app.PostForm("/PassRequests", ("mode", "create"), ("authId", auth), ("orgId", Data.Warehouse), ("lastName", "Х")));
+            Assert.Equal((500, "Ошибка! brivimex.CreateVisitor/EditVisitor failed!"), app.PostForm("/PassRequests", ("mode", "create"), ("authId", auth), ("orgId", Data.Administration),
+                ("dateFrom", DateTime.Now.ToString("s")), ("dateTo", DateTime.Now.AddHours(1).ToString("s")), ("visitorId", Data.VisitorBelova), ("lastName", "Чужая")));
             Assert.Equal(401, app.PostForm("/PassRequests", ("mode", "delete"), ("authId", "unknown")).status);
         }
 
@@ -81,6 +83,17 @@ namespace CaldaZo.Tests
                 string list = app.Page($"/Services/Latecomers?authId={auth}&mode=list&date=2026-12-09");
                 Assert.Contains("<td>Сидорова Анна Сергеевна</td><td>ИТ-отдел</td><td>Офис, 2 этаж</td><td>25м</td>", list);
                 Assert.DoesNotContain("Кузнецов", list);
+
+                App.AddEvent(Data.Sidorova, Data.Office, 1, "2026-12-10T09:40:00");
+                App.AddEvent(Data.Sidorova, Data.Checkpoint, 3, "2026-12-10T12:00:00");
+                Assert.Contains("<td>Сидорова Анна Сергеевна</td><td>ИТ-отдел</td><td>Вне территории</td><td>30м</td>", app.Page($"/Services/Latecomers?authId={auth}&mode=list&date=2026-12-10"));
+
+                // Kuznetsov is on continuous illness since 30 days ago.
+                DateTime day = DateTime.Today.AddDays(-10);
+                while (day.DayOfWeek == DayOfWeek.Saturday || day.DayOfWeek == DayOfWeek.Sunday)
+                    day = day.AddDays(-1);
+                App.AddEvent(Data.Kuznetsov, Data.Office, 1, day.AddHours(9).AddMinutes(40).ToString("s"));
+                Assert.DoesNotContain("Кузнецов", app.Page($"/Services/Latecomers?authId={auth}&mode=list&date={day:yyyy-MM-dd}"));
 
                 App.AddEvent(Data.Sidorova, Data.Office, 1, "2027-03-08T09:35:00");
                 Assert.Contains("Нет опоздавших", app.Page($"/Services/Latecomers?authId={auth}&mode=list&date=2027-03-08"));

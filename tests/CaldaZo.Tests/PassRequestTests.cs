@@ -33,6 +33,10 @@ namespace CaldaZo.Tests
             DateTime since = DateTime.Today.AddDays(1).AddHours(10);
             var request = new { divisionId = Data.Administration, since, till = since.AddHours(4), visitReason = "Переговоры", brivimexId = "", lastName = "Гостев", firstName = "Гость", middleName = "Гостевич" };
             Assert.Equal(0, (int)Post("/api/PostPassOfficeRequest?authId=" + app.Ivanov, request)["status"]);
+            var known = new { divisionId = Data.Administration, since, till = since.AddHours(4), visitReason = "Переговоры", brivimexId = Data.VisitorOrlov, lastName = "Орлов", firstName = "Николай", middleName = "Петрович" };
+            Assert.Equal(0, (int)Post("/api/PostPassOfficeRequest?authId=" + app.Ivanov, known)["status"]);
+            var othersVisitor = new { divisionId = Data.Administration, since, till = since.AddHours(4), visitReason = "Переговоры", brivimexId = Data.VisitorBelova, lastName = "Чужая", firstName = "", middleName = "" };
+            Assert.Equal(APIStatus.Failed, (APIStatus)(int)Post("/api/PostPassOfficeRequest?authId=" + app.Ivanov, othersVisitor)["status"]);
 
             JObject list = app.Get("/api/GetPassOfficeRequestList?authId=" + app.Ivanov);
             Assert.Equal(0, (int)list["status"]);
@@ -56,6 +60,16 @@ namespace CaldaZo.Tests
                 Assert.Equal(1, info.Status);
             }
 
+            string password = Server.BrivimexPassword;
+            Server.BrivimexPassword = "wrong";
+            try
+            {
+                Assert.Equal(APIStatus.BrivimexOpenSessionError, (APIStatus)(int)app.Get("/api/GetPassOfficeRequestList?authId=" + app.Ivanov)["status"]);
+            }
+            finally
+            {
+                Server.BrivimexPassword = password;
+            }
             Server.LicenseInfo = new LicenseInfo();
             Assert.Equal(APIStatus.LicenseError, (APIStatus)(int)app.Get("/api/GetPassOfficeRequestList?authId=" + app.Ivanov)["status"]);
         }
@@ -63,14 +77,18 @@ namespace CaldaZo.Tests
         [Fact]
         public void VisitorsAreFoundByLastName()
         {
-            JObject found = app.Get("/api/VisitorsSearch?authId=x&filter=Орлов");
+            JObject found = app.Get($"/api/VisitorsSearch?authId={app.Ivanov}&filter=Орлов");
             Assert.Equal(Data.VisitorOrlov, (string)Assert.Single(found["visitors"])["brivimexId"]);
             Assert.NotEmpty((string)found["brivimexSessionId"]);
             Assert.Empty(app.Get("/api/VisitorsSearch?filter=Орлов")["visitors"]);
+            JObject stranger = app.Get("/api/VisitorsSearch?authId=x&filter=Орлов");
+            Assert.Equal(APIStatus.Unauthorized, (APIStatus)(int)stranger["status"]);
+            Assert.Empty(stranger["visitors"]);
 
-            var form = new FormUrlEncodedContent(new Dictionary<string, string> { ["lastName"] = "Белова", ["sessionId"] = (string)found["brivimexSessionId"] });
-            JObject old = JObject.Parse(app.Client.PostAsync("/api/VisitorsSearch0", form).Result.Content.ReadAsStringAsync().Result);
-            Assert.Equal("Мария", (string)Assert.Single(old["visitors"])["firstName"]);
+            Func<string, JObject> searchOld = authId => JObject.Parse(app.Client.PostAsync("/api/VisitorsSearch0", new FormUrlEncodedContent(new Dictionary<string, string>
+                { ["authId"] = authId, ["lastName"] = "Белова", ["sessionId"] = (string)found["brivimexSessionId"] })).Result.Content.ReadAsStringAsync().Result);
+            Assert.Equal("Мария", (string)Assert.Single(searchOld(app.Ivanov)["visitors"])["firstName"]);
+            Assert.Empty(searchOld("")["visitors"]);
         }
     }
 }

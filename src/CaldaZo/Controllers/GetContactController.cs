@@ -42,6 +42,7 @@ namespace CaldaZo.Controllers
 
             if (status == APIStatus.OK)
             {
+                BrivimexIntegration integrationService = null;
                 try
                 {
                     using (Database db = Server.OpenDatabase())
@@ -50,7 +51,7 @@ namespace CaldaZo.Controllers
 
                         if (userId > 0)
                         {
-                            BrivimexIntegration integrationService = new BrivimexIntegration(Server.BrivimexAddress);
+                            integrationService = new BrivimexIntegration(Server.BrivimexAddress);
                             int errorCode = integrationService.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
 
                             if (errorCode == 0)
@@ -119,6 +120,7 @@ namespace CaldaZo.Controllers
                 }
                 catch (Exception ex)
                 {
+                    integrationService?.CloseSession();
                     status = APIStatus.Exception;
                     Log.Error(ex.Message + '\n' + ex.StackTrace);
                 }

@@ -43,6 +43,7 @@ namespace CaldaZo.Controllers
             List<ContactListData> contactList = new List<ContactListData>(); 
             if (status == APIStatus.OK)
             {
+                BrivimexIntegration integrationService = null;
                 try
                 {
                     int stTime = Environment.TickCount;
@@ -61,7 +62,7 @@ namespace CaldaZo.Controllers
                             stTime = Environment.TickCount;
 
                             // Open session in Brivimex
-                            BrivimexIntegration integrationService = new BrivimexIntegration(Server.BrivimexAddress);
+                            integrationService = new BrivimexIntegration(Server.BrivimexAddress);
                             int errorCode = integrationService.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
 
                             if (errorCode == 0)
@@ -183,7 +184,7 @@ namespace CaldaZo.Controllers
                                         EventObject[] events;
                                         if (integrationService.GetEventsHistory(eventIds, personIds, null, territoryIds, fieldIds,
                                             new DateTime(currentTime.Year, currentTime.Month, currentTime.Day, 0, 0, 0),
-                                            new DateTime(currentTime.Year, currentTime.Month, currentTime.Day, 23, 59, 0),
+                                            new DateTime(currentTime.Year, currentTime.Month, currentTime.Day, 23, 59, 59),
                                             out events, false) == 0)
                                         {
                                             Log.Debug(string.Format("GetEventsHistory - {0}", Environment.TickCount - stTime));
@@ -272,6 +273,7 @@ namespace CaldaZo.Controllers
                 }
                 catch (Exception ex)
                 {
+                    integrationService?.CloseSession();
                     status = APIStatus.Exception;
                     exceptionMessage = ex.Message + Environment.NewLine + ex.StackTrace;
                     Log.Error(exceptionMessage);

@@ -21,15 +21,22 @@ namespace CaldaZo.Controllers
         }
 
         [HttpGet]
-        public IActionResult Get(string id)
+        public IActionResult Get(string authId, string id)
         {
             byte[] imgBytes = Array.Empty<byte>();
 
             try
             {
                 string imgPath = Path.Combine(Path.GetTempPath(), Path.GetFileName(id ?? string.Empty));
-                
-                if (System.IO.File.Exists(imgPath))
+                long userId = 0;
+                if (!string.IsNullOrWhiteSpace(authId))
+                {
+                    using (Database database = Server.OpenDatabase())
+                        userId = database.GetUserId(authId);
+                }
+
+                // The temporary image is given only to a registered device.
+                if (userId > 0 && System.IO.File.Exists(imgPath))
                 {
                     imgBytes = System.IO.File.ReadAllBytes(imgPath);
                     System.IO.File.Delete(imgPath);

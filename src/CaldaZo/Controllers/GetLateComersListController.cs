@@ -43,6 +43,7 @@ namespace CaldaZo.Controllers
             List<ContactListData> contactList = new List<ContactListData>(); 
             if (status == APIStatus.OK)
             {
+                BrivimexIntegration integrationService = null;
                 try
                 {
                     int stTime = Environment.TickCount;
@@ -61,7 +62,7 @@ namespace CaldaZo.Controllers
                             stTime = Environment.TickCount;
 
                             // Open session in Brivimex
-                            BrivimexIntegration integrationService = new BrivimexIntegration(Server.BrivimexAddress);
+                            integrationService = new BrivimexIntegration(Server.BrivimexAddress);
                             int errorCode = integrationService.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
 
                             if (errorCode == 0)
@@ -202,6 +203,7 @@ namespace CaldaZo.Controllers
                 }
                 catch (Exception ex)
                 {
+                    integrationService?.CloseSession();
                     status = APIStatus.Exception;
                     exceptionMessage = ex.Message + Environment.NewLine + ex.StackTrace;
                     Log.Error(exceptionMessage);

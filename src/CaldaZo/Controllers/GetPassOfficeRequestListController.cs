@@ -21,7 +21,8 @@ namespace CaldaZo.Controllers
                                                     DateTime dateTo,
                                                     bool nestedOrgs,
                                                     bool issued,
-                                                    bool accepted)
+                                                    bool accepted,
+                                                    ref APIStatus status)
     {
       var result = new List<PassOfficeRequestData>();
       var prList = new List<BrivimexIntegration.PassRequest2>();
@@ -74,12 +75,14 @@ namespace CaldaZo.Controllers
         else
         {
           Log.Error("Database.GetUserPassRequests failed!");
+          status = APIStatus.Failed;
         }
         brivimex.CloseSession();
       }
       else
       {
         Log.Error("Brivimex.OpenSession failed!");
+        status = APIStatus.BrivimexOpenSessionError;
       }
       return result;
     }
@@ -113,7 +116,7 @@ namespace CaldaZo.Controllers
             var userId = database.GetUserId(authId);
             if (userId > 0)
             {
-              requests = GetRequests(database, userId, "", DateTime.MinValue, DateTime.MaxValue, true, true, true);
+              requests = GetRequests(database, userId, "", DateTime.MinValue, DateTime.MaxValue, true, true, true, ref status);
             }
             else if (0 == userId)
             {

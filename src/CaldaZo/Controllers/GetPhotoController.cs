@@ -1,3 +1,4 @@
+using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using CaldaZo.API;
 using System;
@@ -76,6 +77,13 @@ namespace CaldaZo.Controllers
       if (HttpContext.RequestAborted.IsCancellationRequested)
       {
         Log.Error("Request cancelled by client!");
+      }
+      // The reply is the image alone, so a failure is told by the HTTP status code.
+      if (APIStatus.OK != status)
+      {
+        Response.StatusCode = APIStatus.Unauthorized == status ? StatusCodes.Status401Unauthorized
+          : APIStatus.AuthIdNotSpecified == status || APIStatus.ContactIdNotSpecified == status ? StatusCodes.Status400BadRequest
+          : StatusCodes.Status500InternalServerError;
       }
       return new FileContentResult(photo, "image/jpeg");
     }

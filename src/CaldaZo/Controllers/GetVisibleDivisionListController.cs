@@ -68,8 +68,12 @@ namespace CaldaZo.Controllers
                     }
                   }
                 }
+                else
+                  status = APIStatus.Failed;
                 brivimex.CloseSession();
               }
+              else
+                status = APIStatus.BrivimexOpenSessionError;
               foreach (var keyOrg in keyOrgs)
               {
                 var resultOrg = GetOrg(keyOrg, "");

@@ -1,6 +1,8 @@
 using Microsoft.AspNetCore.Mvc;
 using CaldaZo.API;
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
 // For more information on enabling Web API for empty projects, visit https://go.microsoft.com/fwlink/?LinkID=397860
 
@@ -10,6 +12,14 @@ namespace CaldaZo.Controllers
   [ApiController]
   public class PostPassOfficeRequestController : ControllerBase
   {
+    private bool IsVisibleOrganization(Database database, long userId, BrivimexIntegration brivimex, string orgId)
+    {
+      if (0 != brivimex.GetOrganizationsHierarchy(out BrivimexIntegration.OrgHierarchy hierarchy, out _, out _) || !database.GetUserVisibilities(userId, out List<Database.Visibility> visibilities))
+        return false;
+      return visibilities.Any(v => BrivimexIntegration.FindOrganizationInHierarchy(hierarchy, v.BrivimexOrgId, out _) is BrivimexIntegration.OrgHierarchy org
+        && BrivimexIntegration.FindOrganizationInHierarchy(org, orgId, out _) != null);
+    }
+
     private bool CreateRequest(Database database, long userId, string orgId, DateTime date, DateTime dateFrom, DateTime dateTo,
       string purpose, string description, string visitorId = null, string lastName = null, string firstName = null,
       string middleName = null, string tabNum = null)
@@ -22,6 +32,11 @@ namespace CaldaZo.Controllers
         if(string.IsNullOrEmpty(visitorId))
         {
           err = brivimex.CreateVisitor(orgId, lastName, firstName, middleName, tabNum, out visitorId);
+        }
+        // Only a visitor of an organization the user sees may be changed.
+        else if (0 != brivimex.GetPerson(visitorId, out BrivimexIntegration.User visitor) || !IsVisibleOrganization(database, userId, brivimex, visitor.OrgId))
+        {
+          err = -1;
         }
         else
         {

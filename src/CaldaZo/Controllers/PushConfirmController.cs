@@ -39,6 +39,7 @@ namespace CaldaZo.Controllers
 			// Собственно отправка Push - подтверждения
 			if (apiStatus == APIStatus.OK)
 			{
+				BrivimexIntegration brivimexIntegration = null;
 				try
 				{
 					using (Database database = Server.OpenDatabase(false))
@@ -67,7 +68,7 @@ namespace CaldaZo.Controllers
 							{
 								//-------------------------------
 								// Отправка сообщения
-								BrivimexIntegration brivimexIntegration = new BrivimexIntegration(Server.BrivimexAddress);
+								brivimexIntegration = new BrivimexIntegration(Server.BrivimexAddress);
 								int brivimexErrorCode = brivimexIntegration.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
 								if (brivimexErrorCode == 0)
 								{
@@ -143,6 +144,7 @@ namespace CaldaZo.Controllers
 				}
 				catch (Exception ex)
 				{
+					brivimexIntegration?.CloseSession();
 					apiStatus = APIStatus.Exception;
 					Log.Error($"{ex.Message}\n{ex.StackTrace}");
 				}

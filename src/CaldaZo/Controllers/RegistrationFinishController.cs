@@ -170,7 +170,7 @@ namespace CaldaZo.Controllers
 									apiStatus = APIStatus.Failed;
 								}
 							}
-							else
+							else if (apiStatus == APIStatus.OK)
 							{
 								Log.Error($"Get user failed!");
 								apiStatus = APIStatus.Failed;

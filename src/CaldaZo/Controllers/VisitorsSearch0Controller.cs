@@ -10,11 +10,29 @@ namespace CaldaZo.Controllers
 	public class VisitorsSearch0Controller : ControllerBase
 	{
 		[HttpPost]
-		public VisitorsSearch0 Post([FromForm]string sessionId, [FromForm]string lastName, [FromForm]string firstName, [FromForm]string middleName)
+		public VisitorsSearch0 Post([FromForm]string authId, [FromForm]string sessionId, [FromForm]string lastName, [FromForm]string firstName, [FromForm]string middleName)
 		{
 			// Формирование ответа API
 			APIStatus apiStatus = APIStatus.OK;
 			List<VisitorInfo> visitors = new List<VisitorInfo>();
+
+			// Поиск доступен только пользователю с зарегистрированным устройством
+			if (string.IsNullOrWhiteSpace(authId))
+			{
+				Log.Error("AuthId is not specified");
+				apiStatus = APIStatus.AuthIdNotSpecified;
+			}
+			else
+			{
+				using (Database database = Server.OpenDatabase())
+				{
+					long userId = database.GetUserId(authId);
+					if (userId == 0)
+						apiStatus = APIStatus.Unauthorized;
+					else if (userId < 0)
+						apiStatus = APIStatus.Failed;
+				}
+			}
 
 			// Двойной поиск - сначала на существующей сессии, потом открывается новая
 			BrivimexIntegration brivimexIntegration = new BrivimexIntegration(Server.BrivimexAddress);
@@ -22,7 +40,12 @@ namespace CaldaZo.Controllers
 			int brivimexErrorCode;
 
 			// Открыть сессию 
-			if (!string.IsNullOrWhiteSpace(sessionId))
+			if (apiStatus != APIStatus.OK)
+			{
+				// без авторизации поиск не выполняется
+				brivimexErrorCode = -1;
+			}
+			else if (!string.IsNullOrWhiteSpace(sessionId))
 			{
 				// продолжаем работу с сессией 
 				brivimexErrorCode = brivimexIntegration.ContinueSession(sessionId);

@@ -21,6 +21,17 @@ namespace CaldaZo.Controllers
 				Log.Error("AuthId is not specified");
 				apiStatus = APIStatus.AuthIdNotSpecified;
 			}
+			else
+			{
+				using (Database database = Server.OpenDatabase())
+				{
+					long userId = database.GetUserId(authId);
+					if (userId == 0)
+						apiStatus = APIStatus.Unauthorized;
+					else if (userId < 0)
+						apiStatus = APIStatus.Failed;
+				}
+			}
 			if (apiStatus == APIStatus.OK)
 			{
 				try
@@ -84,7 +95,6 @@ namespace CaldaZo.Controllers
 			else
 			{
 				// Выдаем пустой список, АПИ-метод выполнен неочень успешно
-				apiStatus = APIStatus.Failed;
 			}
 
 			// проверка соединения (завершение, если клиент разорвал соединение)

@@ -133,6 +133,9 @@ namespace CaldaZo.Pages
             {
                 if (string.IsNullOrEmpty(visitorId))
                     res = brivimex.CreateVisitor(orgId, lastName, firstName, middleName, tabNum, out visitorId);
+                // Only a visitor of an organization the user sees may be changed.
+                else if (brivimex.GetPerson(visitorId, out BrivimexIntegration.User visitor) != 0 || !IsVisibleOrganization(visitor.OrgId))
+                    res = -1;
                 else
                     res = brivimex.EditVisitor(visitorId, orgId, lastName, firstName, middleName, tabNum);
                 if (res == 0)

@@ -163,7 +163,7 @@ namespace CaldaZo.Pages.Admin
             PageContent = PageContent.Replace("%AUTH_NEEDED%", !SessionIsValid ? "true" : "false");
             // Only "dark" turns on the dark theme; every other value, null included, gives false.
             PageContent = PageContent.Replace("%DARK_THEME%", theme != null && theme == "dark" ? "true" : " false");
-            PageContent = PageContent.Replace("%AUTH_FROM_APP%", authId != null && theme != "" ? "false" : " true");
+            PageContent = PageContent.Replace("%AUTH_FROM_APP%", !string.IsNullOrEmpty(authId) ? "true" : "false");
 
             // Check license type and validation.
             string licenseHeaderText = "";
@@ -234,6 +234,15 @@ namespace CaldaZo.Pages.Admin
 
             if (mode == "logoff")
             {
+                // An operator's session on the access-control server ends with the sign-out.
+                var operatorName = HttpContext.User.FindFirst(ClaimTypes.Name);
+                var operatorSession = HttpContext.User.FindFirst(ClaimTypes.NameIdentifier);
+                if (operatorName != null && operatorName.Value != "" && operatorSession != null)
+                {
+                    var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
+                    if (brivimex.ContinueSession(operatorSession.Value) == 0)
+                        brivimex.CloseSession();
+                }
                 await HttpContext.SignOutAsync("Cookies").ConfigureAwait(false);
                 return StatusCode(200);
             }
@@ -301,9 +310,11 @@ namespace CaldaZo.Pages.Admin
                                     }
                                     else
                                     {
-                                        // Overwrites the licence message set above, so the reply
-                                        // carries only this generic text.
-                                        errorMessage = "Error";
+                                        // The refused role is removed again; a licence message
+                                        // set above is kept.
+                                        database.DeleteRole(roleId, out _);
+                                        if (errorMessage == "")
+                                            errorMessage = "Error";
                                     }
                                 }
                             }
@@ -443,9 +454,15 @@ namespace CaldaZo.Pages.Admin
 
                                 // Check users services license limit.
                                 var userServicesCount = database.GetUseServicesUsersCount();
+                                // A missing office licence or a failed write undoes the whole
+                                // change.
+                                if (!success)
+                                {
+                                    database.Rollback();
+                                }
                                 // A negative maximum means no limit; the count is read after the
                                 // changes so it reflects the new role permissions.
-                                if (Server.LicenseInfo.UsersUseServicesMax < 0 || userServicesCount <= Server.LicenseInfo.UsersUseServicesMax)
+                                else if (Server.LicenseInfo.UsersUseServicesMax < 0 || userServicesCount <= Server.LicenseInfo.UsersUseServicesMax)
                                 {
                                     var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
                                     var result = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
@@ -472,9 +489,8 @@ namespace CaldaZo.Pages.Admin
                                 }
                             }
 
-                            // An unknown code in the list is skipped silently, but a missing
-                            // office licence or a failed write gives an error reply even though
-                            // the transaction was already committed.
+                            // An unknown code in the list is skipped silently; a missing office
+                            // licence or a failed write gives an error reply after the rollback.
                             if (success)
                             {
                                 // Bumping the users change id lets clients see that permissions
@@ -592,12 +608,9 @@ namespace CaldaZo.Pages.Admin
                             }
                         }
 
-                        // Delete all existed organizations.
-                        if (brivimexOrgsLoaded)
-                        {
-                            // Only the first element of user is used as the target user.
-                            database.DeleteAllOrgFromUserVisibility(user[0]);
-                        }
+                        // Delete all existed organizations; the submitted ones replace them.
+                        // Only the first element of user is used as the target user.
+                        database.DeleteAllOrgFromUserVisibility(user[0]);
 
                         string jsonString = "[";
                         for (int i = 0; i < userOrgs.Length; i++)
@@ -936,7 +949,8 @@ namespace CaldaZo.Pages.Admin
                         GetOrgsAndTerritories();
 
                         // Filtering first marks every territory not Primary or Starred with type
-                        // -1; the pruning pass then hides folders with no visible descendants.
+                        // -1; the pruning pass then hides folders with no visible descendants
+                        // and shows again those that have some.
                         FilterTerritories(territories);
                         DeleteEmptyFolderInTerritories(territories);
 
@@ -1229,7 +1243,9 @@ namespace CaldaZo.Pages.Admin
                     // to ContinueSession.
                     return (true, "", login, brivimex.SessionId);
                 }
-                else if (result == -1)
+                // A refused operator's session is closed at once.
+                brivimex.CloseSession();
+                if (result == -1)
                 {
                     Log.Warning($"CheckRole failed ({login})");
                     return (false, "Оператор не имеет прав на администирование Brivimex Сотрудник.", "", "");
@@ -1292,7 +1308,10 @@ namespace CaldaZo.Pages.Admin
                     st.Type = -1;
                 };
             }
-            return t.SubTerritories.Where(x => x.Type != -1).Any();
+            if (!t.SubTerritories.Where(x => x.Type != -1).Any()) return false;
+            // A folder of another type stays as long as it holds visible territories.
+            if (t.Type == -1) t.Type = (int)Territory.Primary;
+            return true;
         }
 
         /// <summary>

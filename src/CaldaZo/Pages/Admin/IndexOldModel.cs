@@ -125,7 +125,12 @@ namespace CaldaZo.Pages.Admin
                 if (!DeleteEmptyFolderInTerritories(item))
                     item.Type = -1;
             }
-            return t.SubTerritories.Where(x => x.Type != -1).Any();
+            if (!t.SubTerritories.Where(x => x.Type != -1).Any())
+                return false;
+            // A folder of another type stays as long as it holds visible territories.
+            if (t.Type == -1)
+                t.Type = 0;
+            return true;
         }
         private void GetTerritoriesJson(List<HierarchyList> list, BrivimexIntegration.TerritoryHierarchy territory, int level)
         {
@@ -166,6 +171,7 @@ namespace CaldaZo.Pages.Admin
                         {
                             if (!db.GetRolesList(out Roles))
                             {
+                                ErrorMessage = "Ошибка! database.GetRolesList failed!";
                             }
                         }
                         break;

@@ -159,12 +159,10 @@ namespace CaldaZo.Pages.Services
                                 Name = user.LastName + @" " + user.FirstName + @" " + user.MiddleName,
                                 Organization = user.OrgName
                             };
-                            // Persons without a territory name are dropped from the list entirely.
-                            if (!String.IsNullOrWhiteSpace(user.TerritoryName))
+                            // Persons without a territory name are shown as outside the territory.
+                            if (user.UserData is Latecomers.LateData)
                             {
                                 luser.Territory = !String.IsNullOrWhiteSpace(user.TerritoryName) ? user.TerritoryName : "Вне территории";
-                                // UserData is expected to hold a LateData here; any other type
-                                // makes the cast null and this line throws.
                                 TimeSpan t = (user.UserData as Latecomers.LateData).LateTime;
                                 // A zero lateness leaves LateTime empty rather than showing "0c".
                                 if (t != default(TimeSpan))

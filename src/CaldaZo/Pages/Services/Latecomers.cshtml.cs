@@ -92,10 +92,10 @@ namespace CaldaZo.Pages.Services
             using (Database db = Server.OpenDatabase(false))
             {
                 long userDbId;
-                string userDeviceType;
+                string fcmId;
                 // A non-positive result means the authId is unknown; the page then renders as if
                 // unauthenticated.
-                if (db.GetDeviceId(authId, out userDbId, out userDeviceType) <= 0)
+                if (db.GetDeviceId(authId, out userDbId, out fcmId) <= 0)
                 {
                     return;
                 }
@@ -110,13 +110,13 @@ namespace CaldaZo.Pages.Services
                     {
                         if (db.GetUser(userDbId, out Database.User dbUser))
                         {
-                            BrivimexIntegration pars = new BrivimexIntegration(Server.BrivimexAddress);
-                            int ret = pars.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
+                            BrivimexIntegration brivimex = new BrivimexIntegration(Server.BrivimexAddress);
+                            int ret = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
                             // Any non-zero code from OpenSession skips the schedule check, so
                             // NoWorktime stays true.
                             if (ret == 0)
                             {
-                                ret = pars.GetPersonWorktimeSchedule(dbUser.BrivimexId, out string worktimeSchByPerson);
+                                ret = brivimex.GetPersonWorktimeSchedule(dbUser.BrivimexId, out string worktimeSchByPerson);
                                 // An empty Guid string means the person has no worktime schedule
                                 // assigned, which is the same as none.
                                 if ((ret == 0) && (worktimeSchByPerson != Guid.Empty.ToString()))
@@ -124,7 +124,7 @@ namespace CaldaZo.Pages.Services
                                     NoWorktime = false;
                                 }
 
-                                pars.CloseSession();
+                                brivimex.CloseSession();
                             }
                         }
 
@@ -140,15 +140,15 @@ namespace CaldaZo.Pages.Services
                 }
                 else if (Mode == "list")
                 {
-                    BrivimexIntegration pars = new BrivimexIntegration(Server.BrivimexAddress);
-                    int ret = pars.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
+                    BrivimexIntegration brivimex = new BrivimexIntegration(Server.BrivimexAddress);
+                    int ret = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
                     if (ret == 0)
                     {
-                        pars.GetOrganizationsHierarchy(out BrivimexIntegration.OrgHierarchy orgHierarchy, out DorveLia.OrgUnit[] orgUnits, out DorveLia.Person[] persons);
-                        pars.GetTerritoriesHierarchy(out BrivimexIntegration.TerritoryHierarchy territoryHierarchy, out DorveLia.Territory[] territories);
+                        brivimex.GetOrganizationsHierarchy(out BrivimexIntegration.OrgHierarchy orgHierarchy, out DorveLia.OrgUnit[] orgUnits, out DorveLia.Person[] persons);
+                        brivimex.GetTerritoriesHierarchy(out BrivimexIntegration.TerritoryHierarchy territoryHierarchy, out DorveLia.Territory[] territories);
                         // The lateness computation is done for the given date and the requesting
                         // user's database id.
-                        Latecomers.GetLatecomesList(pars, db, orgHierarchy, orgUnits, persons, territories, userDbId, date.Value, out List<BrivimexIntegration.User> lateUsers);
+                        Latecomers.GetLatecomesList(brivimex, db, orgHierarchy, orgUnits, persons, territories, userDbId, date.Value, out List<BrivimexIntegration.User> lateUsers);
 
                         users.Clear();
                         foreach (BrivimexIntegration.User user in lateUsers)
@@ -184,7 +184,7 @@ namespace CaldaZo.Pages.Services
                             }
                         }
 
-                        pars.CloseSession();
+                        brivimex.CloseSession();
                     }
                     else
                     {

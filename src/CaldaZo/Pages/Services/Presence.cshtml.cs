@@ -91,27 +91,27 @@ namespace CaldaZo.Pages.Services
 
                 if (Mode == "list")
                 {
-                    BrivimexIntegration pars = new BrivimexIntegration(Server.BrivimexAddress);
-                    int ret = pars.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
+                    BrivimexIntegration brivimex = new BrivimexIntegration(Server.BrivimexAddress);
+                    int ret = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
                     if (ret == 0)
                     {
                         List<BrivimexIntegration.User> presenceUsers = new List<BrivimexIntegration.User>();
                         if (View == "in")
                         {
-                            pars.GetOrganizationsHierarchy(out BrivimexIntegration.OrgHierarchy orgHierarchy, out DorveLia.OrgUnit[] orgUnits, out DorveLia.Person[] persons);
-                            pars.GetTerritoriesHierarchy(out BrivimexIntegration.TerritoryHierarchy territoryHierarchy, out DorveLia.Territory[] territories);
-                            Presence.GetPresenceList(pars, db, orgHierarchy, orgUnits, persons, territories, userDbId, out presenceUsers);
-                            pars.SetUsersPhoto(presenceUsers);
+                            brivimex.GetOrganizationsHierarchy(out BrivimexIntegration.OrgHierarchy orgHierarchy, out DorveLia.OrgUnit[] orgUnits, out DorveLia.Person[] persons);
+                            brivimex.GetTerritoriesHierarchy(out BrivimexIntegration.TerritoryHierarchy territoryHierarchy, out DorveLia.Territory[] territories);
+                            Presence.GetPresenceList(brivimex, db, orgHierarchy, orgUnits, persons, territories, userDbId, out presenceUsers);
+                            brivimex.SetUsersPhoto(presenceUsers);
                         }
                         else if (View == "out")
                         {
-                            pars.GetOrganizationsHierarchy(out BrivimexIntegration.OrgHierarchy orgHierarchy, out DorveLia.OrgUnit[] orgUnits, out DorveLia.Person[] persons);
-                            pars.GetTerritoriesHierarchy(out BrivimexIntegration.TerritoryHierarchy territoryHierarchy, out DorveLia.Territory[] territories);
+                            brivimex.GetOrganizationsHierarchy(out BrivimexIntegration.OrgHierarchy orgHierarchy, out DorveLia.OrgUnit[] orgUnits, out DorveLia.Person[] persons);
+                            brivimex.GetTerritoriesHierarchy(out BrivimexIntegration.TerritoryHierarchy territoryHierarchy, out DorveLia.Territory[] territories);
                             // Visibilities hold the organization ids whose staff the caller may
                             // see.
                             List<string> orgIds = dbUser.Visibilities.Select(x => x.BrivimexOrgId).ToList();
                             // ---- все сотрудники включенные в видимость
-                            pars.GetOrganizationsPersons(orgUnits, persons, orgIds, out presenceUsers);
+                            brivimex.GetOrganizationsPersons(orgUnits, persons, orgIds, out presenceUsers);
                             // ---- исключаем из списка себя
                             if (!Server.PresenceShowSelf)
                             {
@@ -121,20 +121,20 @@ namespace CaldaZo.Pages.Services
                             }
 
                             // ---- список находящихся на территории
-                            Presence.GetPresenceList(pars, db, orgHierarchy, orgUnits, persons, territories, userDbId, out List<BrivimexIntegration.User> presentPersons);
+                            Presence.GetPresenceList(brivimex, db, orgHierarchy, orgUnits, persons, territories, userDbId, out List<BrivimexIntegration.User> presentPersons);
 
                             // ---- исключаем находящихся на территории
                             presenceUsers = presenceUsers.Where(x => !presentPersons.Select(y => y.Id).Contains(x.Id)).ToList();
 
-                            pars.SetUsersPhoto(presenceUsers);
+                            brivimex.SetUsersPhoto(presenceUsers);
                         }
                         else if (View == "subscription")
                         {
-                            pars.GetOrganizationsHierarchy(out BrivimexIntegration.OrgHierarchy orgHierarchy, out DorveLia.OrgUnit[] orgUnits, out DorveLia.Person[] persons);
-                            pars.GetTerritoriesHierarchy(out BrivimexIntegration.TerritoryHierarchy territoryHierarchy, out DorveLia.Territory[] territories);
+                            brivimex.GetOrganizationsHierarchy(out BrivimexIntegration.OrgHierarchy orgHierarchy, out DorveLia.OrgUnit[] orgUnits, out DorveLia.Person[] persons);
+                            brivimex.GetTerritoriesHierarchy(out BrivimexIntegration.TerritoryHierarchy territoryHierarchy, out DorveLia.Territory[] territories);
                             List<string> orgIds = dbUser.Visibilities.Select(x => x.BrivimexOrgId).ToList();
-                            pars.GetOrganizationsPersons(orgUnits, persons, orgIds, out presenceUsers);
-                            pars.SetUsersPhoto(presenceUsers);
+                            brivimex.GetOrganizationsPersons(orgUnits, persons, orgIds, out presenceUsers);
+                            brivimex.SetUsersPhoto(presenceUsers);
                         }
 
                         // Subscriptions are keyed by Brivimex person id; a missing key means no
@@ -191,7 +191,7 @@ namespace CaldaZo.Pages.Services
                             .OrderByDescending(x => x.SubscriptionType)
                             .ToList();
 
-                        pars.CloseSession();
+                        brivimex.CloseSession();
                     }
                     else
                     {

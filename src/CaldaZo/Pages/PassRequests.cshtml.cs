@@ -75,13 +75,13 @@ namespace CaldaZo.Pages
             organizations = new List<BrivimexIntegration.OrgHierarchy>();
             var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
             int res = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-            if (res == 0)
+            if (res == BrivimexResult.OK)
             {
                 BrivimexIntegration.OrgHierarchy hierarchy;
                 DorveLia.OrgUnit[] divisions;
                 DorveLia.Person[] workers;
                 res = brivimex.GetOrganizationsHierarchy(out hierarchy, out divisions, out workers);
-                if (res == 0)
+                if (res == BrivimexResult.OK)
                 {
                     List<Database.Visibility> userVisibilities;
                     if (database.GetUserVisibilities(database.GetUserId(AuthId), out userVisibilities))
@@ -129,21 +129,21 @@ namespace CaldaZo.Pages
             bool requestOk = false;
             var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
             int res = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-            if (res == 0)
+            if (res == BrivimexResult.OK)
             {
                 if (string.IsNullOrEmpty(visitorId))
                     res = brivimex.CreateVisitor(orgId, lastName, firstName, middleName, tabNum, out visitorId);
                 // Only a visitor of an organization the user sees may be changed.
-                else if (brivimex.GetPerson(visitorId, out BrivimexIntegration.User visitor) != 0 || !IsVisibleOrganization(visitor.OrgId))
-                    res = -1;
+                else if (brivimex.GetPerson(visitorId, out BrivimexIntegration.User visitor) != BrivimexResult.OK || !IsVisibleOrganization(visitor.OrgId))
+                    res = BrivimexResult.Fail;
                 else
                     res = brivimex.EditVisitor(visitorId, orgId, lastName, firstName, middleName, tabNum);
-                if (res == 0)
+                if (res == BrivimexResult.OK)
                 {
                     int cardNumber = 0;
                     string reqId;
                     res = brivimex.CreateVisitorRequest(orgId, date, dateFrom, dateTo, visitorId, description, purpose, cardNumber, out reqId);
-                    if (res == 0)
+                    if (res == BrivimexResult.OK)
                     {
                         if (database.AddPassRequest(userId, reqId, cardNumber) > 0)
                         {
@@ -192,10 +192,10 @@ namespace CaldaZo.Pages
 
             var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
             int res = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-            if (res == 0)
+            if (res == BrivimexResult.OK)
             {
                 res = brivimex.DeleteVisitorRequest(requestId);
-                if (res == 0)
+                if (res == BrivimexResult.OK)
                 {
                     ErrorMessage = "";
                     requestOk = true;
@@ -220,7 +220,7 @@ namespace CaldaZo.Pages
             var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
             int res = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
 
-            if (res == 0)
+            if (res == BrivimexResult.OK)
             {
                 List<BrivimexIntegration.PassRequest> passRequests;
                 if (!String.IsNullOrWhiteSpace(requestId))
@@ -233,7 +233,7 @@ namespace CaldaZo.Pages
                 }
                 else
                     res = brivimex.GetVisitorRequests(orgId, dateFrom, dateTo, nestedOrgs, issued, accepted, true, true, false, out passRequests);
-                if (res == 0)
+                if (res == BrivimexResult.OK)
                 {
                     List<string> userRequests;
                     if (database.GetUserPassRequestList(userId, out userRequests))

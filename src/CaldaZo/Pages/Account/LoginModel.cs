@@ -86,7 +86,7 @@ namespace CaldaZo.Pages.Account
 
             var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
             int iRes = brivimex.OpenSession("", login, password);
-            if (iRes == 0)
+            if (iRes == BrivimexResult.OK)
                 return new SystemUser() { LoginName = login, SessionID = brivimex.SessionId };
             return null;
         }

@@ -240,7 +240,7 @@ namespace CaldaZo.Pages.Admin
                 if (operatorName != null && operatorName.Value != "" && operatorSession != null)
                 {
                     var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
-                    if (brivimex.ContinueSession(operatorSession.Value) == 0)
+                    if (brivimex.ContinueSession(operatorSession.Value) == BrivimexResult.OK)
                         brivimex.CloseSession();
                 }
                 await HttpContext.SignOutAsync("Cookies").ConfigureAwait(false);
@@ -591,9 +591,9 @@ namespace CaldaZo.Pages.Admin
                         List<(string brivimexId, string name)> orgsList = new List<(string brivimexId, string name)>();
                         var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
                         var result = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-                        if (result == 0)
+                        if (result == BrivimexResult.OK)
                         {
-                            if (brivimex.GetOrganizationsFullList(out orgsList) == 0)
+                            if (brivimex.GetOrganizationsFullList(out orgsList) == BrivimexResult.OK)
                             {
                                 brivimexOrgsLoaded = true;
                             }
@@ -601,7 +601,7 @@ namespace CaldaZo.Pages.Admin
                             // Check users visible count with setting limit.
                             result = brivimex.CheckNumAllowedPersonsInOrgs(userOrgs, out bool permissionGranted);
                             brivimex.CloseSession();
-                            if (result == 0 && !permissionGranted)
+                            if (result == BrivimexResult.OK && !permissionGranted)
                             {
                                 return StatusCode(403, "Превышено максимальное число видимых пользователей равное " +
                                     $"{Server.LimitMaxAllowedVisiblePersons.ToString()}. Сократите число видимых подразделений. ");
@@ -723,7 +723,7 @@ namespace CaldaZo.Pages.Admin
                     {
                         var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
                         var result = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-                        if (result == 0)
+                        if (result == BrivimexResult.OK)
                         {
                             for (int i = 0; i < user.Length; i++)
                             {
@@ -737,11 +737,11 @@ namespace CaldaZo.Pages.Admin
                                         var uniqKey = info.phone != "" ? Server.BrivimexPhoneField : Server.BrivimexEmailField;
                                         var uniqValue = info.phone != "" ? info.phone : info.email;
                                         result = brivimex.FindPerson(uniqKey, uniqValue, out BrivimexIntegration.User brivimexUser, out bool loaded);
-                                        if (result == 0)
+                                        if (result == BrivimexResult.OK)
                                         {
-                                            if (brivimex.GetPersonMainIdentifier(brivimexUser.Id, out string primaryId) == 0)
+                                            if (brivimex.GetPersonMainIdentifier(brivimexUser.Id, out string primaryId) == BrivimexResult.OK)
                                             {
-                                                if (brivimex.GenerateQRCode(primaryId, out string imageData) == 0)
+                                                if (brivimex.GenerateQRCode(primaryId, out string imageData) == BrivimexResult.OK)
                                                 {
                                                     Log.Debug($"PrimaryId (QRCode) generated for person {brivimexUser.LastName} {brivimexUser.FirstName} {brivimexUser.MiddleName}");
 
@@ -817,7 +817,7 @@ namespace CaldaZo.Pages.Admin
                         {
                             var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
                             var result = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-                            if (result == 0)
+                            if (result == BrivimexResult.OK)
                             {
                                 UsersJson = "[";
                                 for (int i = 0; i < users.Count; i++)
@@ -893,7 +893,7 @@ namespace CaldaZo.Pages.Admin
                         {
                             var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
                             var result = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-                            if (result == 0)
+                            if (result == BrivimexResult.OK)
                             {
                                 UsersJson = "[";
                                 var brivimexOrgs = new List<(string brivimexId, string name)>();
@@ -966,7 +966,7 @@ namespace CaldaZo.Pages.Admin
                         {
                             var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
                             var result = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-                            if (result == 0)
+                            if (result == BrivimexResult.OK)
                             {
                                 UsersJson = "[";
                                 var brivimexOrgs = new List<(string brivimexId, string name)>();
@@ -1018,7 +1018,7 @@ namespace CaldaZo.Pages.Admin
                             {
                                 var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
                                 var result = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-                                if (result == 0)
+                                if (result == BrivimexResult.OK)
                                 {
                                     foreach (var pass in list)
                                     {
@@ -1030,10 +1030,10 @@ namespace CaldaZo.Pages.Admin
                                             var uniqKey = !string.IsNullOrWhiteSpace(userInfo.phone) ? Server.BrivimexPhoneField : Server.BrivimexEmailField;
                                             var uniqValue = !string.IsNullOrWhiteSpace(userInfo.phone) ? userInfo.phone : userInfo.email;
                                             result = brivimex.FindPerson(uniqKey, uniqValue, out BrivimexIntegration.User person, out bool loaded);
-                                            if (result == 0)
+                                            if (result == BrivimexResult.OK)
                                             {
                                                 result = brivimex.GetPerson(person.Id, out BrivimexIntegration.User applier);
-                                                if (result == 0)
+                                                if (result == BrivimexResult.OK)
                                                 {
                                                     applierName = applier.LastName + " " + applier.FirstName + " " + applier.MiddleName;
                                                 }
@@ -1042,7 +1042,7 @@ namespace CaldaZo.Pages.Admin
                                         // A request the external system cannot return is left out
                                         // of the list instead of failing the load.
                                         result = brivimex.GetVisitorRequest(pass.visitorId, out BrivimexIntegration.PassRequest passRequest);
-                                        if (result == 0)
+                                        if (result == BrivimexResult.OK)
                                         {
                                             requests.Add(new PassRequestInfo { Id = pass.id, UserName = applierName, Request = passRequest });
                                         }
@@ -1270,7 +1270,7 @@ namespace CaldaZo.Pages.Admin
             organizations = new BrivimexIntegration.OrgHierarchy();
             var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
             var result = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-            if (result == 0)
+            if (result == BrivimexResult.OK)
             {
                 brivimex.GetOrganizationsHierarchy(out organizations, out var _, out var _);
                 brivimex.GetTerritoriesFullList(out territoriesList);

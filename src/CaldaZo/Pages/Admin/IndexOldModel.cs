@@ -70,13 +70,13 @@ namespace CaldaZo.Pages.Admin
 
             var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
             int iRes = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-            if (iRes == 0)
+            if (iRes == BrivimexResult.OK)
             {
                 DorveLia.OrgUnit[] ou;
                 DorveLia.Person[] pers;
 
                 iRes = brivimex.GetOrganizationsHierarchy(out organizations, out ou, out pers);
-                if (iRes == 0)
+                if (iRes == BrivimexResult.OK)
                     ErrorMessage = String.Empty;
                 else
                     ErrorMessage = "Ошибка! brivimex.GetOrganizations failed!";
@@ -92,12 +92,12 @@ namespace CaldaZo.Pages.Admin
 
             var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
             int iRes = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-            if (iRes == 0)
+            if (iRes == BrivimexResult.OK)
             {
                 DorveLia.Territory[] ts;
 
                 iRes = brivimex.GetTerritoriesHierarchy(out territories, out ts);
-                if (iRes == 0)
+                if (iRes == BrivimexResult.OK)
                     ErrorMessage = String.Empty;
                 else
                     ErrorMessage = "Ошибка! brivimex.GetTerritories failed!";
@@ -189,7 +189,7 @@ namespace CaldaZo.Pages.Admin
                             {
                                 var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
                                 int iRes = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-                                if (iRes == 0)
+                                if (iRes == BrivimexResult.OK)
                                 {
                                     brivimex.GetOrganizationsFullList(out var orgs);
                                     foreach (var user in Users)
@@ -214,7 +214,7 @@ namespace CaldaZo.Pages.Admin
                             {
                                 var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
                                 int iRes = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-                                if (iRes == 0)
+                                if (iRes == BrivimexResult.OK)
                                 {
                                     brivimex.GetOrganizationsFullList(out var orgs);
                                     brivimex.GetTerritoriesFullList(out var ts);
@@ -253,7 +253,7 @@ namespace CaldaZo.Pages.Admin
                                     requests = new List<PassRequestInfo>();
                                     var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
                                     int iRes = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-                                    if (iRes == 0)
+                                    if (iRes == BrivimexResult.OK)
                                     {
                                         foreach (var item in list)
                                         {
@@ -263,15 +263,15 @@ namespace CaldaZo.Pages.Admin
                                                 string fieldName = !String.IsNullOrWhiteSpace(info.Item1) ? Server.BrivimexPhoneField : Server.BrivimexEmailField;
                                                 string fieldValue = !String.IsNullOrWhiteSpace(info.Item1) ? info.Item1 : info.Item2;
                                                 iRes = brivimex.FindPerson(fieldName, fieldValue, out var person, out _);
-                                                if (iRes == 0)
+                                                if (iRes == BrivimexResult.OK)
                                                 {
                                                     iRes = brivimex.GetPerson(person.Id, out var personAdd);
-                                                    if (iRes == 0)
+                                                    if (iRes == BrivimexResult.OK)
                                                         userName = personAdd.LastName + " " + personAdd.FirstName + " " + personAdd.MiddleName;
                                                 }
                                             }
                                             iRes = brivimex.GetVisitorRequest(item.Item3, out var brivimexRequest);
-                                            if (iRes == 0)
+                                            if (iRes == BrivimexResult.OK)
                                                 requests.Add(new PassRequestInfo() 
                                                 { 
                                                     Id = item.Item1,
@@ -306,7 +306,7 @@ namespace CaldaZo.Pages.Admin
                     {
                         var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
                         int iRes = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-                        if (iRes == 0)
+                        if (iRes == BrivimexResult.OK)
                         {
                             for (int n = 0; n < user.Length; n++)
                             {
@@ -317,13 +317,13 @@ namespace CaldaZo.Pages.Admin
                                         string fieldName = info.Item1 != "" ? Server.BrivimexPhoneField : Server.BrivimexEmailField;
                                         string fieldValue = info.Item1 != "" ? info.Item1 : info.Item2;
                                         iRes = brivimex.FindPerson(fieldName, fieldValue, out var person, out _);
-                                        if (iRes == 0)
+                                        if (iRes == BrivimexResult.OK)
                                         {
                                             iRes = brivimex.GetPersonMainIdentifier(person.Id, out string cardId);
-                                            if (iRes == 0)
+                                            if (iRes == BrivimexResult.OK)
                                             {
                                                 iRes = brivimex.GenerateQRCode(cardId, out string qrData);
-                                                if (iRes == 0)
+                                                if (iRes == BrivimexResult.OK)
                                                 {
                                                     if (db.GetUserDevices(user[n], out var devices))
                                                     {
@@ -452,7 +452,7 @@ namespace CaldaZo.Pages.Admin
             {
                 var brivimex = new BrivimexIntegration(Server.BrivimexAddress);
                 int iRes = brivimex.ContinueSession(sessionID);
-                if (iRes == 0)
+                if (iRes == BrivimexResult.OK)
                 {
                     SessionIsValid = true;
                 }

@@ -114,12 +114,12 @@ namespace CaldaZo.Pages.Services
                             int ret = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
                             // Any non-zero code from OpenSession skips the schedule check, so
                             // NoWorktime stays true.
-                            if (ret == 0)
+                            if (ret == BrivimexResult.OK)
                             {
                                 ret = brivimex.GetPersonWorktimeSchedule(dbUser.BrivimexId, out string worktimeSchByPerson);
                                 // An empty Guid string means the person has no worktime schedule
                                 // assigned, which is the same as none.
-                                if ((ret == 0) && (worktimeSchByPerson != Guid.Empty.ToString()))
+                                if ((ret == BrivimexResult.OK) && (worktimeSchByPerson != Guid.Empty.ToString()))
                                 {
                                     NoWorktime = false;
                                 }
@@ -142,7 +142,7 @@ namespace CaldaZo.Pages.Services
                 {
                     BrivimexIntegration brivimex = new BrivimexIntegration(Server.BrivimexAddress);
                     int ret = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-                    if (ret == 0)
+                    if (ret == BrivimexResult.OK)
                     {
                         brivimex.GetOrganizationsHierarchy(out BrivimexIntegration.OrgHierarchy orgHierarchy, out DorveLia.OrgUnit[] orgUnits, out DorveLia.Person[] persons);
                         brivimex.GetTerritoriesHierarchy(out BrivimexIntegration.TerritoryHierarchy territoryHierarchy, out DorveLia.Territory[] territories);

@@ -93,7 +93,7 @@ namespace CaldaZo.Pages.Services
                 {
                     BrivimexIntegration brivimex = new BrivimexIntegration(Server.BrivimexAddress);
                     int ret = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-                    if (ret == 0)
+                    if (ret == BrivimexResult.OK)
                     {
                         List<BrivimexIntegration.User> presenceUsers = new List<BrivimexIntegration.User>();
                         if (View == "in")

@@ -272,7 +272,7 @@ namespace CaldaZo.Pages
 
             using (Database database = Server.OpenDatabase())
             {
-                if (database.GetDeviceId(authId, out long userId, out string deviceId) <= 0)
+                if (database.GetDeviceId(authId, out long userId, out string fcmId) <= 0)
                     return;
                 AuthId = authId;
                 PassRequestId = passRequestId ?? String.Empty;
@@ -317,7 +317,7 @@ namespace CaldaZo.Pages
                 return StatusCode(401, "Не указан ID авторизации");
             using (Database database = Server.OpenDatabase())
             {
-                if (database.GetDeviceId(authId, out long userId, out string deviceId) <= 0)
+                if (database.GetDeviceId(authId, out long userId, out string fcmId) <= 0)
                     return StatusCode(401, "Неверный ID авторизации");
 
                 AuthId = authId;

@@ -111,7 +111,7 @@ namespace CaldaZo.Pages.Admin
             {
                 using (var database = Server.OpenDatabase(false))
                 {
-                    var deviceId = database.GetDeviceId(authId, out long userId, out string guid);
+                    var deviceId = database.GetDeviceId(authId, out long userId, out string fcmId);
                     if (deviceId > 0)
                     {
                         var userPermissions = database.GetUserPermissions(userId);
@@ -394,9 +394,9 @@ namespace CaldaZo.Pages.Admin
                                         // removed here.
                                         if (userName.Value == "")
                                         {
-                                            if (database.GetDeviceId(guid, out long uId, out string g) > 0)
+                                            if (database.GetDeviceId(guid, out long deviceUserId, out string fcmId) > 0)
                                             {
-                                                if (database.GetUser(uId, out User user) && user.RoleId == id)
+                                                if (database.GetUser(deviceUserId, out User user) && user.RoleId == id)
                                                 {
                                                     success = false;
                                                     errorMessage = $"{{ \"message\": \"При отключении прав администрирования доступ к панели управления будет потерян!\", \"data\": [\"admin\"] }}";
@@ -648,8 +648,8 @@ namespace CaldaZo.Pages.Admin
                     if (database.GetPerimeterOrganizationsList(out List<PerimeterOrg> orgs))
                     {
                         long orgId = 0;
-                        var o = orgs.FirstOrDefault(x => x.BrivimexOrgId == brivimexOrgId);
-                        if (o == null)
+                        var perimeterOrg = orgs.FirstOrDefault(x => x.BrivimexOrgId == brivimexOrgId);
+                        if (perimeterOrg == null)
                         {
                             // A missing perimeter record for the organization is created on first
                             // use, so orgId 0 or less means that insert failed.
@@ -657,7 +657,7 @@ namespace CaldaZo.Pages.Admin
                         }
                         else
                         {
-                            orgId = o.Id;
+                            orgId = perimeterOrg.Id;
                         }
 
                         string jsonString = "[";
@@ -1008,7 +1008,7 @@ namespace CaldaZo.Pages.Admin
                     }
                     else if (section == "requests")
                     {
-                        if (database.GetPassRequestList(out List<(long id, long userId, string visitorId)> list))
+                        if (database.GetPassRequestList(out List<(long id, long userId, string brivimexPassRequestId)> list))
                         {
                             requests = new List<PassRequestInfo>();
 
@@ -1041,7 +1041,7 @@ namespace CaldaZo.Pages.Admin
                                         }
                                         // A request the external system cannot return is left out
                                         // of the list instead of failing the load.
-                                        result = brivimex.GetVisitorRequest(pass.visitorId, out BrivimexIntegration.PassRequest passRequest);
+                                        result = brivimex.GetVisitorRequest(pass.brivimexPassRequestId, out BrivimexIntegration.PassRequest passRequest);
                                         if (result == BrivimexResult.OK)
                                         {
                                             requests.Add(new PassRequestInfo { Id = pass.id, UserName = applierName, Request = passRequest });

@@ -116,15 +116,15 @@ namespace CaldaZo.Pages.Admin
                     {
                         var userPermissions = database.GetUserPermissions(userId);
                         var userAdmin = userPermissions.FirstOrDefault(x =>
-                                x.Item1 == Permission.Admin &&
-                                x.Item3 == 1);
+                                x.Code == Permission.Admin &&
+                                x.Value == 1);
                         // FirstOrDefault on a tuple list yields (default Permission, null, 0) when
                         // no entry matches, so this test passes only when a real admin entry with
                         // value 1 was found; if Permission.Admin is the enum's zero value, the
-                        // Item2 and Item3 checks are what tell a found entry from the default.
-                        if (userAdmin.Item1 != Permission.Admin ||
-                            userAdmin.Item2 != null ||
-                            userAdmin.Item3 != 0)
+                        // Name and Value checks are what tell a found entry from the default.
+                        if (userAdmin.Code != Permission.Admin ||
+                            userAdmin.Name != null ||
+                            userAdmin.Value != 0)
                         {
                             // Успешная авторизация.                            
                             await HttpContext.SignOutAsync("Cookies").ConfigureAwait(false);
@@ -1186,13 +1186,13 @@ namespace CaldaZo.Pages.Admin
                         {
                             var userPermissions = database.GetUserPermissions(deviceUserId);
                             var userAdmin = userPermissions.FirstOrDefault(x =>
-                                    x.Item1 == Permission.Admin &&
-                                    x.Item3 == 1);
+                                    x.Code == Permission.Admin &&
+                                    x.Value == 1);
                             // Same default-tuple test as on sign-in: a matching entry differs from
                             // default(tuple) in at least one field, so an empty match is rejected.
-                            if (userAdmin.Item1 != Permission.Admin ||
-                                userAdmin.Item2 != null ||
-                                userAdmin.Item3 != 0)
+                            if (userAdmin.Code != Permission.Admin ||
+                                userAdmin.Name != null ||
+                                userAdmin.Value != 0)
                             {
                                 return true;
                             }
@@ -1332,7 +1332,7 @@ namespace CaldaZo.Pages.Admin
                 var terr = territoriesList.FirstOrDefault(x => x.brivimexId == t.brivimexId);
                 // A territory id missing from the full list gets an empty label instead of null.
                 var terrName = terr.name ?? string.Empty;
-                webUiOrg.territories.Add(new OrgTerritory { id = t.Item1, brivimexId = t.brivimexId, label = terrName });
+                webUiOrg.territories.Add(new OrgTerritory { id = t.id, brivimexId = t.brivimexId, label = terrName });
             }
 
             // convert children

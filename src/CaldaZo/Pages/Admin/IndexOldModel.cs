@@ -225,9 +225,9 @@ namespace CaldaZo.Pages.Admin
                                             perimeterOrg.BrivimexOrgName = item.Item2;
                                         foreach (var perimeterTerritory in perimeterOrg.Territories)
                                         {
-                                            var t = ts.FirstOrDefault(x => x.Item1 == perimeterTerritory.BrivimexTerritoryId);
+                                            var t = ts.FirstOrDefault(x => x.id == perimeterTerritory.BrivimexTerritoryId);
                                             if (t != (null, null, null))
-                                                perimeterTerritory.BrivimexTerritoryName = t.Item2;
+                                                perimeterTerritory.BrivimexTerritoryName = t.name;
                                         }
                                     }
                                     brivimex.CloseSession();
@@ -258,10 +258,10 @@ namespace CaldaZo.Pages.Admin
                                         foreach (var item in list)
                                         {
                                             string userName = "UNKNOWN";
-                                            if (db.GetUserInfo(item.Item2, out var info))
+                                            if (db.GetUserInfo(item.UserId, out var info))
                                             {
-                                                string fieldName = !String.IsNullOrWhiteSpace(info.Item1) ? Server.BrivimexPhoneField : Server.BrivimexEmailField;
-                                                string fieldValue = !String.IsNullOrWhiteSpace(info.Item1) ? info.Item1 : info.Item2;
+                                                string fieldName = !String.IsNullOrWhiteSpace(info.phone) ? Server.BrivimexPhoneField : Server.BrivimexEmailField;
+                                                string fieldValue = !String.IsNullOrWhiteSpace(info.phone) ? info.phone : info.email;
                                                 iRes = brivimex.FindPerson(fieldName, fieldValue, out var person, out _);
                                                 if (iRes == BrivimexResult.OK)
                                                 {
@@ -270,11 +270,11 @@ namespace CaldaZo.Pages.Admin
                                                         userName = personAdd.LastName + " " + personAdd.FirstName + " " + personAdd.MiddleName;
                                                 }
                                             }
-                                            iRes = brivimex.GetVisitorRequest(item.Item3, out var brivimexRequest);
+                                            iRes = brivimex.GetVisitorRequest(item.brivimexPassRequestId, out var brivimexRequest);
                                             if (iRes == BrivimexResult.OK)
                                                 requests.Add(new PassRequestInfo() 
                                                 { 
-                                                    Id = item.Item1,
+                                                    Id = item.Id,
                                                     UserName = userName,
                                                     Request = brivimexRequest
                                                 });      
@@ -314,8 +314,8 @@ namespace CaldaZo.Pages.Admin
                                 {
                                     if (info != (null, null, null))
                                     {
-                                        string fieldName = info.Item1 != "" ? Server.BrivimexPhoneField : Server.BrivimexEmailField;
-                                        string fieldValue = info.Item1 != "" ? info.Item1 : info.Item2;
+                                        string fieldName = info.phone != "" ? Server.BrivimexPhoneField : Server.BrivimexEmailField;
+                                        string fieldValue = info.phone != "" ? info.phone : info.email;
                                         iRes = brivimex.FindPerson(fieldName, fieldValue, out var person, out _);
                                         if (iRes == BrivimexResult.OK)
                                         {
@@ -329,9 +329,9 @@ namespace CaldaZo.Pages.Admin
                                                     {
                                                         foreach (var device in devices)
                                                         {
-                                                            if (!String.IsNullOrWhiteSpace(info.Item3))
+                                                            if (!String.IsNullOrWhiteSpace(info.qRCodeId))
                                                                 CommonFunctions.UpdateUserIdentification(user[n], person.LastName + " " + person.FirstName +
-                                                                    " " + person.MiddleName, device.FcmId, qrData, cardId, info.Item3);
+                                                                    " " + person.MiddleName, device.FcmId, qrData, cardId, info.qRCodeId);
                                                             else
                                                                 CommonFunctions.NewUserIdentification(user[n], person.LastName + " " + person.FirstName +
                                                                     " " + person.MiddleName, device.FcmId, qrData, cardId);

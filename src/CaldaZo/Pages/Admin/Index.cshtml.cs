@@ -127,14 +127,14 @@ namespace CaldaZo.Pages.Admin
                             userAdmin.Value != 0)
                         {
                             // Успешная авторизация.                            
-                            await HttpContext.SignOutAsync("Cookies").ConfigureAwait(false);
+                            await HttpContext.SignOutAsync(CookieAuthenticationDefaults.AuthenticationScheme).ConfigureAwait(false);
                             var claims = new List<Claim>
                                         {
                                             new Claim(ClaimTypes.Name, ""),
                                             new Claim(ClaimTypes.NameIdentifier, authId)
                                         };
-                            var claimsIdentity = new ClaimsIdentity(claims, "Cookies");
-                            await HttpContext.SignInAsync("Cookies", new ClaimsPrincipal(claimsIdentity),
+                            var claimsIdentity = new ClaimsIdentity(claims, CookieAuthenticationDefaults.AuthenticationScheme);
+                            await HttpContext.SignInAsync(CookieAuthenticationDefaults.AuthenticationScheme, new ClaimsPrincipal(claimsIdentity),
                                 new AuthenticationProperties { IsPersistent = true })
                                 .ConfigureAwait(false);
                             SessionIsValid = true;
@@ -223,9 +223,9 @@ namespace CaldaZo.Pages.Admin
                     new Claim(ClaimTypes.Name, userName),
                     new Claim(ClaimTypes.NameIdentifier, userId)
                 };
-                var claimsIdentity = new ClaimsIdentity(claims, "Cookies");
+                var claimsIdentity = new ClaimsIdentity(claims, CookieAuthenticationDefaults.AuthenticationScheme);
 
-                await HttpContext.SignInAsync("Cookies", new ClaimsPrincipal(claimsIdentity),
+                await HttpContext.SignInAsync(CookieAuthenticationDefaults.AuthenticationScheme, new ClaimsPrincipal(claimsIdentity),
                     new AuthenticationProperties { IsPersistent = true })
                     .ConfigureAwait(false);
 
@@ -243,7 +243,7 @@ namespace CaldaZo.Pages.Admin
                     if (brivimex.ContinueSession(operatorSession.Value) == BrivimexResult.OK)
                         brivimex.CloseSession();
                 }
-                await HttpContext.SignOutAsync("Cookies").ConfigureAwait(false);
+                await HttpContext.SignOutAsync(CookieAuthenticationDefaults.AuthenticationScheme).ConfigureAwait(false);
                 return StatusCode(200);
             }
 
@@ -1215,7 +1215,7 @@ namespace CaldaZo.Pages.Admin
             }
 
             // Continue session failed. Unauth user.
-            await HttpContext.SignOutAsync("Cookies").ConfigureAwait(false);
+            await HttpContext.SignOutAsync(CookieAuthenticationDefaults.AuthenticationScheme).ConfigureAwait(false);
             return false;
         }
 

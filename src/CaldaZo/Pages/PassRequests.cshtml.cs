@@ -107,13 +107,13 @@ namespace CaldaZo.Pages
 
             //Удаляем дочерние организации, которые являются и родительскими и дочерними. Такое возможно если в имперсеке добавлены дочернии организации с теми же ключами что и родительские.
             List<string> duplicates = new List<string>();
-            foreach (BrivimexIntegration.OrgHierarchy org1 in organizations)
+            foreach (BrivimexIntegration.OrgHierarchy parentOrg in organizations)
             {
-                foreach (BrivimexIntegration.OrgHierarchy org2 in organizations)
+                foreach (BrivimexIntegration.OrgHierarchy childOrg in organizations)
                 {
                     int index;
-                    BrivimexIntegration.OrgHierarchy org = BrivimexIntegration.FindOrganizationInHierarchy(org1, org2.Id, out index);
-                    if (org != null && org.Id != org1.Id && duplicates.FirstOrDefault(x => x == org.Id) == null)
+                    BrivimexIntegration.OrgHierarchy org = BrivimexIntegration.FindOrganizationInHierarchy(parentOrg, childOrg.Id, out index);
+                    if (org != null && org.Id != parentOrg.Id && duplicates.FirstOrDefault(x => x == org.Id) == null)
                     {
                         duplicates.Add(org.Id);
                     }

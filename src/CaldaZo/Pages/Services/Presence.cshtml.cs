@@ -184,8 +184,7 @@ namespace CaldaZo.Pages.Services
                         }
 
                         // The second OrderBy replaces the first ordering key; because LINQ's sort
-                        // is stable, names stay alphabetical only within each subscription type.
-                        // ThenBy would be needed to make Name a real secondary key.
+                        // is stable, names stay alphabetical within each subscription type.
                         users = users
                             .OrderBy(x => x.Name)
                             .OrderByDescending(x => x.SubscriptionType)

@@ -801,7 +801,7 @@ namespace CaldaZo.Pages.Admin
                                 for (int p = 0; p < role.Permissions.Count; p++)
                                 {
                                     var (code, _, value) = role.Permissions[p];
-                                    permStr += value != 0 ? $"{(permStr != "" ? "," : "")}\"{GetPermissionName((int)code)}\"" : "";
+                                    permStr += value != 0 ? $"{(permStr != "" ? "," : "")}\"{GetPermissionName(code)}\"" : "";
                                 }
                                 RolesJson += "{" + $"\"id\": {role.Id}, \"name\": {JsonConvert.ToString(role.Name)}, \"roleGroupSettings\": [{permStr}]" + "}" + (i != roles.Count - 1 ? "," : "");
                                 RolesDropDownJson += "{" + $"\"value\": {role.Id}, \"label\": {JsonConvert.ToString(role.Name)}" + "}" + (i != roles.Count - 1 ? "," : "");

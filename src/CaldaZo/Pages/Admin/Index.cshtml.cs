@@ -346,7 +346,7 @@ namespace CaldaZo.Pages.Admin
                             bool success = true;
                             string currentPermissions = "";
 
-                            bool ContainsAdminPermission(
+                            bool WouldLockOutCurrentUser(
                                     List<(int code, string name, int value)> permissions)
                             {
                                 if (permissions != null)
@@ -413,7 +413,7 @@ namespace CaldaZo.Pages.Admin
                             // this very role, which would lock them out of the panel. It also
                             // fills currentPermissions with the role's present open permissions as
                             // a JSON array for error replies.
-                            if (!ContainsAdminPermission(database.GetRolePermissions(id)))
+                            if (!WouldLockOutCurrentUser(database.GetRolePermissions(id)))
                             {
                                 // Every permission is first closed, then the requested ones
                                 // reopened, so the role ends with exactly the listed set; the

@@ -351,16 +351,16 @@ namespace CaldaZo.Pages.Admin
                             {
                                 if (permissions != null)
                                 {
-                                    var title = "";
+                                    var permStr = "";
                                     for (int i = 0; i < permissions.Count; i++)
                                     {
                                         var (code, _, value) = permissions[i];
                                         // Builds a JSON array of quoted names of permissions whose
                                         // value is nonzero, e.g. admin=1, late=0, present=1 gives
                                         // "admin","present".
-                                        title += value != 0 ? $"{(title != "" ? "," : "")}\"{GetPermissionName(code)}\"" : "";
+                                        permStr += value != 0 ? $"{(permStr != "" ? "," : "")}\"{GetPermissionName(code)}\"" : "";
                                     }
-                                    currentPermissions = $"[{title}]";
+                                    currentPermissions = $"[{permStr}]";
                                 }
 
                                 bool admin = false;

@@ -25,8 +25,8 @@ namespace CaldaZo.API
 				return APIStatus.BrivimexOpenSessionError;
 			}
 
-			// Events are fetched only for these three areas.
-			var zonesNumbers = new List<string> { "57ca38e4-ed6f-4d12-adcb-2faa16f950d7", "2c5ee108-28e3-4dcc-8c95-7f3222d8e67f", "42dab9c6-5d30-4030-8ccd-2cad6fcbc5f2" };
+			// The three fields read from each event, in the order of EventIndex: number, time, areas.
+			var fieldIds = new List<string> { "57ca38e4-ed6f-4d12-adcb-2faa16f950d7", "2c5ee108-28e3-4dcc-8c95-7f3222d8e67f", "42dab9c6-5d30-4030-8ccd-2cad6fcbc5f2" };
 
 			// Both entrance and exit numbers are requested together; each event is split back into
 			// in or out below.
@@ -40,7 +40,7 @@ namespace CaldaZo.API
 				brivimex.CloseSession();
 				return APIStatus.BrivimexUserNotFound;
 			}
-			result = brivimex.GetEventsHistory(eventsNumbers, users: new List<string> { userId }, organizations: null, territories: null, fields: zonesNumbers, startDate: start, endDate: end, out var events, utcTime: true);
+			result = brivimex.GetEventsHistory(eventsNumbers, users: new List<string> { userId }, organizations: null, territories: null, fields: fieldIds, startDate: start, endDate: end, out var events, utcTime: true);
 			if (result != BrivimexResult.OK)
 			{
 				brivimex.CloseSession();
@@ -74,9 +74,9 @@ namespace CaldaZo.API
 					// time.
 					foreach (var id in ids)
 					{
-						// FirstOrDefault gives null when no territory has this id, so the name
-						// reads below depend on a match.
-						var t = territories.FirstOrDefault(x => x.id == id);
+						// FirstOrDefault gives a tuple of nulls when no territory has this id, so
+						// the name and description below are then empty.
+						var territory = territories.FirstOrDefault(x => x.id == id);
 						var timeStr = (string)item.Values[(int)EventIndex.EventTime];
 						var time = DateTime.Parse(timeStr);
 
@@ -85,8 +85,8 @@ namespace CaldaZo.API
 						{
 							Type = isEntranceEvent ? PassType.In : PassType.Out,
 							DateTime = time,
-							TerritoryName = t.name != null || t.description != null ? t.name : "",
-							TerritoryDecription = t.name != null || t.description != null ? t.description : ""
+							TerritoryName = territory.name != null || territory.description != null ? territory.name : "",
+							TerritoryDecription = territory.name != null || territory.description != null ? territory.description : ""
 						});
 					}
 				}

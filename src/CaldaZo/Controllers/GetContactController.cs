@@ -54,13 +54,13 @@ namespace CaldaZo.Controllers
                             integrationService = new BrivimexIntegration(Server.BrivimexAddress);
                             int errorCode = integrationService.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
 
-                            if (errorCode == 0)
+                            if (errorCode == BrivimexResult.OK)
                             {
                                 appStatus = CommonFunctions.IsAppInstalled(db, contactId) ? 1 : 0;
 
                                 BrivimexIntegration.User person;
                                 errorCode = integrationService.GetPersonWithOrg(contactId, out person);
-                                if (errorCode == 0)
+                                if (errorCode == BrivimexResult.OK)
                                 {
                                     contactBrivimexId = contactId;
                                     contactLastName = person.LastName;
@@ -80,7 +80,7 @@ namespace CaldaZo.Controllers
 
                                 object emailObj;
                                 errorCode = integrationService.GetPersonExtraFieldValue(contactId, Server.BrivimexEmailField, out emailObj);
-                                if (errorCode == 0)
+                                if (errorCode == BrivimexResult.OK)
                                 {
                                     email = (string)emailObj ?? string.Empty;
                                 }
@@ -91,7 +91,7 @@ namespace CaldaZo.Controllers
 
                                 object phoneObj;
                                 errorCode = integrationService.GetPersonExtraFieldValue(contactId, Server.BrivimexPhoneField, out phoneObj);
-                                if (errorCode == 0)
+                                if (errorCode == BrivimexResult.OK)
                                 {
                                     phone = (string)phoneObj ?? string.Empty;
                                 }

@@ -65,7 +65,7 @@ namespace CaldaZo.Controllers
                             integrationService = new BrivimexIntegration(Server.BrivimexAddress);
                             int errorCode = integrationService.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
 
-                            if (errorCode == 0)
+                            if (errorCode == BrivimexResult.OK)
                             {
                                 Log.Debug(string.Format("OpenSession - {0}", Environment.TickCount - stTime));
                                 stTime = Environment.TickCount;
@@ -109,7 +109,7 @@ namespace CaldaZo.Controllers
                                     stTime = Environment.TickCount;
 
                                     List<AnyDataRow> persons;
-                                    if (integrationService.GetAnyData(anyData, out persons) == 0)
+                                    if (integrationService.GetAnyData(anyData, out persons) == BrivimexResult.OK)
                                     {
                                         Log.Debug(string.Format("GetAnyData(acs_GetContacts) - {0}", Environment.TickCount - stTime));
                                         stTime = Environment.TickCount;
@@ -185,7 +185,7 @@ namespace CaldaZo.Controllers
                                         if (integrationService.GetEventsHistory(eventIds, personIds, null, territoryIds, fieldIds,
                                             new DateTime(currentTime.Year, currentTime.Month, currentTime.Day, 0, 0, 0),
                                             new DateTime(currentTime.Year, currentTime.Month, currentTime.Day, 23, 59, 59),
-                                            out events, false) == 0)
+                                            out events, false) == BrivimexResult.OK)
                                         {
                                             Log.Debug(string.Format("GetEventsHistory - {0}", Environment.TickCount - stTime));
 

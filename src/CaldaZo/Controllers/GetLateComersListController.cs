@@ -65,7 +65,7 @@ namespace CaldaZo.Controllers
                             integrationService = new BrivimexIntegration(Server.BrivimexAddress);
                             int errorCode = integrationService.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
 
-                            if (errorCode == 0)
+                            if (errorCode == BrivimexResult.OK)
                             {
                                 Log.Debug(string.Format("OpenSession - {0}", Environment.TickCount - stTime));
                                 stTime = Environment.TickCount;
@@ -107,7 +107,7 @@ namespace CaldaZo.Controllers
                                     anyData.Parameters.Add(new AnyDataParam("territories_xml", territoryIds));
 
                                     List<AnyDataRow> latecomersAndMissing;
-                                    if (integrationService.GetAnyData(anyData, out latecomersAndMissing) == 0)
+                                    if (integrationService.GetAnyData(anyData, out latecomersAndMissing) == BrivimexResult.OK)
                                     {
                                         // Create dictionary mapping personID to list of all persons
                                         var allPersonsMap = new Dictionary<string, AnyDataRow>();

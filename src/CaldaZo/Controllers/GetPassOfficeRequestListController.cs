@@ -29,13 +29,13 @@ namespace CaldaZo.Controllers
 
       BrivimexIntegration brivimex = new BrivimexIntegration(Server.BrivimexAddress);
       int err = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-      if (0 == err)
+      if (BrivimexResult.OK == err)
       {
         if (database.GetUserPassRequestList2(userId, out Dictionary<string, DateTime> requests))
         {
           foreach (var request in requests)
           {
-            if (0 == brivimex.GetVisitorRequest2(request.Key, out BrivimexIntegration.PassRequest2 r))
+            if (BrivimexResult.OK == brivimex.GetVisitorRequest2(request.Key, out BrivimexIntegration.PassRequest2 r))
             {
               prList.Add(r);
             }

@@ -40,10 +40,10 @@ namespace CaldaZo.Controllers
             {
               BrivimexIntegration brivimex = new BrivimexIntegration(Server.BrivimexAddress);
               var err = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-              if (0 == err)
+              if (BrivimexResult.OK == err)
               {
                 err = brivimex.GetPersonWithOrg(brivimexId, out BrivimexIntegration.User user);
-                if (0 == err)
+                if (BrivimexResult.OK == err)
                 {
                   if (user.Photo != null)
                     photo = user.Photo;

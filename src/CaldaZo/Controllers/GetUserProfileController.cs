@@ -40,15 +40,15 @@ namespace CaldaZo.Controllers
               {
                 BrivimexIntegration brivimex = new BrivimexIntegration(Server.BrivimexAddress);
                 var err = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-                if (0 == err)
+                if (BrivimexResult.OK == err)
                 {
                   var fieldOrEmail = !string.IsNullOrWhiteSpace(info.phone) ? Server.BrivimexPhoneField : Server.BrivimexEmailField;
                   var fieldOrEmailValue = !string.IsNullOrWhiteSpace(info.phone) ? info.phone : info.email;
                   err = brivimex.FindPerson(fieldOrEmail, fieldOrEmailValue, out BrivimexIntegration.User p, out _);
-                  if (0 == err)
+                  if (BrivimexResult.OK == err)
                   {
                     err = brivimex.GetPerson(p.Id, out BrivimexIntegration.User user);
-                    if (0 == err)
+                    if (BrivimexResult.OK == err)
                     {
                       pLastName = user.LastName;
                       pFirstName = user.FirstName;

@@ -54,10 +54,10 @@ namespace CaldaZo.Controllers
 
               BrivimexIntegration brivimex = new BrivimexIntegration(Server.BrivimexAddress);
               var err = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-              if (0 == err)
+              if (BrivimexResult.OK == err)
               {
                 err = brivimex.GetOrganizationsHierarchy(out BrivimexIntegration.OrgHierarchy org, out _, out _);
-                if (0 == err && database.GetUserVisibilities(database.GetUserId(authId), out List<Database.Visibility> visibilities))
+                if (BrivimexResult.OK == err && database.GetUserVisibilities(database.GetUserId(authId), out List<Database.Visibility> visibilities))
                 {
                   foreach (var visibility in visibilities)
                   {

@@ -14,7 +14,7 @@ namespace CaldaZo.Controllers
   {
     private bool IsVisibleOrganization(Database database, long userId, BrivimexIntegration brivimex, string orgId)
     {
-      if (0 != brivimex.GetOrganizationsHierarchy(out BrivimexIntegration.OrgHierarchy hierarchy, out _, out _) || !database.GetUserVisibilities(userId, out List<Database.Visibility> visibilities))
+      if (BrivimexResult.OK != brivimex.GetOrganizationsHierarchy(out BrivimexIntegration.OrgHierarchy hierarchy, out _, out _) || !database.GetUserVisibilities(userId, out List<Database.Visibility> visibilities))
         return false;
       return visibilities.Any(v => BrivimexIntegration.FindOrganizationInHierarchy(hierarchy, v.BrivimexOrgId, out _) is BrivimexIntegration.OrgHierarchy org
         && BrivimexIntegration.FindOrganizationInHierarchy(org, orgId, out _) != null);
@@ -27,26 +27,26 @@ namespace CaldaZo.Controllers
       bool result = false;
       BrivimexIntegration brivimex = new BrivimexIntegration(Server.BrivimexAddress);
       int err = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-      if (0 == err)
+      if (BrivimexResult.OK == err)
       {
         if(string.IsNullOrEmpty(visitorId))
         {
           err = brivimex.CreateVisitor(orgId, lastName, firstName, middleName, tabNum, out visitorId);
         }
         // Only a visitor of an organization the user sees may be changed.
-        else if (0 != brivimex.GetPerson(visitorId, out BrivimexIntegration.User visitor) || !IsVisibleOrganization(database, userId, brivimex, visitor.OrgId))
+        else if (BrivimexResult.OK != brivimex.GetPerson(visitorId, out BrivimexIntegration.User visitor) || !IsVisibleOrganization(database, userId, brivimex, visitor.OrgId))
         {
-          err = -1;
+          err = BrivimexResult.Fail;
         }
         else
         {
           err = brivimex.EditVisitor(visitorId, orgId, lastName, firstName, middleName, tabNum);
         }
-        if (0 == err)
+        if (BrivimexResult.OK == err)
         {
           int visitorsCount = 0;
           err = brivimex.CreateVisitorRequest(orgId, date, dateFrom, dateTo, visitorId, description, purpose, visitorsCount, out string reqId);
-          if(err == 0)
+          if(err == BrivimexResult.OK)
           {
             if (database.AddPassRequest(userId, reqId, visitorsCount) > 0)
             {

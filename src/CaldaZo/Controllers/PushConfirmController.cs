@@ -70,14 +70,14 @@ namespace CaldaZo.Controllers
 								// Отправка сообщения
 								brivimexIntegration = new BrivimexIntegration(Server.BrivimexAddress);
 								int brivimexErrorCode = brivimexIntegration.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-								if (brivimexErrorCode == 0)
+								if (brivimexErrorCode == BrivimexResult.OK)
 								{
 									// Получение инфоромации из Brivimex
 									BrivimexIntegration.User userFromInfo;
 
 									// Получить информацию о пользователе из Brivimex
 									brivimexErrorCode = brivimexIntegration.GetPerson(userFrom.BrivimexId, out userFromInfo);
-									if (brivimexErrorCode == 0)
+									if (brivimexErrorCode == BrivimexResult.OK)
 									{
 										// Сформировать данные для отправки
 										List<(string, string)> data = new List<(string, string)>();

@@ -144,18 +144,18 @@ namespace CaldaZo.Controllers
 										// Если пользователя из БД найдена идентификация не выполнена - заполняем идентификацию пользователя
 										BrivimexIntegration brivimexIntegration = new BrivimexIntegration(Server.BrivimexAddress);
 										int brivimexErrorCode = brivimexIntegration.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-										if (brivimexErrorCode == 0)
+										if (brivimexErrorCode == BrivimexResult.OK)
 										{
 											string mainIdentifier;
 											string qrCode;
 											BrivimexIntegration.User brivimexUser;
 
 											// получить основной идентификатор пользователя в Brivimex
-											if (brivimexIntegration.GetPersonMainIdentifier(userBrivimexId, out mainIdentifier) == 0
+											if (brivimexIntegration.GetPersonMainIdentifier(userBrivimexId, out mainIdentifier) == BrivimexResult.OK
 												// сгенерировать QR - код
-												&& brivimexIntegration.GenerateQRCode(mainIdentifier, out qrCode) == 0
+												&& brivimexIntegration.GenerateQRCode(mainIdentifier, out qrCode) == BrivimexResult.OK
 												// получить параметры пользователя Brivimex
-												&& brivimexIntegration.GetPerson(userBrivimexId, out brivimexUser) == 0)
+												&& brivimexIntegration.GetPerson(userBrivimexId, out brivimexUser) == BrivimexResult.OK)
 											{
 												// заполнить информацию о пользователя для идентификации
 												CommonFunctions.NewUserIdentification(userId, $"{brivimexUser.LastName} {brivimexUser.FirstName} {brivimexUser.MiddleName}", fcmId, qrCode, mainIdentifier);

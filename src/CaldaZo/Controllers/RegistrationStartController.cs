@@ -63,14 +63,14 @@ namespace CaldaZo.Controllers
 					{
 						BrivimexIntegration brivimexIntegration = new BrivimexIntegration(Server.BrivimexAddress);
 						int brivimexErrorCode = brivimexIntegration.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-						if (brivimexErrorCode == 0)
+						if (brivimexErrorCode == BrivimexResult.OK)
 						{
 							string fieldName = phoneMode ? Server.BrivimexPhoneField : Server.BrivimexEmailField;
 							string loginValue = (phoneMode ? phone : email).Trim();
 
 							BrivimexIntegration.User brivimexUser;
 							bool fieldNotFound;
-							if ((brivimexErrorCode = brivimexIntegration.FindPerson(fieldName, loginValue, out brivimexUser, out fieldNotFound)) == 0)
+							if ((brivimexErrorCode = brivimexIntegration.FindPerson(fieldName, loginValue, out brivimexUser, out fieldNotFound)) == BrivimexResult.OK)
 							{
 								string confirmCode = "";
 								if (Registration.AddUser(loginValue, fcmId, brivimexUser.Id, brivimexUser.OrgId,ref confirmCode))

@@ -43,14 +43,14 @@ namespace CaldaZo.Controllers
 			if (apiStatus != APIStatus.OK)
 			{
 				// без авторизации поиск не выполняется
-				brivimexErrorCode = -1;
+				brivimexErrorCode = BrivimexResult.Fail;
 			}
 			else if (!string.IsNullOrWhiteSpace(sessionId))
 			{
 				// продолжаем работу с сессией 
 				brivimexErrorCode = brivimexIntegration.ContinueSession(sessionId);
 				// если сессия закрыта, открываем новую
-				if (brivimexErrorCode != 0)
+				if (brivimexErrorCode != BrivimexResult.OK)
 				{
 					brivimexErrorCode = brivimexIntegration.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
 				}
@@ -62,10 +62,10 @@ namespace CaldaZo.Controllers
 			}
 
 			// работаем с Brivimex
-			if (brivimexErrorCode == 0)
+			if (brivimexErrorCode == BrivimexResult.OK)
 			{
 				List<BrivimexIntegration.Visitor> found;
-				if ((brivimexErrorCode = brivimexIntegration.FindVisitors(lastName ?? string.Empty, firstName ?? string.Empty, middleName ?? string.Empty, out found)) == 0)
+				if ((brivimexErrorCode = brivimexIntegration.FindVisitors(lastName ?? string.Empty, firstName ?? string.Empty, middleName ?? string.Empty, out found)) == BrivimexResult.OK)
 				{
 					foreach (BrivimexIntegration.Visitor visitor in found)
 					{

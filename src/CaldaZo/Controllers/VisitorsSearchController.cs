@@ -45,7 +45,7 @@ namespace CaldaZo.Controllers
 						// продолжаем работу с сессией 
 						brivimexErrorCode = brivimexIntegration.ContinueSession(brivimexSessionId);
 						// если сессия закрыта, открываем новую
-						if (brivimexErrorCode != 0)
+						if (brivimexErrorCode != BrivimexResult.OK)
 						{
 							brivimexErrorCode = brivimexIntegration.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
 						}
@@ -57,11 +57,11 @@ namespace CaldaZo.Controllers
 					}
 
 					// работаем с Brivimex
-					if (brivimexErrorCode == 0)
+					if (brivimexErrorCode == BrivimexResult.OK)
 					{
 						// поиск посетителей по шаблону
 						List<BrivimexIntegration.Visitor> found;
-						if ((brivimexErrorCode = brivimexIntegration.FindVisitors(filter ?? string.Empty, string.Empty, string.Empty, out found)) == 0)
+						if ((brivimexErrorCode = brivimexIntegration.FindVisitors(filter ?? string.Empty, string.Empty, string.Empty, out found)) == BrivimexResult.OK)
 						{
 							foreach (BrivimexIntegration.Visitor visitor in found)
 							{

@@ -212,9 +212,9 @@ namespace CaldaZo.Controllers
                                                             }
 
                                                             List<string> allPersonTerritories = new List<string>();
-                                                            foreach (string orgId in (ArrayOfGuid)ev.Values[3])
+                                                            foreach (string territoryId in (ArrayOfGuid)ev.Values[3])
                                                             {
-                                                                allPersonTerritories.Add(orgId.ToString());
+                                                                allPersonTerritories.Add(territoryId.ToString());
                                                             }
 
                                                             List<string> perimeters = orgPerimeters.GetPerimeters(allPersons[personId].Key);

@@ -194,17 +194,17 @@ namespace CaldaZo.Controllers
                                                 stTime = Environment.TickCount;
 
                                                 // Group all events by person and sort events of each person and check if there is an enter event in the most recent events
-                                                var grouppedByPersonEvents = events.GroupBy(x => x.Values[2]);
+                                                var grouppedByPersonEvents = events.GroupBy(x => x.Values[(int)BrivimexIntegration.ValuesFields.PERSON]);
                                                 foreach (var personEventGroup in grouppedByPersonEvents)
                                                 {
-                                                    var orderedEvents = personEventGroup.OrderByDescending(x => DateTime.Parse((string)x.Values[1]));
+                                                    var orderedEvents = personEventGroup.OrderByDescending(x => DateTime.Parse((string)x.Values[(int)BrivimexIntegration.ValuesFields.EVENT_DATE]));
                                                     foreach (var ev in orderedEvents)
                                                     {
                                                         if (ev != null)
                                                         {
-                                                            string eventId = (string)ev.Values[0];
-                                                            DateTime eventTime = DateTime.Parse((string)ev.Values[1]);
-                                                            string personId = ((Guid)ev.Values[2]).ToString();
+                                                            string eventId = (string)ev.Values[(int)BrivimexIntegration.ValuesFields.EVENT_NUMBER];
+                                                            DateTime eventTime = DateTime.Parse((string)ev.Values[(int)BrivimexIntegration.ValuesFields.EVENT_DATE]);
+                                                            string personId = ((Guid)ev.Values[(int)BrivimexIntegration.ValuesFields.PERSON]).ToString();
                                                             
                                                             if (!allPersons.ContainsKey(personId))
                                                             {
@@ -212,7 +212,7 @@ namespace CaldaZo.Controllers
                                                             }
 
                                                             List<string> allPersonTerritories = new List<string>();
-                                                            foreach (string territoryId in (ArrayOfGuid)ev.Values[3])
+                                                            foreach (string territoryId in (ArrayOfGuid)ev.Values[(int)BrivimexIntegration.ValuesFields.TERRITORY])
                                                             {
                                                                 allPersonTerritories.Add(territoryId.ToString());
                                                             }

@@ -137,7 +137,7 @@ namespace CaldaZo.Controllers
                                         {
                                             if (allPersonsMap.ContainsKey(late.Id))
                                             {
-                                                    AnyDataRow anyData2 = allPersonsMap[late.Id];
+                                                    AnyDataRow personRow = allPersonsMap[late.Id];
                                                     int method = 4;
                                                     if (late.TerritoryName.Length > 0)
                                                     {
@@ -146,13 +146,13 @@ namespace CaldaZo.Controllers
 
                                                     ContactListData latecomer = new ContactListData()
                                                     {
-                                                        LastName = anyData2.SafeGetValue("LAST_NAME", ""),
-                                                        FirstName = anyData2.SafeGetValue("FIRST_NAME", ""),
-                                                        MiddleName = anyData2.SafeGetValue("MIDDLE_NAME", ""),
+                                                        LastName = personRow.SafeGetValue("LAST_NAME", ""),
+                                                        FirstName = personRow.SafeGetValue("FIRST_NAME", ""),
+                                                        MiddleName = personRow.SafeGetValue("MIDDLE_NAME", ""),
                                                         Photo = "",
                                                         BrivimexId = late.Id,
-                                                        TabNum = anyData2.SafeGetValue("TAB_NUM", ""),
-                                                        Division = anyData2.SafeGetValue("ORG_NAME", ""),
+                                                        TabNum = personRow.SafeGetValue("TAB_NUM", ""),
+                                                        Division = personRow.SafeGetValue("ORG_NAME", ""),
                                                         Phone = "",
                                                         Email = "",
                                                         AppStatus = CommonFunctions.IsAppInstalled(db, late.Id) ? 1 : 0,

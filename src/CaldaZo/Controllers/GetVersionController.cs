@@ -20,7 +20,7 @@ namespace CaldaZo.Controllers
       {
         Status = status,
         StatusMessage = status.ToString(),
-        Version = 1,
+        Version = Server.APIVersion,
       };
     }
   }

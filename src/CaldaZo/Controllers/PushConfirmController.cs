@@ -84,7 +84,7 @@ namespace CaldaZo.Controllers
 										data.Add(("dataType", "ConfirmMessage"));
 										data.Add(("pushId", pushId));
 										data.Add(("fromId", userFrom.BrivimexId));
-										data.Add(("status", ((Int32)status).ToString()));
+										data.Add(("status", status.ToString()));
 
 										// отправить данные
 										bool sendSuccessful = false;

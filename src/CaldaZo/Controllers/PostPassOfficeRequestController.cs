@@ -44,11 +44,11 @@ namespace CaldaZo.Controllers
         }
         if (BrivimexResult.OK == err)
         {
-          int visitorsCount = 0;
-          err = brivimex.CreateVisitorRequest(orgId, date, dateFrom, dateTo, visitorId, description, purpose, visitorsCount, out string reqId);
+          int requestStatus = 0;
+          err = brivimex.CreateVisitorRequest(orgId, date, dateFrom, dateTo, visitorId, description, purpose, requestStatus, out string reqId);
           if(err == BrivimexResult.OK)
           {
-            if (database.AddPassRequest(userId, reqId, visitorsCount) > 0)
+            if (database.AddPassRequest(userId, reqId, requestStatus) > 0)
             {
               Log.Info("Pass request with ID " + reqId + " created");
               result = true;

@@ -70,7 +70,7 @@ namespace CaldaZo.Controllers
 									if (userId > 0)
 									{
 										// Прописываем видимость пользователя во всем его родительском дереве
-										long vistibilityId = database.AddOrgToUserVisibility(userId, userOrgId, true);
+										database.AddOrgToUserVisibility(userId, userOrgId, true);
 										Log.Info($"New user added in database with ID {userId}");
 									}
 								}

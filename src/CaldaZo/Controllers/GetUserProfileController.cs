@@ -42,12 +42,12 @@ namespace CaldaZo.Controllers
                 var err = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
                 if (BrivimexResult.OK == err)
                 {
-                  var fieldOrEmail = !string.IsNullOrWhiteSpace(info.phone) ? Server.BrivimexPhoneField : Server.BrivimexEmailField;
-                  var fieldOrEmailValue = !string.IsNullOrWhiteSpace(info.phone) ? info.phone : info.email;
-                  err = brivimex.FindPerson(fieldOrEmail, fieldOrEmailValue, out BrivimexIntegration.User p, out _);
+                  var fieldName = !string.IsNullOrWhiteSpace(info.phone) ? Server.BrivimexPhoneField : Server.BrivimexEmailField;
+                  var fieldValue = !string.IsNullOrWhiteSpace(info.phone) ? info.phone : info.email;
+                  err = brivimex.FindPerson(fieldName, fieldValue, out BrivimexIntegration.User person, out _);
                   if (BrivimexResult.OK == err)
                   {
-                    err = brivimex.GetPerson(p.Id, out BrivimexIntegration.User user);
+                    err = brivimex.GetPerson(person.Id, out BrivimexIntegration.User user);
                     if (BrivimexResult.OK == err)
                     {
                       pLastName = user.LastName;
@@ -58,13 +58,13 @@ namespace CaldaZo.Controllers
                     }
                     else
                     {
-                      Log.Error(string.Format("Couldn't get information for user \"{0}\" (code: {1})!", p.Id, err));
+                      Log.Error(string.Format("Couldn't get information for user \"{0}\" (code: {1})!", person.Id, err));
                       status = APIStatus.BrivimexUserNotFound;
                     }
                   }
                   else
                   {
-                    Log.Error(string.Format("User \"{0}\" is not found in Brivimex (code: {1})!", fieldOrEmailValue, err));
+                    Log.Error(string.Format("User \"{0}\" is not found in Brivimex (code: {1})!", fieldValue, err));
                     status = APIStatus.BrivimexUserNotFound;
                   }
                   brivimex.CloseSession();

@@ -35,9 +35,9 @@ namespace CaldaZo.Controllers
         {
           foreach (var request in requests)
           {
-            if (BrivimexResult.OK == brivimex.GetVisitorRequest2(request.Key, out BrivimexIntegration.PassRequest2 r))
+            if (BrivimexResult.OK == brivimex.GetVisitorRequest2(request.Key, out BrivimexIntegration.PassRequest2 passRequest))
             {
-              prList.Add(r);
+              prList.Add(passRequest);
             }
           }
 

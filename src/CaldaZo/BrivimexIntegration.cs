@@ -271,7 +271,7 @@ namespace CaldaZo
 				// Return codes used throughout: 0 is success, -254 means the SOAP client was never
 				// created, -255 means an exception was caught and logged, and -1 means not found
 				// or no data. Other values are passed through from the service.
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -302,7 +302,7 @@ namespace CaldaZo
 				Log.Error(ex.Message);
 				lastErrorMsg = ex.Message;
 				Server.bSessionExceptionCatched = true;
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -315,7 +315,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -332,7 +332,7 @@ namespace CaldaZo
 			{
 				Log.Error(ex.Message);
 				Server.bSessionExceptionCatched = true;
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -341,7 +341,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -349,12 +349,12 @@ namespace CaldaZo
 				// The local sessionID is not cleared after closing, so SessionId still returns the
 				// closed id.
 				client.CloseSession(sessionID);
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -363,7 +363,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -374,7 +374,7 @@ namespace CaldaZo
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -391,7 +391,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -429,16 +429,16 @@ namespace CaldaZo
 
 							user.OrgName = orgName;
 
-							return 0;
+							return BrivimexResult.OK;
 						}
 					}
 				}
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -453,7 +453,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -468,7 +468,7 @@ namespace CaldaZo
 						if (result.Result == 0)
 						{
 							value = result.Value;
-							return 0;
+							return BrivimexResult.OK;
 						}
 						else
 						{
@@ -477,12 +477,12 @@ namespace CaldaZo
 					}
 				}
 
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -519,7 +519,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -531,12 +531,12 @@ namespace CaldaZo
 						orgsList.Add((org.ID, org.NAME));
 				}
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -547,7 +547,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -563,12 +563,12 @@ namespace CaldaZo
 					}
 				}
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -588,7 +588,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -622,17 +622,17 @@ namespace CaldaZo
 				if (root == null)
 				{
 					Log.Error("No root org!");
-					return -1;
+					return BrivimexResult.Fail;
 				}
 
 				FillChildOrganizations(root, orgs, orgHierarchy);
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -650,7 +650,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -682,17 +682,17 @@ namespace CaldaZo
 				if (root == null)
 				{
 					Log.Error("No root org!");
-					return -1;
+					return BrivimexResult.Fail;
 				}
 
 				FillChildOrganizations(root, orgs, orgHierarchy);
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -707,7 +707,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -725,12 +725,12 @@ namespace CaldaZo
 					}
 				}
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -746,7 +746,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -766,12 +766,12 @@ namespace CaldaZo
 					}
 				}
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -787,7 +787,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -808,12 +808,12 @@ namespace CaldaZo
 
 				parentOrgs.Add(rootOrgUnitID);
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -828,7 +828,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -850,12 +850,12 @@ namespace CaldaZo
 				// depth-first order.
 				childOrgs = childOrgs.Distinct().ToList();
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -870,7 +870,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -888,12 +888,12 @@ namespace CaldaZo
 
 				childOrgs = childOrgs.Distinct().ToList();
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -960,7 +960,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -972,12 +972,12 @@ namespace CaldaZo
 						terrsList.Add((terr.ID, terr.NAME ?? "", terr.DESC ?? ""));
 				}
 				
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -994,7 +994,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1004,17 +1004,17 @@ namespace CaldaZo
 				if (root == null)
 				{
 					Log.Error("No root org!");
-					return -1;
+					return BrivimexResult.Fail;
 				}
 
 				FillChildTerritories(root, territories, territoryHierarchy);
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -1025,7 +1025,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1039,12 +1039,12 @@ namespace CaldaZo
 					}
 				}
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -1061,7 +1061,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1100,12 +1100,12 @@ namespace CaldaZo
 					}
 				}
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -1117,7 +1117,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1128,18 +1128,18 @@ namespace CaldaZo
 					name = territory.NAME;
 					description = territory.DESC;
 
-					return 0;
+					return BrivimexResult.OK;
 				}
 				else
 				{
 					Log.Error("Organization with ID " + id + " not found!");
-					return -1;
+					return BrivimexResult.Fail;
 				}
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -1154,7 +1154,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1174,12 +1174,12 @@ namespace CaldaZo
 
 				childTerrs = childTerrs.Distinct().ToList();
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -1190,7 +1190,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1208,12 +1208,12 @@ namespace CaldaZo
 
 				childTerrs = childTerrs.Distinct().ToList();
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -1228,7 +1228,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1238,7 +1238,7 @@ namespace CaldaZo
 				if (result.Result == 0)
 				{
 					visitorId = result.Value;
-					return 0;
+					return BrivimexResult.OK;
 				}
 				else
 				{
@@ -1249,7 +1249,7 @@ namespace CaldaZo
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -1263,7 +1263,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1284,7 +1284,7 @@ namespace CaldaZo
 							res = client.SetPersonOrgUnit(result.Value, orgId);
 							if (res.Result == 0)
 							{
-								return 0;
+								return BrivimexResult.OK;
 							}
 							else
 							{
@@ -1309,12 +1309,12 @@ namespace CaldaZo
 				}
 
 				Log.Error(errmsg);
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 		
@@ -1330,7 +1330,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1347,15 +1347,15 @@ namespace CaldaZo
 						}
 					}
 
-					return 0;
+					return BrivimexResult.OK;
 				}
 
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -1371,13 +1371,13 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			if (dateVisitTo < dateVisitFrom)
 			{
 				Log.Error("Admit end must be greater or equal admit end!");
-				return -1;
+				return BrivimexResult.Fail;
 			}
 
 			try
@@ -1387,15 +1387,15 @@ namespace CaldaZo
 				if (result != null)
 				{
 					requestId = result.ID;
-					return 0;
+					return BrivimexResult.OK;
 				}
 
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -1404,7 +1404,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1420,7 +1420,7 @@ namespace CaldaZo
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -1437,7 +1437,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1531,15 +1531,15 @@ namespace CaldaZo
 						}
 					}
 
-					return 0;
+					return BrivimexResult.OK;
 				}
 
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -1554,7 +1554,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1650,15 +1650,15 @@ namespace CaldaZo
 						}
 					}
 
-					return 0;
+					return BrivimexResult.OK;
 				}
 
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -1674,7 +1674,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1741,15 +1741,15 @@ namespace CaldaZo
 						StatusText = statusText
 					};
 
-					return 0;
+					return BrivimexResult.OK;
 				}
 
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -1760,7 +1760,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1833,15 +1833,15 @@ namespace CaldaZo
 						StatusText = statusText
 					};
 
-					return 0;
+					return BrivimexResult.OK;
 				}
 
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -1856,7 +1856,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1871,16 +1871,16 @@ namespace CaldaZo
 						Array.Copy(person.PHOTO, user.Photo, person.PHOTO.Length);
 					}
 			
-					return 0;
+					return BrivimexResult.OK;
 				}
 
 				Log.Error("Person " + personId + " is not found!");
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -1891,7 +1891,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1917,16 +1917,16 @@ namespace CaldaZo
 						Array.Copy(person.PHOTO, user.Photo, person.PHOTO.Length);
 					}
 
-					return 0;
+					return BrivimexResult.OK;
 				}
 
 				Log.Error("Person " + personId + " is not found!");
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -1941,7 +1941,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1962,16 +1962,16 @@ namespace CaldaZo
 
 					user = new User { Id = person.ID, LastName = person.LAST_NAME, FirstName = person.FIRST_NAME, MiddleName = person.MIDDLE_NAME, TabNumber = person.TAB_NUM, OrgId = person.ORG_ID, OrgName = orgName };
 
-					return 0;
+					return BrivimexResult.OK;
 				}
 
 				Log.Error("Person " + personId + " is not found!");
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -1985,7 +1985,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -1997,7 +1997,7 @@ namespace CaldaZo
 					if (primaryIdent != null)
 					{
 						primaryIdentifier = primaryIdent.CODE;
-						return 0;
+						return BrivimexResult.OK;
 					}
 					else
 					{
@@ -2007,12 +2007,12 @@ namespace CaldaZo
 						if (firstIdent != null)
                         {
 							primaryIdentifier = firstIdent.CODE;
-							return 0;
+							return BrivimexResult.OK;
                         }
 						else
                         {
 							Log.Error("No identifiers found for person " + personId);
-							return -1;
+							return BrivimexResult.Fail;
 						}
 					}
 				}
@@ -2021,12 +2021,12 @@ namespace CaldaZo
 					Log.Error("No identifiers found for person " + personId + " (null)");
 				}
 
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -2040,7 +2040,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -2053,18 +2053,18 @@ namespace CaldaZo
 					description = org.DESC;
 					parentId = org.PARENT_ID;
 
-					return 0;
+					return BrivimexResult.OK;
 				}
 				else
 				{
 					Log.Error("Roor organization is not found!");
-					return -1;
+					return BrivimexResult.Fail;
 				}
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -2076,7 +2076,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 		
 			try
@@ -2087,18 +2087,18 @@ namespace CaldaZo
 					name = org.NAME;
 					description = org.DESC;
 
-					return 0;
+					return BrivimexResult.OK;
 				}
 				else
 				{
 					Log.Error("Organization with ID " + id + " not found!");
-					return -1;
+					return BrivimexResult.Fail;
 				}
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -2113,7 +2113,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -2128,12 +2128,12 @@ namespace CaldaZo
 					}
 				}
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -2153,17 +2153,17 @@ namespace CaldaZo
 				int res, num;
 
 				res = CountPersonsInOrg(orgId, out num);
-				if (res != 0) return res;
+				if (res != BrivimexResult.OK) return res;
 
 				n += num;
 				if (n > Server.LimitMaxAllowedVisiblePersons)
                 {
-					return 0;
+					return BrivimexResult.OK;
 				}
             }
 
 			bAllowed = true;
-			return 0;
+			return BrivimexResult.OK;
 		}
 
 		/// <summary>
@@ -2178,7 +2178,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -2237,12 +2237,12 @@ namespace CaldaZo
 					}
 				}
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -2259,7 +2259,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -2284,12 +2284,12 @@ namespace CaldaZo
 					}
 				}
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -2325,12 +2325,12 @@ namespace CaldaZo
 					}
 				}
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -2366,12 +2366,12 @@ namespace CaldaZo
 					}
 				}
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -2382,7 +2382,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -2391,15 +2391,15 @@ namespace CaldaZo
 				if (result.Result == 0)
 				{
 					scheduleId = result.Value;
-					return 0;
+					return BrivimexResult.OK;
 				}
 
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -2413,7 +2413,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -2431,12 +2431,12 @@ namespace CaldaZo
 					}
 				}
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -2447,7 +2447,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -2460,15 +2460,15 @@ namespace CaldaZo
 						fixes.Add(new ScheduleFix { Type = interval.TYPE_ID, Start = interval.START, End = interval.END });
 					}
 
-					return 0;
+					return BrivimexResult.OK;
 				}
 
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -2482,7 +2482,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -2495,15 +2495,15 @@ namespace CaldaZo
 						holidays.Add((holiday.DAY, holiday.MONTH));
 					}
 
-					return 0;
+					return BrivimexResult.OK;
 				}
 
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -2514,7 +2514,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -2524,15 +2524,15 @@ namespace CaldaZo
 				{
 					qrCodeData = result.Value;
 
-					return 0;
+					return BrivimexResult.OK;
 				}
 
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -2549,7 +2549,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -2569,15 +2569,15 @@ namespace CaldaZo
 						}
 					}
 
-					return 0;
+					return BrivimexResult.OK;
 				}
 
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -2602,7 +2602,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -2668,12 +2668,12 @@ namespace CaldaZo
 					}
 				}
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -2832,7 +2832,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -2857,12 +2857,12 @@ namespace CaldaZo
 					}
 				}
 
-				return 0;
+				return BrivimexResult.OK;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 
@@ -2877,7 +2877,7 @@ namespace CaldaZo
 			if (client == null)
 			{
 				Log.Error("Not initialized!");
-				return -254;
+				return BrivimexResult.NotInitialized;
 			}
 
 			try
@@ -2896,15 +2896,15 @@ namespace CaldaZo
 						}
 					}
 
-					return 0;
+					return BrivimexResult.OK;
 				}
 
-				return -1;
+				return BrivimexResult.Fail;
 			}
 			catch (Exception ex)
 			{
 				Log.Error(ex.Message);
-				return -255;
+				return BrivimexResult.Exception;
 			}
 		}
 

@@ -95,7 +95,7 @@ namespace CaldaZo
 					if (!sessionOpened)
 					{
 						status = brivimexIntegration.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-						if (status == 0)
+						if (status == BrivimexResult.OK)
 						{
 							sessionOpened = true;
 							Log.Info("Brivimex events session opened.", 2);
@@ -106,7 +106,7 @@ namespace CaldaZo
 					{
 						List<BrivimexIntegration.HardwareEventResolved> brivimexEvents;
 						status = brivimexIntegration.GetEvents(out brivimexEvents, ref serial);
-						if (status == 0)
+						if (status == BrivimexResult.OK)
 						{
 							foreach(BrivimexIntegration.HardwareEventResolved brivimexEvent in brivimexEvents)
 							{
@@ -123,7 +123,7 @@ namespace CaldaZo
 										Log.Debug(string.Format("Pass request status change event {0}, id: {1}", brivimexEvent.Code.Raw, requestId), 2);
 										BrivimexIntegration.PassRequest request;
 										status = brivimexIntegration.GetVisitorRequest(requestId, out request);
-										if (status == 0)
+										if (status == BrivimexResult.OK)
 										{
 											PassRequests.ChangeStatus(database, request);
 										}

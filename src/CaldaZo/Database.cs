@@ -508,7 +508,7 @@ namespace CaldaZo
                             // Only a result of 0 writes the found id back. With any other result
                             // the row keeps its empty brivimex_id and is tried again on the next
                             // Update.
-                            if (brivimexIntegration.FindPerson(Server.BrivimexEmailField, email, out var brivimexUser, out var inited) == 0)
+                            if (brivimexIntegration.FindPerson(Server.BrivimexEmailField, email, out var brivimexUser, out var inited) == BrivimexResult.OK)
                             {
 
                                 commandText = @"UPDATE pa_user SET brivimex_id = @brivimex_id WHERE id = @id";

@@ -32,7 +32,7 @@ namespace CaldaZo
             if (_scheduleIntervals.ContainsKey(scheduleID))
                 return _scheduleIntervals[scheduleID];
 
-            if (_brivimex.GetScheduleIntervals(scheduleID, out List<BrivimexIntegration.Worktime> intervals, _day, _day) == 0)
+            if (_brivimex.GetScheduleIntervals(scheduleID, out List<BrivimexIntegration.Worktime> intervals, _day, _day) == BrivimexResult.OK)
             {
                 _scheduleIntervals[scheduleID] = intervals;
                 return intervals;

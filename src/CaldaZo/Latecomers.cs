@@ -46,7 +46,7 @@ namespace CaldaZo
 
             // выход, если текущая дата - праздник
             List<(int, int)> holidayList;
-            if (brivimex.GetHolidays(out holidayList) != 0)
+            if (brivimex.GetHolidays(out holidayList) != BrivimexResult.OK)
             {
                 return;
             }
@@ -78,7 +78,7 @@ namespace CaldaZo
             Dictionary<string, List<BrivimexIntegration.ScheduleFix>> personsFixes;
             // The fixes are fetched once for all persons, rather than making one request per
             // person.
-            if (GetPersonsScheduleFixes(brivimex, personIDList, out personsFixes) != 0)
+            if (GetPersonsScheduleFixes(brivimex, personIDList, out personsFixes) != BrivimexResult.OK)
             {
                 return;
             }
@@ -191,7 +191,7 @@ namespace CaldaZo
             // The window runs from 00:00 to 23:59:59.
             if (brivimex.GetEventsHistory(eventNumbers, latePersons.Select(x => x.Id).ToList(), null/*users*/, checkedTerritories, eventGUIDs, new DateTime(date.Year, date.Month, date.Day, 0, 0, 0), new DateTime(date.Year, date.Month, date.Day, 23, 59, 59), out events, 
                 false/*onlyNoRestored*/
-                ) == 0)
+                ) == BrivimexResult.OK)
             {
                 Log.Debug(String.Format("                GetEventsHistory - {0}", Environment.TickCount - ticks), 2);
 
@@ -335,7 +335,7 @@ namespace CaldaZo
             query.Parameters.Add(new AnyDataParam("date", date));
             query.Parameters.Add(new AnyDataParam("orgs_xml", visibilities.Select(x => x.BrivimexOrgId).ToList()));
             query.Parameters.Add(new AnyDataParam("territories_xml", territoryIds));
-            if (brivimex.GetAnyData(query, out List<AnyDataRow> rows) != 0)
+            if (brivimex.GetAnyData(query, out List<AnyDataRow> rows) != BrivimexResult.OK)
             {
                 return;
             }
@@ -355,7 +355,7 @@ namespace CaldaZo
 
             foreach (BrivimexIntegration.User late in latePersons)
             {
-                if (brivimex.GetPersonWithOrg(late.Id, allOrganizations, allPersons, out BrivimexIntegration.User person) == 0)
+                if (brivimex.GetPersonWithOrg(late.Id, allOrganizations, allPersons, out BrivimexIntegration.User person) == BrivimexResult.OK)
                 {
                     late.LastName = person.LastName;
                     late.FirstName = person.FirstName;
@@ -385,7 +385,7 @@ namespace CaldaZo
             query.Parameters.Add(new AnyDataParam("persons_xml", personIDs));
 
             int result = brivimex.GetAnyData(query, out List<AnyDataRow> recs);
-            if (result != 0)
+            if (result != BrivimexResult.OK)
             {
                 return result;
             }
@@ -408,7 +408,7 @@ namespace CaldaZo
                 personsFixes[personID].Add(fix);
             }
 
-            return 0;
+            return BrivimexResult.OK;
         }
 
         /// <summary>
@@ -472,7 +472,7 @@ namespace CaldaZo
                                 brivimexLatercomersNotification = new BrivimexIntegration(Server.BrivimexAddress);
                                 brivimexLatercomersNotification.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
                             }
-                            else if (brivimexLatercomersNotification.ContinueSession(brivimexLatercomersNotification.SessionId) != 0)
+                            else if (brivimexLatercomersNotification.ContinueSession(brivimexLatercomersNotification.SessionId) != BrivimexResult.OK)
                             {
                                 brivimexLatercomersNotification.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
                             }
@@ -481,7 +481,7 @@ namespace CaldaZo
                             DateTime reportDate = DateTime.Now;
 
                             // validate date - is not a holiday?
-                            if (brivimexLatercomersNotification.GetHolidays(out List<(int, int)> holidayList) == 0)
+                            if (brivimexLatercomersNotification.GetHolidays(out List<(int, int)> holidayList) == BrivimexResult.OK)
                             {
                                 var holiday = holidayList.FirstOrDefault(x => x.Item1 == reportDate.Day && x.Item2 == reportDate.Month);
                                 if (holiday.Item1 != 0 || holiday.Item2 != 0)
@@ -494,11 +494,11 @@ namespace CaldaZo
                             // email.
                             string userField = (user.Phone != "" ? Server.BrivimexPhoneField : Server.BrivimexEmailField);
                             string userFieldValue = (user.Phone != "" ? user.Phone : user.Email);
-                            if (brivimexLatercomersNotification.FindPerson(userField, userFieldValue, out BrivimexIntegration.User brivimexUser, out bool isDirectFind) == 0)
+                            if (brivimexLatercomersNotification.FindPerson(userField, userFieldValue, out BrivimexIntegration.User brivimexUser, out bool isDirectFind) == BrivimexResult.OK)
                             {
-                                if (brivimexLatercomersNotification.GetPersonWorktimeSchedule(brivimexUser.Id, out string scheduleID) == 0)
+                                if (brivimexLatercomersNotification.GetPersonWorktimeSchedule(brivimexUser.Id, out string scheduleID) == BrivimexResult.OK)
                                 {
-                                    if (brivimexLatercomersNotification.GetScheduleIntervals(scheduleID, out List<BrivimexIntegration.Worktime> workTimeIntervals, reportDate, reportDate) == 0)
+                                    if (brivimexLatercomersNotification.GetScheduleIntervals(scheduleID, out List<BrivimexIntegration.Worktime> workTimeIntervals, reportDate, reportDate) == BrivimexResult.OK)
                                     {
                                         // The report is skipped only when all three lookups
                                         // succeed and no StartDay interval exists. Any lookup

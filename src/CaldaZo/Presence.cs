@@ -93,7 +93,7 @@ namespace CaldaZo
 
             List<string> visibilitiesBrivimexOrgIds = visibilities.Select(x => x.BrivimexOrgId).Distinct().ToList();
 
-            if (brivimex.GetChildOrganizationsIdList(allOrganizations, visibilitiesBrivimexOrgIds, out var childOrganizations) != 0)
+            if (brivimex.GetChildOrganizationsIdList(allOrganizations, visibilitiesBrivimexOrgIds, out var childOrganizations) != BrivimexResult.OK)
                 return false;
 
             childOrganizations.InsertRange(0, visibilitiesBrivimexOrgIds);
@@ -112,7 +112,7 @@ namespace CaldaZo
         {
             personsInTerritory = new List<(Database.User, BrivimexIntegration.User)>();
 
-            if (brivimex.GetPersonWithOrg(eventPerson, allOrganizations, allPersons, out var person) != 0)
+            if (brivimex.GetPersonWithOrg(eventPerson, allOrganizations, allPersons, out var person) != BrivimexResult.OK)
                 return;
 
             foreach (var user in forUsers)

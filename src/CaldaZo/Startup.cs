@@ -120,7 +120,7 @@ namespace CaldaZo
             try
             {
                 int res = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
-                if (res == 0)
+                if (res == BrivimexResult.OK)
                 {
                     string[] ins;
                     brivimex.GetTransactionTypes("Авторизованный вход", out ins);

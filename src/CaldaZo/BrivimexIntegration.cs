@@ -379,14 +379,14 @@ namespace CaldaZo
 		}
 
 		/// <summary>
-		/// Looks a person up by the value of a named extra field. noFiled stays true only when no
+		/// Looks a person up by the value of a named extra field. noField stays true only when no
 		/// template has that name. Only the first match is returned, and OrgName is filled by a
 		/// second service call. Returns -1 when the field exists but no person matches.
 		/// </summary>
-		public int FindPerson(string field, string value, out User user, out bool noFiled)
+		public int FindPerson(string field, string value, out User user, out bool noField)
 		{
 			user = new User();
-			noFiled = true;
+			noField = true;
 
 			if (client == null)
 			{
@@ -403,7 +403,7 @@ namespace CaldaZo
 					// templates share a name, each is searched until one yields a person.
 					if (template.NAME == field)
 					{
-						noFiled = false;
+						noField = false;
 						// The 0 and null arguments are passed as they are to PersonSearch.
 						DorveLia.Person[] persons = client.PersonSearch(sessionID, template.ID, 0, value, null);
 
@@ -446,7 +446,7 @@ namespace CaldaZo
 		/// The loop stops at the first template whose name matches. If reading that value fails,
 		/// the method returns -1 without trying other templates of the same name.
 		/// </summary>
-		public int GetPersonExtraFieldValue(string personId, string filed, out object value)
+		public int GetPersonExtraFieldValue(string personId, string field, out object value)
 		{
 			value = null;
 
@@ -461,7 +461,7 @@ namespace CaldaZo
 				DorveLia.PersonExtraFieldTemplate[] templates = client.GetPersonExtraFieldTemplates(sessionID);
 				foreach (DorveLia.PersonExtraFieldTemplate template in templates)
 				{
-					if (template.NAME == filed)
+					if (template.NAME == field)
 					{
 						DorveLia.ObjectResult result = client.GetPersonExtraFieldValue(sessionID, personId, template.ID);
 
@@ -1360,9 +1360,9 @@ namespace CaldaZo
 		}
 
 		/// <summary>
-		/// Creates a pass request with an empty Guid id so the service assigns one. The check on
-		/// line 1217 rejects an admit window that ends before it starts; equal start and end are
-		/// allowed. Returns -1 if the service returns null.
+		/// Creates a pass request with an empty Guid id so the service assigns one. The date check
+		/// rejects an admit window that ends before it starts; equal start and end are allowed.
+		/// Returns -1 if the service returns null.
 		/// </summary>
 		public int CreateVisitorRequest(string orgId, DateTime dateRequest, DateTime dateVisitFrom, DateTime dateVisitTo, string visitorId, string visitorInfo, string visitPurpose, int status, out string requestId)
 		{
@@ -1486,9 +1486,9 @@ namespace CaldaZo
 								visitorName = name;
 
 							string orgName = "";
-							var (id1, name1) = orgList.FirstOrDefault(x => x.Item1 == request.ORGUNIT_ID);
-							if (id1 != null || name1 != null)
-								orgName = name1;
+							var (foundOrgId, foundOrgName) = orgList.FirstOrDefault(x => x.Item1 == request.ORGUNIT_ID);
+							if (foundOrgId != null || foundOrgName != null)
+								orgName = foundOrgName;
 
 							string statusText = "";
 							// Status codes 0 to 4 map to fixed display labels. Any other code
@@ -1605,9 +1605,9 @@ namespace CaldaZo
 								
 
 							string orgName = "";
-							var (id1, name1) = orgList.FirstOrDefault(x => x.Item1 == request.ORGUNIT_ID);
-							if (id1 != null || name1 != null)
-								orgName = name1;
+							var (foundOrgId, foundOrgName) = orgList.FirstOrDefault(x => x.Item1 == request.ORGUNIT_ID);
+							if (foundOrgId != null || foundOrgName != null)
+								orgName = foundOrgName;
 
 							string statusText = "";
 							switch (request.STATUS)
@@ -2199,10 +2199,10 @@ namespace CaldaZo
 						DorveLia.OrgUnit org = o as DorveLia.OrgUnit;
 						if (org != null)
 						{
-							(string? Item1, string? Item2) = subOrgs.FirstOrDefault(x => x.Item1 == org.ID);
+							(string? subOrgId, string? subOrgName) = subOrgs.FirstOrDefault(x => x.Item1 == org.ID);
 							// Org ids are kept unique: only the first name seen for an id is
 							// stored.
-							if (Item1 == null && Item2 == null)
+							if (subOrgId == null && subOrgName == null)
 							{
 								subOrgs.Add((org.ID, org.NAME));
 							}
@@ -2218,10 +2218,10 @@ namespace CaldaZo
 							foreach (DorveLia.PersonWithPhoto person in persons)
 							{
 								string orgName = "";
-								(string? Item1, string? Item2) = subOrgs.FirstOrDefault(x => x.Item1 == person.ORG_ID);
-								if (Item1 != null || Item2 != null)
+								(string? subOrgId, string? subOrgName) = subOrgs.FirstOrDefault(x => x.Item1 == person.ORG_ID);
+								if (subOrgId != null || subOrgName != null)
 								{
-									orgName = Item2;
+									orgName = subOrgName;
 								}
 
 								User user = new User { Id = person.ID, LastName = person.LAST_NAME, FirstName = person.FIRST_NAME, MiddleName = person.MIDDLE_NAME, TabNumber = person.TAB_NUM, OrgId = person.ORG_ID, OrgName = orgName};
@@ -2847,9 +2847,9 @@ namespace CaldaZo
 						if (transTypes != null)
 						{
 							List<string> lst = new List<string>();
-							foreach (DorveLia.TransactionType transClas in transTypes)
+							foreach (DorveLia.TransactionType transType in transTypes)
 							{
-								lst.Add(transClas.ID.ToString());
+								lst.Add(transType.ID.ToString());
 							}
 
 							types = lst.ToArray();
@@ -2882,17 +2882,17 @@ namespace CaldaZo
 
 			try
 			{
-				string s = CommonFunctions.ToXml(query, true);
-				string s64 = CommonFunctions.Base64Encode(s);
-				DorveLia.ArrayOfString resultSet = client.GetAnyData(sessionID, s64);
+				string queryXml = CommonFunctions.ToXml(query, true);
+				string queryBase64 = CommonFunctions.Base64Encode(queryXml);
+				DorveLia.ArrayOfString resultSet = client.GetAnyData(sessionID, queryBase64);
 				if (resultSet != null)
 				{
 					foreach (string str in resultSet)
 					{
-						AnyDataRow a = CommonFunctions.FromXmlSafe<AnyDataRow>(str);
-						if (a != null)
+						AnyDataRow row = CommonFunctions.FromXmlSafe<AnyDataRow>(str);
+						if (row != null)
 						{
-							result.Add(a);
+							result.Add(row);
 						}
 					}
 

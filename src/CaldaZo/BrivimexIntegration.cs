@@ -152,7 +152,7 @@ namespace CaldaZo
 			public string StatusText { get; set; } = "";
 		}
 
-		public class PassRequest2
+		public class PassRequestWithNameParts
 		{
 			public string Id { get; set; } = "";
 			public int Number { get; set; } = 0;
@@ -1547,9 +1547,9 @@ namespace CaldaZo
 		/// Same as GetVisitorRequests, but returns the visitor's name parts separately instead of
 		/// one joined and trimmed string.
 		/// </summary>
-		public int GetVisitorRequests2(string orgId, DateTime dateFrom, DateTime dateTo, bool nestedOrgs, bool issued, bool accepted, bool declined, bool active, bool completed, out List<PassRequest2> passRequests)
+		public int GetVisitorRequestsWithNameParts(string orgId, DateTime dateFrom, DateTime dateTo, bool nestedOrgs, bool issued, bool accepted, bool declined, bool active, bool completed, out List<PassRequestWithNameParts> passRequests)
 		{
-			passRequests = new List<PassRequest2>();
+			passRequests = new List<PassRequestWithNameParts>();
 
 			if (client == null)
 			{
@@ -1629,7 +1629,7 @@ namespace CaldaZo
 									break;
 							}
 
-							passRequests.Add(new PassRequest2
+							passRequests.Add(new PassRequestWithNameParts
 							{
 								Id = request.ID,
 								Number = request.NUMBER,
@@ -1753,7 +1753,7 @@ namespace CaldaZo
 			}
 		}
 
-		public int GetVisitorRequest2(string id, out PassRequest2 passRequest)
+		public int GetVisitorRequestWithNameParts(string id, out PassRequestWithNameParts passRequest)
 		{
 			passRequest = null;
 
@@ -1814,7 +1814,7 @@ namespace CaldaZo
 							break;
 					}
 
-					passRequest = new PassRequest2
+					passRequest = new PassRequestWithNameParts
 					{
 						Id = request.ID,
 						Number = request.NUMBER,

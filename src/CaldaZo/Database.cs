@@ -2706,12 +2706,12 @@ namespace CaldaZo
         }
 
         /// <summary>
-        /// Возвращает список идентификаторов и даты последнего обновления заявок на проход для пользователя 2
+        /// Возвращает список идентификаторов и даты последнего обновления заявок на проход для пользователя
         /// </summary>
         /// <param name="userId">идентификатор пользователя</param>
         /// <param name="passRequestsId">список идентификаторов</param>
         /// <returns>true - если операция успешна, false - если произошла ошибка</returns>
-        public bool GetUserPassRequestList2(long userId, out Dictionary<string, DateTime> passRequestsId)
+        public bool GetUserPassRequestUpdateTimes(long userId, out Dictionary<string, DateTime> passRequestsId)
         {
             bool lockTaken = false;
             passRequestsId = new Dictionary<string, DateTime>();

@@ -25,17 +25,17 @@ namespace CaldaZo.Controllers
                                                     ref APIStatus status)
     {
       var result = new List<PassOfficeRequestData>();
-      var prList = new List<BrivimexIntegration.PassRequest2>();
+      var prList = new List<BrivimexIntegration.PassRequestWithNameParts>();
 
       BrivimexIntegration brivimex = new BrivimexIntegration(Server.BrivimexAddress);
       int err = brivimex.OpenSession(Server.BrivimexDomain, Server.BrivimexLogin, Server.BrivimexPassword);
       if (BrivimexResult.OK == err)
       {
-        if (database.GetUserPassRequestList2(userId, out Dictionary<string, DateTime> requests))
+        if (database.GetUserPassRequestUpdateTimes(userId, out Dictionary<string, DateTime> requests))
         {
           foreach (var request in requests)
           {
-            if (BrivimexResult.OK == brivimex.GetVisitorRequest2(request.Key, out BrivimexIntegration.PassRequest2 passRequest))
+            if (BrivimexResult.OK == brivimex.GetVisitorRequestWithNameParts(request.Key, out BrivimexIntegration.PassRequestWithNameParts passRequest))
             {
               prList.Add(passRequest);
             }
@@ -44,7 +44,7 @@ namespace CaldaZo.Controllers
           var time = 1000 * 60 * 60 * 24; //One day in ms
           var timeNow = DateTime.Now;
 
-          foreach (BrivimexIntegration.PassRequest2 req in prList)
+          foreach (BrivimexIntegration.PassRequestWithNameParts req in prList)
           {
             //Выдаем заявку за меньший интервал времени
             if (4 == req.Status || 2 == req.Status)

@@ -1335,42 +1335,42 @@ namespace CaldaZo
 
                     SqliteCommand cmd = new SqliteCommand(commandText, connection, transaction);
 
-                    using (var selectStatement1 = cmd.ExecuteReader())
+                    using (var userStatement = cmd.ExecuteReader())
                     {
-                        if (selectStatement1.HasRows)
+                        if (userStatement.HasRows)
                         {
-                            while (selectStatement1.Read())
+                            while (userStatement.Read())
                             {
-                                var id = selectStatement1.GetInt64(0);
-                                var phone = selectStatement1.GetString(1);
-                                var email = selectStatement1.GetString(2);
-                                var brivimexId = selectStatement1.GetString(3);
-                                var roleId = (!selectStatement1.IsDBNull(4)) ? selectStatement1.GetInt64(4) : 0;
-                                var roleName = (!selectStatement1.IsDBNull(5)) ? selectStatement1.GetString(5) : "";
-                                var notification = selectStatement1.GetBoolean(6);
-                                DateTime? notificationTime = (selectStatement1.IsDBNull(7)) ? null : (DateTime?)selectStatement1.GetDateTime(7);
-                                int allowLateDelay = selectStatement1.GetInt32(8);
+                                var id = userStatement.GetInt64(0);
+                                var phone = userStatement.GetString(1);
+                                var email = userStatement.GetString(2);
+                                var brivimexId = userStatement.GetString(3);
+                                var roleId = (!userStatement.IsDBNull(4)) ? userStatement.GetInt64(4) : 0;
+                                var roleName = (!userStatement.IsDBNull(5)) ? userStatement.GetString(5) : "";
+                                var notification = userStatement.GetBoolean(6);
+                                DateTime? notificationTime = (userStatement.IsDBNull(7)) ? null : (DateTime?)userStatement.GetDateTime(7);
+                                int allowLateDelay = userStatement.GetInt32(8);
 
                                 // Devices and visibilities are read with separate commands while
                                 // the outer reader is still open on the same connection. That is
                                 // two extra queries per user, so for 10 users the method runs 21
                                 // queries.
-                                string commandText2 = @"SELECT id, fcm_id, auth_id, description FROM pa_device WHERE user_id = @user_id ORDER BY id";
-                                var cmd2 = new SqliteCommand(commandText2, connection, transaction);
-                                cmd2.Parameters.Add(new SqliteParameter("user_id", id));
+                                string deviceCommandText = @"SELECT id, fcm_id, auth_id, description FROM pa_device WHERE user_id = @user_id ORDER BY id";
+                                var deviceCmd = new SqliteCommand(deviceCommandText, connection, transaction);
+                                deviceCmd.Parameters.Add(new SqliteParameter("user_id", id));
 
                                 {
-                                    using (var selectStatement = cmd2.ExecuteReader())
+                                    using (var deviceStatement = deviceCmd.ExecuteReader())
                                     {
                                         List<Device> devices = new List<Database.Device>();
-                                        if (selectStatement.HasRows)
+                                        if (deviceStatement.HasRows)
                                         {
-                                            while (selectStatement.Read())
+                                            while (deviceStatement.Read())
                                             {
-                                                var deviceId = selectStatement.GetInt64(0);
-                                                var fcmId = selectStatement.GetString(1);
-                                                var authId = selectStatement.GetString(2);
-                                                var description = selectStatement.GetString(3);
+                                                var deviceId = deviceStatement.GetInt64(0);
+                                                var fcmId = deviceStatement.GetString(1);
+                                                var authId = deviceStatement.GetString(2);
+                                                var description = deviceStatement.GetString(3);
                                                 // This query does not read send_fail_counter, so
                                                 // SendFailCounter stays 0 here. GetUserDevices fills
                                                 // it.
@@ -1378,20 +1378,20 @@ namespace CaldaZo
                                             }
                                         }
 
-                                        string commandText3 = @"SELECT id, brivimex_org_id, include_nested_orgs FROM pa_user_visibility WHERE user_id = @user_id ORDER BY id";
-                                        var cmd3 = new SqliteCommand(commandText3, connection, transaction);
-                                        cmd3.Parameters.Add(new SqliteParameter("user_id", id));
+                                        string visibilityCommandText = @"SELECT id, brivimex_org_id, include_nested_orgs FROM pa_user_visibility WHERE user_id = @user_id ORDER BY id";
+                                        var visibilityCmd = new SqliteCommand(visibilityCommandText, connection, transaction);
+                                        visibilityCmd.Parameters.Add(new SqliteParameter("user_id", id));
 
-                                        using (var selectStatement2 = cmd3.ExecuteReader())
+                                        using (var visibilityStatement = visibilityCmd.ExecuteReader())
                                         {
                                             List<Visibility> visibilities = new List<Database.Visibility>();
-                                            if (selectStatement2.HasRows)
+                                            if (visibilityStatement.HasRows)
                                             {
-                                                while (selectStatement2.Read())
+                                                while (visibilityStatement.Read())
                                                 {
-                                                    var visibilityId = selectStatement2.GetInt64(0);
-                                                    var brivimexOrgId = selectStatement2.GetString(1);
-                                                    var includeNestedOrgs = selectStatement2.GetInt32(2) > 0;
+                                                    var visibilityId = visibilityStatement.GetInt64(0);
+                                                    var brivimexOrgId = visibilityStatement.GetString(1);
+                                                    var includeNestedOrgs = visibilityStatement.GetInt32(2) > 0;
                                                     // BrivimexOrgName has no column in pa_user_visibility
                                                     // and stays null in every list this class builds.
                                                     visibilities.Add(new Visibility() { Id = visibilityId, BrivimexOrgId = brivimexOrgId, IncludeNestedOrgs = includeNestedOrgs });
@@ -1446,60 +1446,60 @@ namespace CaldaZo
                     SqliteCommand cmd = new SqliteCommand(commandText, connection, transaction);
                     cmd.Parameters.Add(new SqliteParameter("user_id", userId));
 
-                    using (var selectStatement1 = cmd.ExecuteReader())
+                    using (var userStatement = cmd.ExecuteReader())
                     {
-                        if (selectStatement1.HasRows)
+                        if (userStatement.HasRows)
                         {
                             // pa_user.id is the primary key, so there is at most one row, and the
                             // method returns after it. With no row it returns false, and user
                             // stays an empty User with null Devices and Visibilities.
-                            while (selectStatement1.Read())
+                            while (userStatement.Read())
                             {
-                                var phone = selectStatement1.GetString(1);
-                                var email = selectStatement1.GetString(2);
-                                var brivimexId = selectStatement1.GetString(3);
+                                var phone = userStatement.GetString(1);
+                                var email = userStatement.GetString(2);
+                                var brivimexId = userStatement.GetString(3);
                                 // This is the same LEFT JOIN handling as in GetUsersList: no role
                                 // gives 0 and an empty name.
-                                var roleId = (!selectStatement1.IsDBNull(4)) ? selectStatement1.GetInt64(4) : 0;
-                                var roleName = (!selectStatement1.IsDBNull(5)) ? selectStatement1.GetString(5) : "";
-                                var notification = selectStatement1.GetBoolean(6);
-                                DateTime? notificationTime = (selectStatement1.IsDBNull(7)) ? null : (DateTime?)selectStatement1.GetDateTime(7);
-                                int allowLateDelay = selectStatement1.GetInt32(8);
+                                var roleId = (!userStatement.IsDBNull(4)) ? userStatement.GetInt64(4) : 0;
+                                var roleName = (!userStatement.IsDBNull(5)) ? userStatement.GetString(5) : "";
+                                var notification = userStatement.GetBoolean(6);
+                                DateTime? notificationTime = (userStatement.IsDBNull(7)) ? null : (DateTime?)userStatement.GetDateTime(7);
+                                int allowLateDelay = userStatement.GetInt32(8);
 
-                                string commandText2 = @"SELECT id, fcm_id, auth_id, description FROM pa_device WHERE user_id = @user_id ORDER BY id";
-                                var cmd2 = new SqliteCommand(commandText2, connection, transaction);
-                                cmd2.Parameters.Add(new SqliteParameter("user_id", userId));
+                                string deviceCommandText = @"SELECT id, fcm_id, auth_id, description FROM pa_device WHERE user_id = @user_id ORDER BY id";
+                                var deviceCmd = new SqliteCommand(deviceCommandText, connection, transaction);
+                                deviceCmd.Parameters.Add(new SqliteParameter("user_id", userId));
 
                                 {
-                                    using (var selectStatement = cmd2.ExecuteReader())
+                                    using (var deviceStatement = deviceCmd.ExecuteReader())
                                     {
                                         List<Device> devices = new List<Database.Device>();
-                                        if (selectStatement.HasRows)
+                                        if (deviceStatement.HasRows)
                                         {
-                                            while (selectStatement.Read())
+                                            while (deviceStatement.Read())
                                             {
-                                                var deviceId = selectStatement.GetInt64(0);
-                                                var fcmId = selectStatement.GetString(1);
-                                                var authId = selectStatement.GetString(2);
-                                                var description = selectStatement.GetString(3);
+                                                var deviceId = deviceStatement.GetInt64(0);
+                                                var fcmId = deviceStatement.GetString(1);
+                                                var authId = deviceStatement.GetString(2);
+                                                var description = deviceStatement.GetString(3);
                                                 devices.Add(new Device() { Id = deviceId, FcmId = fcmId, AuthId = authId, Description = description });
                                             }
                                         }
 
-                                        string commandText3 = @"SELECT id, brivimex_org_id, include_nested_orgs FROM pa_user_visibility WHERE user_id = @user_id ORDER BY id";
-                                        var cmd3 = new SqliteCommand(commandText3, connection, transaction);
-                                        cmd3.Parameters.Add(new SqliteParameter("user_id", userId));
+                                        string visibilityCommandText = @"SELECT id, brivimex_org_id, include_nested_orgs FROM pa_user_visibility WHERE user_id = @user_id ORDER BY id";
+                                        var visibilityCmd = new SqliteCommand(visibilityCommandText, connection, transaction);
+                                        visibilityCmd.Parameters.Add(new SqliteParameter("user_id", userId));
 
-                                        using (var selectStatement2 = cmd3.ExecuteReader())
+                                        using (var visibilityStatement = visibilityCmd.ExecuteReader())
                                         {
                                             List<Visibility> visibilities = new List<Database.Visibility>();
-                                            if (selectStatement2.HasRows)
+                                            if (visibilityStatement.HasRows)
                                             {
-                                                while (selectStatement2.Read())
+                                                while (visibilityStatement.Read())
                                                 {
-                                                    var visibilityId = selectStatement2.GetInt64(0);
-                                                    var brivimexOrgId = selectStatement2.GetString(1);
-                                                    var includeNestedOrgs = selectStatement2.GetInt32(2) > 0;
+                                                    var visibilityId = visibilityStatement.GetInt64(0);
+                                                    var brivimexOrgId = visibilityStatement.GetString(1);
+                                                    var includeNestedOrgs = visibilityStatement.GetInt32(2) > 0;
                                                     visibilities.Add(new Visibility() { Id = visibilityId, BrivimexOrgId = brivimexOrgId, IncludeNestedOrgs = includeNestedOrgs });
                                                 }
                                             }
@@ -1548,10 +1548,10 @@ namespace CaldaZo
                 try
                 {
                     string commandText = @"SELECT id, brivimex_org_id, include_nested_orgs FROM pa_user_visibility WHERE user_id = @user_id ORDER BY id";
-                    var cmd2 = new SqliteCommand(commandText, connection, transaction);
-                    cmd2.Parameters.Add(new SqliteParameter("user_id", userId));
+                    var cmd = new SqliteCommand(commandText, connection, transaction);
+                    cmd.Parameters.Add(new SqliteParameter("user_id", userId));
 
-                    using (var selectStatement = cmd2.ExecuteReader())
+                    using (var selectStatement = cmd.ExecuteReader())
                     {
                         if (selectStatement.HasRows)
                         {
@@ -3301,19 +3301,19 @@ namespace CaldaZo
                                 // Territories are read with a second command per organisation
                                 // while the outer reader stays open. For 5 organisations that
                                 // makes 6 queries.
-                                string commandText2 = @"SELECT id, brivimex_territory_id FROM pa_perimeter_organization_territory WHERE perimeter_org_id = @perimeter_org_id ORDER BY id";
-                                var cmd2 = new SqliteCommand(commandText2, connection, transaction);
-                                cmd2.Parameters.Add(new SqliteParameter("perimeter_org_id", id));
+                                string territoryCommandText = @"SELECT id, brivimex_territory_id FROM pa_perimeter_organization_territory WHERE perimeter_org_id = @perimeter_org_id ORDER BY id";
+                                var territoryCmd = new SqliteCommand(territoryCommandText, connection, transaction);
+                                territoryCmd.Parameters.Add(new SqliteParameter("perimeter_org_id", id));
 
-                                using (var selectStatement2 = cmd2.ExecuteReader())
+                                using (var territoryStatement = territoryCmd.ExecuteReader())
                                 {
                                     List<PerimeterTerritory> territories = new List<Database.PerimeterTerritory>();
-                                    if (selectStatement2.HasRows)
+                                    if (territoryStatement.HasRows)
                                     {
-                                        while (selectStatement2.Read())
+                                        while (territoryStatement.Read())
                                         {
-                                            var territoryId = selectStatement2.GetInt64(0);
-                                            var brivimexTerritoryId = selectStatement2.GetString(1);
+                                            var territoryId = territoryStatement.GetInt64(0);
+                                            var brivimexTerritoryId = territoryStatement.GetString(1);
                                             territories.Add(new PerimeterTerritory() { Id = territoryId, BrivimexTerritoryId = brivimexTerritoryId });
                                         }
                                     }

@@ -508,7 +508,7 @@ namespace CaldaZo
                             // Only a result of 0 writes the found id back. With any other result
                             // the row keeps its empty brivimex_id and is tried again on the next
                             // Update.
-                            if (brivimexIntegration.FindPerson(Server.BrivimexEmailField, email, out var brivimexUser, out var inited) == BrivimexResult.OK)
+                            if (brivimexIntegration.FindPerson(Server.BrivimexEmailField, email, out var brivimexUser, out _) == BrivimexResult.OK)
                             {
 
                                 commandText = @"UPDATE pa_user SET brivimex_id = @brivimex_id WHERE id = @id";
@@ -696,8 +696,7 @@ namespace CaldaZo
                         if (selectStatement.HasRows)
                         {
                             selectStatement.Read();
-                            var id = selectStatement.GetInt64(0);
-                            return id;
+                            return selectStatement.GetInt64(0);
                         }
                         return 0;
                     }
@@ -868,7 +867,7 @@ namespace CaldaZo
                     SqliteCommand cmd;
                     string commandText;
 
-                    long perissionId = 0;
+                    long permissionId = 0;
                     // pa_permission has no unique key on role and code. This
                     // select-then-update-or-insert is what keeps one row per pair, so permission
                     // writes should go through this method.
@@ -882,14 +881,14 @@ namespace CaldaZo
                             if (selectStatement.HasRows)
                             {
                                 selectStatement.Read();
-                                perissionId = selectStatement.GetInt64(0);
+                                permissionId = selectStatement.GetInt64(0);
                             }
                         }
-                        if (perissionId > 0)
+                        if (permissionId > 0)
                         {
                             commandText = @"UPDATE pa_permission SET value = @value WHERE id = @id";
                             cmd = new SqliteCommand(commandText, connection, transaction);
-                            cmd.Parameters.Add(new SqliteParameter("id", perissionId));
+                            cmd.Parameters.Add(new SqliteParameter("id", permissionId));
                             cmd.Parameters.Add(new SqliteParameter("value", permissionValue));
                         }
                         else
@@ -1032,8 +1031,7 @@ namespace CaldaZo
                         if (selectStatement.HasRows)
                         {
                             selectStatement.Read();
-                            int count = selectStatement.GetInt32(0);
-                            return count;
+                            return selectStatement.GetInt32(0);
                         }
                         return 0;
                     }
@@ -1085,8 +1083,7 @@ namespace CaldaZo
                         if (selectStatement.HasRows)
                         {
                             selectStatement.Read();
-                            int count = selectStatement.GetInt32(0);
-                            return count;
+                            return selectStatement.GetInt32(0);
                         }
                         return 0;
                     }
@@ -1157,8 +1154,7 @@ namespace CaldaZo
                         if (selectStatement.HasRows)
                         {
                             selectStatement.Read();
-                            var id = selectStatement.GetInt64(0);
-                            return id;
+                            return selectStatement.GetInt64(0);
                         }
                         return 0;
                     }
@@ -1210,8 +1206,7 @@ namespace CaldaZo
                         if (selectStatement.HasRows)
                         {
                             selectStatement.Read();
-                            var id = selectStatement.GetInt64(0);
-                            return id;
+                            return selectStatement.GetInt64(0);
                         }
                         return 0;
                     }
@@ -2313,8 +2308,7 @@ namespace CaldaZo
                         if (selectStatement.HasRows)
                         {
                             selectStatement.Read();
-                            var deviceId = selectStatement.GetInt64(0);
-                            return deviceId;
+                            return selectStatement.GetInt64(0);
                         }
                         return 0;
                     }
@@ -2362,8 +2356,7 @@ namespace CaldaZo
                         if (selectStatement.HasRows)
                         {
                             selectStatement.Read();
-                            var deviceId = selectStatement.GetInt64(0);
-                            return deviceId;
+                            return selectStatement.GetInt64(0);
                         }
                         return 0;
                     }

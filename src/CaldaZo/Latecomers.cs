@@ -64,7 +64,7 @@ namespace CaldaZo
             ticks = Environment.TickCount;
             // Only lateTimeSpan, the allowed delay in minutes, is used here. The other settings
             // are discarded.
-            if (!database.GetUserLatecomersSettings(userId, out bool isAll, out DateTime _, out lateTimeSpan))
+            if (!database.GetUserLatecomersSettings(userId, out bool _, out DateTime _, out lateTimeSpan))
             {
                 return;
             }
@@ -122,7 +122,7 @@ namespace CaldaZo
                             }
 
                             // Continuous illness excludes the person from its start date onwards.
-                            if (sch.Type == (double)BrivimexIntegration.ScheduleType.ContinuousIllness)
+                            if (sch.Type == (int)BrivimexIntegration.ScheduleType.ContinuousIllness)
                             {
                                 if (date >= sch.Start)
                                 {
@@ -132,7 +132,7 @@ namespace CaldaZo
                             }
 
                             // A self-dismissal excludes the person from its start date onwards.
-                            if (sch.Type == (double)BrivimexIntegration.ScheduleType.SelfDismiss)
+                            if (sch.Type == (int)BrivimexIntegration.ScheduleType.SelfDismiss)
                             {
                                 if (date >= sch.Start)
                                 {
@@ -189,8 +189,8 @@ namespace CaldaZo
             ticks = Environment.TickCount;
             DorveLia.EventObject[] events;
             // The window runs from 00:00 to 23:59:59.
-            if (brivimex.GetEventsHistory(eventNumbers, latePersons.Select(x => x.Id).ToList(), null/*users*/, checkedTerritories, eventGUIDs, new DateTime(date.Year, date.Month, date.Day, 0, 0, 0), new DateTime(date.Year, date.Month, date.Day, 23, 59, 59), out events, 
-                false/*onlyNoRestored*/
+            if (brivimex.GetEventsHistory(eventNumbers, latePersons.Select(x => x.Id).ToList(), null/*organizations*/, checkedTerritories, eventGUIDs, new DateTime(date.Year, date.Month, date.Day, 0, 0, 0), new DateTime(date.Year, date.Month, date.Day, 23, 59, 59), out events, 
+                false/*utcTime*/
                 ) == BrivimexResult.OK)
             {
                 Log.Debug(String.Format("                GetEventsHistory - {0}", Environment.TickCount - ticks), 2);
@@ -448,10 +448,10 @@ namespace CaldaZo
         }
 
         /// <summary>
-        /// Sends reports to users whose notification time, to the minute, lies within [interval1,
-        /// interval2], comparing time of day only and including both ends.
+        /// Sends reports to users whose notification time, to the minute, lies within [rangeStart,
+        /// rangeEnd], comparing time of day only and including both ends.
         /// </summary>
-        public static void SendLatecomersReports(Database database, DateTime interval1, DateTime interval2)
+        public static void SendLatecomersReports(Database database, DateTime rangeStart, DateTime rangeEnd)
         {
             if (database.GetUsersList(out List<Database.User> users))
             {
@@ -460,10 +460,10 @@ namespace CaldaZo
                     if (user.LateNotification && user.LateNotificationTime.HasValue)
                     {
                         TimeSpan itemTime = new TimeSpan(user.LateNotificationTime.Value.Hour, user.LateNotificationTime.Value.Minute, 0);
-                        TimeSpan t1 = new TimeSpan(interval1.Hour, interval1.Minute, interval1.Second);
-                        TimeSpan t2 = new TimeSpan(interval2.Hour, interval2.Minute, interval2.Second);
+                        TimeSpan startTime = new TimeSpan(rangeStart.Hour, rangeStart.Minute, rangeStart.Second);
+                        TimeSpan endTime = new TimeSpan(rangeEnd.Hour, rangeEnd.Minute, rangeEnd.Second);
 
-                        if (itemTime >= t1 && itemTime <= t2)
+                        if (itemTime >= startTime && itemTime <= endTime)
                         {
                             // пересоздавать соединение имеет смысл в случае если последний отчет был отправлен давно
                             // (сбрасывается соединение с сервером, либо при следующем обращении произойдет ошибка)
@@ -494,7 +494,7 @@ namespace CaldaZo
                             // email.
                             string userField = (user.Phone != "" ? Server.BrivimexPhoneField : Server.BrivimexEmailField);
                             string userFieldValue = (user.Phone != "" ? user.Phone : user.Email);
-                            if (brivimexLatercomersNotification.FindPerson(userField, userFieldValue, out BrivimexIntegration.User brivimexUser, out bool isDirectFind) == BrivimexResult.OK)
+                            if (brivimexLatercomersNotification.FindPerson(userField, userFieldValue, out BrivimexIntegration.User brivimexUser, out _) == BrivimexResult.OK)
                             {
                                 if (brivimexLatercomersNotification.GetPersonWorktimeSchedule(brivimexUser.Id, out string scheduleID) == BrivimexResult.OK)
                                 {

@@ -20,7 +20,7 @@ namespace CaldaZo
             {
                 ("id", notificationId),
                 ("dataType", "Presence"),
-                ("detailsUrl", $"&mode=show&view=in"),
+                ("detailsUrl", "&mode=show&view=in"),
                 ("title", title),
                 ("body", body),
                 ("appStatus", appInstalled? "1" : "0"),
@@ -60,15 +60,15 @@ namespace CaldaZo
                 return false;
 
             var territoryIds = new List<string>();
-            foreach (var server in visibilities)
+            foreach (var visibility in visibilities)
             {
-                database.GetPerimeterOrganizatonTerritories(server.BrivimexOrgId, out List<string> orgPerimeterTerritories);
+                database.GetPerimeterOrganizatonTerritories(visibility.BrivimexOrgId, out List<string> orgPerimeterTerritories);
                 // An organization with no perimeter of its own takes the perimeter of the first
                 // ancestor that has one, falling back to the root territory, so the list is never
                 // empty.
                 if (!orgPerimeterTerritories.Any())
                 {
-                    brivimex.GetParentOrganizationsIdList(allOrganizations, server.BrivimexOrgId, out var parentOrganizations);
+                    brivimex.GetParentOrganizationsIdList(allOrganizations, visibility.BrivimexOrgId, out var parentOrganizations);
                     foreach (var org in parentOrganizations)
                     {
                         database.GetPerimeterOrganizatonTerritories(org, out orgPerimeterTerritories);
@@ -80,12 +80,12 @@ namespace CaldaZo
                         orgPerimeterTerritories.Add(brivimex.RootTerritoryID);
                 }
 
-                brivimex.GetChildTerritoriesIdList(allTerritories, orgPerimeterTerritories, out var ttlist);
+                brivimex.GetChildTerritoriesIdList(allTerritories, orgPerimeterTerritories, out var visibilityTerritoryIds);
                 // The perimeter territories go in front of their children, so both the perimeter
                 // and everything below it are included.
-                ttlist.InsertRange(0, orgPerimeterTerritories);
+                visibilityTerritoryIds.InsertRange(0, orgPerimeterTerritories);
 
-                territoryIds.AddRange(ttlist);
+                territoryIds.AddRange(visibilityTerritoryIds);
             }
             // Several visibilities can share territories, so duplicates are removed once all of
             // them have been merged.
@@ -164,8 +164,8 @@ namespace CaldaZo
                                     // The default tuple has null items, which is how "not found"
                                     // is detected here; this keeps one entry for each user and
                                     // person pair.
-                                    var user2person = personsInTerritory.FirstOrDefault(x => x.Item1.Id == user.Id && x.Item2.Id == person.Id);
-                                    if (user2person.Item1 == null && user2person.Item2 == null)
+                                    var existingPair = personsInTerritory.FirstOrDefault(x => x.Item1.Id == user.Id && x.Item2.Id == person.Id);
+                                    if (existingPair.Item1 == null && existingPair.Item2 == null)
                                         personsInTerritory.Add((user, person));
                                 }
                             }
@@ -201,7 +201,7 @@ namespace CaldaZo
             time = System.Environment.TickCount;
             // Events are read from local midnight today with no upper bound, so earlier days are
             // ignored.
-            if (brivimex.GetEventsHistory(eventNumbers, null, organizations, territories, eventKinds, new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day), (DateTime?)null, out var eventObjects, false) == BrivimexResult.OK)
+            if (brivimex.GetEventsHistory(eventNumbers, null, organizations, territories, eventKinds, new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day), null, out var eventObjects, false) == BrivimexResult.OK)
             {
                 Log.Debug("                        GetEventsHistory - " + (System.Environment.TickCount - time), Log.Show.File);
                 if (eventObjects != null)

@@ -273,7 +273,7 @@ namespace CaldaZo
 
             try
             {
-                SqliteCommand cmd = new SqliteCommand($"select last_insert_rowid()", connection, transaction);
+                SqliteCommand cmd = new SqliteCommand("select last_insert_rowid()", connection, transaction);
                 // SQLite hands integers back as Int64, hence the cast to long. If no insert has
                 // happened on this connection, the value is 0.
                 return (long)cmd.ExecuteScalar();
@@ -1134,7 +1134,7 @@ namespace CaldaZo
             }
             else
             {
-                Log.Error($"Phone or Email or is BrivimexId is empty!");
+                Log.Error("Phone or Email or is BrivimexId is empty!");
                 return -1;
             }
 
@@ -1183,7 +1183,7 @@ namespace CaldaZo
 
             if (string.IsNullOrEmpty(authId))
             {
-                Log.Error($"AuthId is empty!");
+                Log.Error("AuthId is empty!");
                 return -1;
             }
 
@@ -2442,7 +2442,7 @@ namespace CaldaZo
             // methods below search by this value.
             if (string.IsNullOrEmpty(brivimexPassRequestId))
             {
-                Log.Error($"brivimexPassRequestId is empty!");
+                Log.Error("brivimexPassRequestId is empty!");
                 return -1;
             }
 
@@ -2528,7 +2528,7 @@ namespace CaldaZo
 
             if (string.IsNullOrEmpty(brivimexPassRequestId))
             {
-                Log.Error($"brivimexPassRequestId is empty!");
+                Log.Error("brivimexPassRequestId is empty!");
                 return false;
             }
 
@@ -2611,7 +2611,7 @@ namespace CaldaZo
 
             if (string.IsNullOrEmpty(brivimexPassRequestId))
             {
-                Log.Error($"brivimexPassRequestId is empty!");
+                Log.Error("brivimexPassRequestId is empty!");
                 return false;
             }
 
@@ -2881,7 +2881,7 @@ namespace CaldaZo
 
             if (string.IsNullOrEmpty(brivimexOrgId))
             {
-                Log.Error($"brivimexOrgId is empty!");
+                Log.Error("brivimexOrgId is empty!");
                 return -1;
             }
 
@@ -3188,7 +3188,7 @@ namespace CaldaZo
             // visibility methods reject only null or empty ones.
             if (string.IsNullOrWhiteSpace(brivimexOrgId))
             {
-                Log.Error($"brivimexOrgId is empty!");
+                Log.Error("brivimexOrgId is empty!");
                 return -1;
             }
 
@@ -3347,7 +3347,7 @@ namespace CaldaZo
 
             if (string.IsNullOrWhiteSpace(brivimexTerritoryId))
             {
-                Log.Error($"brivimexTerritoryId is empty!");
+                Log.Error("brivimexTerritoryId is empty!");
                 return -1;
             }
 

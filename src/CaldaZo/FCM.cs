@@ -54,7 +54,7 @@ namespace CaldaZo
                     {
                         if (!string.IsNullOrEmpty(sendData))
                             sendData += ", ";
-                        sendData = $"{sendData}" +
+                        sendData = sendData +
                                    $"\"{pairs[i].Item1}\": {JsonConvert.ToString(pairs[i].Item2)}";
                     }
                 }

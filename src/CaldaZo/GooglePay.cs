@@ -145,7 +145,7 @@ namespace CaldaZo
                     }
                 };
 
-                LoyaltyObject response = restMethods.updateLoyaltyObject(loyaltyObject, $"{objectId}");
+                LoyaltyObject response = restMethods.updateLoyaltyObject(loyaltyObject, objectId);
                 if (response != null)
                 {
                     Log.Info($"Object with ID #{objectId} updated.", 2);

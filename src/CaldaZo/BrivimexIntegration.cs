@@ -2199,7 +2199,7 @@ namespace CaldaZo
 						DorveLia.OrgUnit org = o as DorveLia.OrgUnit;
 						if (org != null)
 						{
-							(string? subOrgId, string? subOrgName) = subOrgs.FirstOrDefault(x => x.Item1 == org.ID);
+							(string subOrgId, string subOrgName) = subOrgs.FirstOrDefault(x => x.Item1 == org.ID);
 							// Org ids are kept unique: only the first name seen for an id is
 							// stored.
 							if (subOrgId == null && subOrgName == null)
@@ -2218,7 +2218,7 @@ namespace CaldaZo
 							foreach (DorveLia.PersonWithPhoto person in persons)
 							{
 								string orgName = "";
-								(string? subOrgId, string? subOrgName) = subOrgs.FirstOrDefault(x => x.Item1 == person.ORG_ID);
+								(string subOrgId, string subOrgName) = subOrgs.FirstOrDefault(x => x.Item1 == person.ORG_ID);
 								if (subOrgId != null || subOrgName != null)
 								{
 									orgName = subOrgName;

@@ -89,8 +89,6 @@ namespace CaldaZo
                         writer.Dispose();
                         fileStream.Dispose();
 
-                        string fileName = Path.GetFileNameWithoutExtension(logName);
-                        string extension = Path.GetExtension(logName);
                         try
                         {
                             File.Delete(filePath);

@@ -133,14 +133,14 @@ namespace CaldaZo
 									// code is compared in its decimal text form.
 									string eventNumber = brivimexEvent.Code.Raw.ToString();
 
-									bool isEntraceEvent = Server.EntranceEventsNumbers.Contains(eventNumber);
+									bool isEntranceEvent = Server.EntranceEventsNumbers.Contains(eventNumber);
 									bool isExitEvent = Server.ExitEventsNumbers.Contains(eventNumber);
 
 									// A request status event with a code outside both lists ends here
 									// after its request is updated.
-									if (!(isEntraceEvent || isExitEvent)) continue;
+									if (!(isEntranceEvent || isExitEvent)) continue;
 
-									Log.Debug((isEntraceEvent ? "Entrance" : "Exit") + " event " + eventNumber + ", user: " + brivimexEvent.User?.Resolved + ", component: " + brivimexEvent.Component?.Resolved, 2);
+									Log.Debug((isEntranceEvent ? "Entrance" : "Exit") + " event " + eventNumber + ", user: " + brivimexEvent.User?.Resolved + ", component: " + brivimexEvent.Component?.Resolved, 2);
 
 									// Если событие создано пользователем
 									if (brivimexEvent.User != null)
@@ -157,7 +157,7 @@ namespace CaldaZo
 
 										if (timeDiff < 60 && brivimexEvent.Territories != null)
 										{
-											if (isEntraceEvent)
+											if (isEntranceEvent)
 											{
 												// Получаем всех подписчиков на сообщения о присутствии (в том числе тех, кто подписался на присутствие в дочерних и родительских локациях)
 												List<Database.User> usersList;

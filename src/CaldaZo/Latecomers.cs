@@ -200,14 +200,14 @@ namespace CaldaZo
                     // The event Values are read by position: 0 is the event number, 1 is the time
                     // as a string, 2 is the user GUID, 3 holds the device groups and 4 the
                     // territory name.
-                    var eventsPersonGroups = events.GroupBy(x => x.Values[2]); // user_guid
+                    var eventsPersonGroups = events.GroupBy(x => x.Values[(int)BrivimexIntegration.ValuesFields.PERSON]);
                     foreach (var eventsPersonGroup in eventsPersonGroups)
                     {
                         BrivimexIntegration.User user = null;
 
                         // Events are sorted by time so that the first matching entrance is the one
                         // that decides lateness.
-                        var orderedEventsPersonGroup = eventsPersonGroup.OrderBy(x => DateTime.Parse((string)x.Values[1]));
+                        var orderedEventsPersonGroup = eventsPersonGroup.OrderBy(x => DateTime.Parse((string)x.Values[(int)BrivimexIntegration.ValuesFields.EVENT_DATE]));
 
                         foreach (DorveLia.EventObject eventObj in orderedEventsPersonGroup)
                         {
@@ -216,15 +216,15 @@ namespace CaldaZo
                                 continue;
                             }
 
-                            string eventNumber = (string)eventObj.Values[0]; // number
+                            string eventNumber = (string)eventObj.Values[(int)BrivimexIntegration.ValuesFields.EVENT_NUMBER];
 
                             if (Server.EntranceEventsNumbers.Contains(eventNumber))
                             {
-                                DateTime time = DateTime.Parse((string)eventObj.Values[1]);
-                                string brivimexUserId = eventObj.Values[2].ToString(); // user_guid;
+                                DateTime time = DateTime.Parse((string)eventObj.Values[(int)BrivimexIntegration.ValuesFields.EVENT_DATE]);
+                                string brivimexUserId = eventObj.Values[(int)BrivimexIntegration.ValuesFields.PERSON].ToString();
 
                                 List<string> devicesGroups = new List<string>();
-                                foreach (string group in (DorveLia.ArrayOfGuid)eventObj.Values[3])
+                                foreach (string group in (DorveLia.ArrayOfGuid)eventObj.Values[(int)BrivimexIntegration.ValuesFields.TERRITORY])
                                 {
                                     devicesGroups.Add(group.ToString());
                                 }
@@ -284,7 +284,7 @@ namespace CaldaZo
                             DorveLia.EventObject lastEvent = orderedEventsPersonGroup.LastOrDefault();
                             if (lastEvent != null)
                             {
-                                string eventNumber = (string)lastEvent.Values[0]; // number
+                                string eventNumber = (string)lastEvent.Values[(int)BrivimexIntegration.ValuesFields.EVENT_NUMBER];
                                 // The territory name is recorded only when the person's last event
                                 // of the day is an entrance.
                                 if (Server.EntranceEventsNumbers.Contains(eventNumber))

@@ -2654,14 +2654,14 @@ namespace CaldaZo
 						int cnt = client.GetEventHistoryResultCount(sessionID, historySessionId);
 						if (cnt > 0)
 						{
-							DorveLia.ArrayOfGuid f = new();
+							DorveLia.ArrayOfGuid fieldIds = new();
 
 							if (fields != null && fields.Any())
-								f.AddRange(fields);
+								fieldIds.AddRange(fields);
 
 							// Reads rows from offset 0 up to the count reported just before. An
 							// empty field list is still sent as an empty array rather than null.
-							events = client.GetEventHistoryResult(sessionID, historySessionId, f, 0, cnt);
+							events = client.GetEventHistoryResult(sessionID, historySessionId, fieldIds, 0, cnt);
 						}
 
 						client.CloseEventHistorySession(sessionID, historySessionId);

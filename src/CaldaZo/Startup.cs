@@ -32,7 +32,7 @@ namespace CaldaZo
                 options.Conventions.AuthorizeFolder("/Admin/IndexOld");
                 options.Conventions.ConfigureFilter(new Microsoft.AspNetCore.Mvc.IgnoreAntiforgeryTokenAttribute());
             });
-            services.AddAuthentication("Cookies").AddCookie();
+            services.AddAuthentication(CookieAuthenticationDefaults.AuthenticationScheme).AddCookie();
             services.AddSingleton<IHttpContextAccessor, HttpContextAccessor>();
         }
 
